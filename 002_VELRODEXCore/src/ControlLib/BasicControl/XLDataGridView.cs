@@ -1,0 +1,11 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+
+using VELRODEX.Core.ObjectLib;
+
+using static VELRODEX.Core.ControlLib.BasicControl.XLColumn;
+
+
+namespace VELRODEX.Core.ControlLib.BasicControl
+{
+}

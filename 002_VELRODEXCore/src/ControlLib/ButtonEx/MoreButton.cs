@@ -1,0 +1,16 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace VELRODEX.Core.ControlLib.ButtonEx
+{
+    public class MoreButton : PictureBox
+    {
+        public MoreButton()
+        {
+            Cursor = Cursors.Hand;
+            Size = new System.Drawing.Size(18, 18);
+            Image = global::VELRODEX.Core.Properties.Resources.DialogID;
+            TabStop = false;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+using VELRODEX.Core.DataConvertor;
+using VELRODEX.Core.ControlLib.BasicControl;
+
+namespace VELRODEX.Core.ControlLib
+{
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Windows.Forms;
+using VELRODEX.Core.ControlLib.ComboBoxEx;
+
+namespace VELRODEX.Core.ControlLib.DgvEx
+{
+    /// <summary>
+    /// Grid cell edited through a BossComboBoxEditingControl; it stores the display text as a
+    /// string.
+    /// </summary>
+    public class BossComboBoxCell : DataGridViewTextBoxCell
+    {
+
+
+        public BossComboBoxCell() : base()
+        {
+            this.Style.Format = "";
+        }
+
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+
+            // The column's combo box holds the list of choices; the editing control is shared by
+            // the grid, so it is refilled each time editing starts.
+            BossBaseComboBox comboBox = ((BossComboBoxColumn)OwningColumn).ComboBox;
+
+            BossComboBoxEditingControl boss = this.DataGridView.EditingControl as BossComboBoxEditingControl;
+            boss.DropDownStyle = comboBox.DropDownStyle;
+            boss.SelectedItem = null;
+
+
+
+            //加载列表
+            boss.Items.Clear();
+            // Every item in the column's list must be a ComboBoxItem, or the cast in this loop
+            // throws.
+            foreach (ComboBoxItem item in comboBox.Items)
+            {
+                boss.Items.Add(item);
+            }
+
+            if (this.Value != null)
+            {
+                // The cell keeps only text, so the editor finds its entry again by text.
+                boss.SelectByText(this.Value.ToString());
+            }
+
+        }
+
+        public override Type EditType
+        {
+            get
+            {
+                return typeof(BossComboBoxEditingControl);
+            }
+        }
+
+
+        public override Type ValueType
+        {
+            get
+            {
+                return typeof(string);
+            }
+        }
+
+        //新创建的行单元格的默认值
+        public override Object DefaultNewRowValue
+        {
+            get
+            {
+                return "";
+            }
+        }
+
+    }
+
+    public class BossComboBoxColumn : BaseDataGridViewTextColumn
+    {
+        public BossComboBoxColumn() : base(new BossComboBoxCell())
+        {
+            ComboBox = new BossBaseComboBox();
+        }
+
+        public override DataGridViewCell CellTemplate
+        {
+            get
+            {
+                return base.CellTemplate;
+            }
+            set
+            {
+                // Only BossComboBoxCell itself or one of its base types is accepted here; a null
+                // template passes the check.
+                if (value != null && !value.GetType().IsAssignableFrom(typeof(BossComboBoxCell)))
+                {
+                    throw new InvalidCastException("Must be a BossComboBoxCell");
+                }
+
+                base.CellTemplate = value;
+            }
+        }
+
+        public BossBaseComboBox ComboBox { get; set; }
+
+        /// <summary>
+        /// Checks the cell's Tag rather than its Value, because the value chosen in the combo is
+        /// kept there and the Value holds only the shown text.
+        /// </summary>
+        public override  ValidDataInfo ValidData(int rIndex)
+        {
+            object obj = this.DataGridView.Rows[rIndex].Cells[this.Index].Tag;
+            if (obj == null)
+            {
+                return new ValidDataInfo(false, "value is null");
+            }
+
+
+            if (this.TextType == TextType.All)
+                return new ValidDataInfo();
+
+            ValidDataInfo info = DataManager.ValidText(obj.ToString(), this.TextType);
+            if (!info.IsMatch)
+            {
+                info = new ValidDataInfo(false, "请选择有效值，在第 " + (rIndex + 1).ToString() + " 行");
+            }
+            return info;
+        }
+
+    }
+}

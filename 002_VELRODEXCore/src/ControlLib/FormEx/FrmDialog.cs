@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+using VELRODEX.Core.ControlLib.StaticMembers;
+
+namespace VELRODEX.Core.ControlLib.FormEx
+{
+}

@@ -1,0 +1,5 @@
+using mshtml;
+
+namespace VELRODEX.Core.ControlLib
+{
+}

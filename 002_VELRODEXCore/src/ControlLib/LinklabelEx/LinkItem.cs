@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel.Design;
+using VELRODEX.Core.Database.AccessDatabase;
+
+
+namespace VELRODEX.Core.ControlLib.LinklabelEx
+{
+  /// <summary>
+  /// Value type, so copies made on assignment do not share ID or FNo.
+  /// </summary>
+  public struct LinkItem
+  {
+    public Int32  ID;
+    public String FNo;
+  }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+using VELRODEX.Core.ControlLib.WindowsFormControl;
+using VELRODEX.Core.DataConvertor;
+using VELRODEX.Core.ObjectLib;
+
+namespace VELRODEX.Core.ControlLib
+{
+}

@@ -1,0 +1,6 @@
+using VELRODEX.Core.ObjectLib;
+using System.Windows.Forms;
+
+namespace VELRODEX.Core.ControlLib.ToolStripEx
+{
+}

@@ -1,0 +1,5 @@
+using VELRODEX.Core.Printer.ObjectLib;
+
+namespace VELRODEX.Core.ControlLib
+{
+}

@@ -1,0 +1,6 @@
+using VELRODEX.Core.Printer.ObjectLib;
+using VELRODEX.Core.DataTransfer;
+
+namespace VELRODEX.Core.Printer.ObjectLib
+{
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using System.Drawing.Design;
+using VELRODEX.Core.Printer.StaticMembers;
+using VELRODEX.Core.Statics;
+
+
+using VELRODEX.Core.DataTransfer;
+
+namespace VELRODEX.Core.Printer.ObjectLib
+{
+  /// <summary>
+  /// PerPage prints totals on every page; LastPage prints them once at the end.
+  /// </summary>
+  public enum TotType
+  {
+    PerPage = 0,
+    LastPage = 1
+  }
+}

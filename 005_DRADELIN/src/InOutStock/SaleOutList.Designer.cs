@@ -1,0 +1,543 @@
+namespace DRADELIN.InOutStock {
+    partial class SaleOutList
+    {
+        private System.ComponentModel.IContainer components = null;
+        
+
+        #region 组件设计器生成的代码
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.toptoolStrip = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripForList(this.components);
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.panelContainer = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
+            this.panelTop = new System.Windows.Forms.Panel();
+            this.panelQuery = new System.Windows.Forms.Panel();
+            this.saleOutForQuery = new DRADELIN.QueryLib.UI.QSaleOut();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.butReset = new VELRODEX.Core.ControlLib.ButtonEx.ResetButton(this.components);
+            this.butQuery = new VELRODEX.Core.ControlLib.ButtonEx.QueryButton();
+            this.closeQueryPanel1 = new VELRODEX.Core.ControlLib.SeparateQueryPanel();
+            this.pantitle = new System.Windows.Forms.Panel();
+            this.labtitle = new System.Windows.Forms.Label();
+            this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cActPsnName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cActDate = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cSaleOrderNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cMemberNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cMemberName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cStockName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cUpdateUserName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cAddDate = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cID = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cSaleOrderID = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cMemberID = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.panel1.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.panelContainer.SuspendLayout();
+            this.panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.panel4.SuspendLayout();
+            this.panelTop.SuspendLayout();
+            this.panelQuery.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.pantitle.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.toptoolStrip);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Margin = new System.Windows.Forms.Padding(0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(960, 45);
+            this.panel1.TabIndex = 1;
+            // 
+            // toptoolStrip
+            // 
+            this.toptoolStrip.AutoSize = false;
+            this.toptoolStrip.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toptoolStrip.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.toptoolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toptoolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
+            this.toptoolStrip.Location = new System.Drawing.Point(0, 0);
+            this.toptoolStrip.Name = "toptoolStrip";
+            this.toptoolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toptoolStrip.Size = new System.Drawing.Size(960, 45);
+            this.toptoolStrip.TabIndex = 0;
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.panelContainer);
+            this.panel2.Controls.Add(this.panelTop);
+            this.panel2.Controls.Add(this.closeQueryPanel1);
+            this.panel2.Controls.Add(this.pantitle);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel2.Location = new System.Drawing.Point(0, 45);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(960, 531);
+            this.panel2.TabIndex = 2;
+            // 
+            // panelContainer
+            // 
+            this.panelContainer.Controls.Add(this.panel5);
+            this.panelContainer.Controls.Add(this.panel4);
+            this.panelContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelContainer.Location = new System.Drawing.Point(0, 109);
+            this.panelContainer.Name = "panelContainer";
+            this.panelContainer.Size = new System.Drawing.Size(960, 422);
+            this.panelContainer.TabIndex = 9;
+            // 
+            // panel5
+            // 
+            this.panel5.Controls.Add(this.dgvList);
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel5.Location = new System.Drawing.Point(0, 0);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(960, 390);
+            this.panel5.TabIndex = 3;
+            // 
+            // dgvList
+            // 
+            this.dgvList.AllowUserToAddRows = false;
+            this.dgvList.AllowUserToDeleteRows = false;
+            this.dgvList.CanExportExcel = true;
+            this.dgvList.AllowUserToSetColumnInfo = false;
+            this.dgvList.ChageEnterToTab = true;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cNo,
+            this.cActPsnName,
+            this.cActDate,
+            this.cSaleOrderNo,
+            this.cMemberNo,
+            this.cMemberName,
+            this.cStockName,
+            this.cUpdateUserName,
+            this.cAddDate,
+            this.cID,
+            this.cSaleOrderID,
+            this.cMemberID});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Desktop;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvList.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.ExportExcelName = "";
+            this.dgvList.Location = new System.Drawing.Point(0, 0);
+            this.dgvList.MergeColumnHeaderBackColor = System.Drawing.SystemColors.Control;
+            this.dgvList.Name = "dgvList";
+            this.dgvList.ReadOnly = true;
+            this.dgvList.RowHeadersWidth = 20;
+            this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.GradientActiveCaption;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.WindowText;
+            this.dgvList.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvList.RowTemplate.Height = 23;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvList.Size = new System.Drawing.Size(960, 390);
+            this.dgvList.TabIndex = 0;
+            this.dgvList.UniqueColumn = null;
+            this.dgvList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellClick);
+            // 
+            // panel4
+            // 
+            this.panel4.Controls.Add(this.tsPageSplit);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel4.Location = new System.Drawing.Point(0, 390);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(960, 32);
+            this.panel4.TabIndex = 2;
+            // 
+            // tsPageSplit
+            // 
+            this.tsPageSplit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tsPageSplit.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsPageSplit.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tsPageSplit.Location = new System.Drawing.Point(0, 0);
+            this.tsPageSplit.Name = "tsPageSplit";
+            this.tsPageSplit.Size = new System.Drawing.Size(960, 32);
+            this.tsPageSplit.TabIndex = 0;
+            this.tsPageSplit.Text = "分页";
+            // 
+            // panelTop
+            // 
+            this.panelTop.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelTop.Controls.Add(this.panelQuery);
+            this.panelTop.Controls.Add(this.panel3);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Location = new System.Drawing.Point(0, 41);
+            this.panelTop.Name = "panelTop";
+            this.panelTop.Size = new System.Drawing.Size(960, 68);
+            this.panelTop.TabIndex = 8;
+            // 
+            // panelQuery
+            // 
+            this.panelQuery.Controls.Add(this.saleOutForQuery);
+            this.panelQuery.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelQuery.Location = new System.Drawing.Point(0, 0);
+            this.panelQuery.Name = "panelQuery";
+            this.panelQuery.Size = new System.Drawing.Size(846, 66);
+            this.panelQuery.TabIndex = 0;
+            // 
+            // saleOutForQuery
+            // 
+            this.saleOutForQuery.Location = new System.Drawing.Point(4, 6);
+            this.saleOutForQuery.Name = "saleOutForQuery";
+            this.saleOutForQuery.Size = new System.Drawing.Size(888, 54);
+            this.saleOutForQuery.TabIndex = 0;
+            // 
+            // panel3
+            // 
+            this.panel3.Controls.Add(this.butReset);
+            this.panel3.Controls.Add(this.butQuery);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel3.Location = new System.Drawing.Point(846, 0);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(112, 66);
+            this.panel3.TabIndex = 1;
+            // 
+            // butReset
+            // 
+            this.butReset.Location = new System.Drawing.Point(19, 37);
+            this.butReset.Name = "butReset";
+            this.butReset.Size = new System.Drawing.Size(75, 23);
+            this.butReset.TabIndex = 1;
+            this.butReset.Text = "重  置";
+            this.butReset.UseVisualStyleBackColor = true;
+            // 
+            // butQuery
+            // 
+            this.butQuery.Location = new System.Drawing.Point(19, 7);
+            this.butQuery.Name = "butQuery";
+            this.butQuery.Size = new System.Drawing.Size(75, 23);
+            this.butQuery.TabIndex = 0;
+            this.butQuery.Text = "查  询";
+            this.butQuery.UseVisualStyleBackColor = true;
+            // 
+            // closeQueryPanel1
+            // 
+            this.closeQueryPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.closeQueryPanel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.closeQueryPanel1.Location = new System.Drawing.Point(0, 30);
+            this.closeQueryPanel1.Name = "closeQueryPanel1";
+            this.closeQueryPanel1.ShowQueryPanel = true;
+            this.closeQueryPanel1.Size = new System.Drawing.Size(960, 11);
+            this.closeQueryPanel1.TabIndex = 1;
+            // 
+            // pantitle
+            // 
+            this.pantitle.Controls.Add(this.labtitle);
+            this.pantitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pantitle.Location = new System.Drawing.Point(0, 0);
+            this.pantitle.Margin = new System.Windows.Forms.Padding(0);
+            this.pantitle.Name = "pantitle";
+            this.pantitle.Size = new System.Drawing.Size(960, 30);
+            this.pantitle.TabIndex = 0;
+            // 
+            // labtitle
+            // 
+            this.labtitle.AutoSize = true;
+            this.labtitle.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labtitle.Location = new System.Drawing.Point(12, 3);
+            this.labtitle.Name = "labtitle";
+            this.labtitle.Size = new System.Drawing.Size(185, 24);
+            this.labtitle.TabIndex = 0;
+            this.labtitle.Text = "销售出库单列表";
+            // 
+            // cNo
+            // 
+            this.cNo.DataPropertyName = "FNo";
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.White;
+            this.cNo.DefaultCellStyle = dataGridViewCellStyle4;
+            this.cNo.Frozen = true;
+            this.cNo.HeaderText = "出库单号";
+            this.cNo.InitTag = "-100";
+            this.cNo.InitValue = "";
+            this.cNo.IsSystemColumn = false;
+            this.cNo.Name = "cNo";
+            this.cNo.ReadOnly = true;
+            this.cNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.cNo.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cActPsnName
+            // 
+            this.cActPsnName.AllowNull = true;
+            this.cActPsnName.DataPropertyName = "ActPsnName";
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.White;
+            this.cActPsnName.DefaultCellStyle = dataGridViewCellStyle5;
+            this.cActPsnName.Frozen = true;
+            this.cActPsnName.HeaderText = "出库人";
+            this.cActPsnName.InitTag = null;
+            this.cActPsnName.InitValue = null;
+            this.cActPsnName.IsSystemColumn = false;
+            this.cActPsnName.MaxInputLength = 255;
+            this.cActPsnName.Name = "cActPsnName";
+            this.cActPsnName.ReadOnly = true;
+            this.cActPsnName.TextType = VELRODEX.Core.TextType.String;
+            this.cActPsnName.Width = 140;
+            // 
+            // cActDate
+            // 
+            this.cActDate.AllowNull = true;
+            this.cActDate.DataPropertyName = "ActDate";
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle6.Format = "d";
+            this.cActDate.DefaultCellStyle = dataGridViewCellStyle6;
+            this.cActDate.Frozen = true;
+            this.cActDate.HeaderText = "出库日期";
+            this.cActDate.InitTag = null;
+            this.cActDate.InitValue = null;
+            this.cActDate.IsSystemColumn = false;
+            this.cActDate.MaxInputLength = 255;
+            this.cActDate.Name = "cActDate";
+            this.cActDate.ReadOnly = true;
+            this.cActDate.TextType = VELRODEX.Core.TextType.DateTime;
+            // 
+            // cSaleOrderNo
+            // 
+            this.cSaleOrderNo.DataPropertyName = "SaleOrderNo";
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
+            this.cSaleOrderNo.DefaultCellStyle = dataGridViewCellStyle7;
+            this.cSaleOrderNo.Frozen = true;
+            this.cSaleOrderNo.HeaderText = "销售单号";
+            this.cSaleOrderNo.InitTag = "-100";
+            this.cSaleOrderNo.InitValue = "";
+            this.cSaleOrderNo.IsSystemColumn = false;
+            this.cSaleOrderNo.Name = "cSaleOrderNo";
+            this.cSaleOrderNo.ReadOnly = true;
+            this.cSaleOrderNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cSaleOrderNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.cSaleOrderNo.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cMemberNo
+            // 
+            this.cMemberNo.DataPropertyName = "MemberNo";
+            dataGridViewCellStyle8.BackColor = System.Drawing.Color.White;
+            this.cMemberNo.DefaultCellStyle = dataGridViewCellStyle8;
+            this.cMemberNo.Frozen = true;
+            this.cMemberNo.HeaderText = "会员号";
+            this.cMemberNo.InitTag = "-100";
+            this.cMemberNo.InitValue = "";
+            this.cMemberNo.IsSystemColumn = false;
+            this.cMemberNo.Name = "cMemberNo";
+            this.cMemberNo.ReadOnly = true;
+            this.cMemberNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cMemberNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.cMemberNo.TextType = VELRODEX.Core.TextType.String;
+            this.cMemberNo.Width = 80;
+            // 
+            // cMemberName
+            // 
+            this.cMemberName.AllowNull = true;
+            this.cMemberName.DataPropertyName = "MemberName";
+            dataGridViewCellStyle9.BackColor = System.Drawing.Color.White;
+            this.cMemberName.DefaultCellStyle = dataGridViewCellStyle9;
+            this.cMemberName.HeaderText = "会员名";
+            this.cMemberName.InitTag = null;
+            this.cMemberName.InitValue = null;
+            this.cMemberName.IsSystemColumn = false;
+            this.cMemberName.MaxInputLength = 255;
+            this.cMemberName.Name = "cMemberName";
+            this.cMemberName.ReadOnly = true;
+            this.cMemberName.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cStockName
+            // 
+            this.cStockName.AllowNull = true;
+            this.cStockName.DataPropertyName = "StockName";
+            dataGridViewCellStyle10.BackColor = System.Drawing.Color.White;
+            this.cStockName.DefaultCellStyle = dataGridViewCellStyle10;
+            this.cStockName.HeaderText = "仓库";
+            this.cStockName.InitTag = null;
+            this.cStockName.InitValue = null;
+            this.cStockName.IsSystemColumn = false;
+            this.cStockName.MaxInputLength = 255;
+            this.cStockName.Name = "cStockName";
+            this.cStockName.ReadOnly = true;
+            this.cStockName.TextType = VELRODEX.Core.TextType.String;
+            this.cStockName.Width = 200;
+            // 
+            // cUpdateUserName
+            // 
+            this.cUpdateUserName.AllowNull = true;
+            this.cUpdateUserName.DataPropertyName = "UpdateUserName";
+            dataGridViewCellStyle11.BackColor = System.Drawing.Color.White;
+            this.cUpdateUserName.DefaultCellStyle = dataGridViewCellStyle11;
+            this.cUpdateUserName.HeaderText = "添加人";
+            this.cUpdateUserName.InitTag = null;
+            this.cUpdateUserName.InitValue = null;
+            this.cUpdateUserName.IsSystemColumn = false;
+            this.cUpdateUserName.MaxInputLength = 255;
+            this.cUpdateUserName.Name = "cUpdateUserName";
+            this.cUpdateUserName.ReadOnly = true;
+            this.cUpdateUserName.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cAddDate
+            // 
+            this.cAddDate.AllowNull = true;
+            this.cAddDate.DataPropertyName = "UpdateTime";
+            dataGridViewCellStyle12.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle12.Format = "d";
+            this.cAddDate.DefaultCellStyle = dataGridViewCellStyle12;
+            this.cAddDate.HeaderText = "添加日期";
+            this.cAddDate.InitTag = null;
+            this.cAddDate.InitValue = null;
+            this.cAddDate.IsSystemColumn = false;
+            this.cAddDate.MaxInputLength = 255;
+            this.cAddDate.Name = "cAddDate";
+            this.cAddDate.ReadOnly = true;
+            this.cAddDate.TextType = VELRODEX.Core.TextType.DateTime;
+            // 
+            // cID
+            // 
+            this.cID.AllowNull = true;
+            this.cID.DataPropertyName = "ID";
+            dataGridViewCellStyle13.BackColor = System.Drawing.Color.White;
+            this.cID.DefaultCellStyle = dataGridViewCellStyle13;
+            this.cID.HeaderText = "cID";
+            this.cID.InitTag = null;
+            this.cID.InitValue = null;
+            this.cID.IsSystemColumn = false;
+            this.cID.MaxInputLength = 255;
+            this.cID.Name = "cID";
+            this.cID.ReadOnly = true;
+            this.cID.TextType = VELRODEX.Core.TextType.String;
+            this.cID.Visible = false;
+            // 
+            // cSaleOrderID
+            // 
+            this.cSaleOrderID.AllowNull = true;
+            this.cSaleOrderID.DataPropertyName = "SaleOrderID";
+            dataGridViewCellStyle14.BackColor = System.Drawing.Color.White;
+            this.cSaleOrderID.DefaultCellStyle = dataGridViewCellStyle14;
+            this.cSaleOrderID.HeaderText = "cSaleOrderID";
+            this.cSaleOrderID.InitTag = null;
+            this.cSaleOrderID.InitValue = null;
+            this.cSaleOrderID.IsSystemColumn = false;
+            this.cSaleOrderID.MaxInputLength = 255;
+            this.cSaleOrderID.Name = "cSaleOrderID";
+            this.cSaleOrderID.ReadOnly = true;
+            this.cSaleOrderID.TextType = VELRODEX.Core.TextType.String;
+            this.cSaleOrderID.Visible = false;
+            // 
+            // cMemberID
+            // 
+            this.cMemberID.AllowNull = true;
+            this.cMemberID.DataPropertyName = "MemberID";
+            dataGridViewCellStyle15.BackColor = System.Drawing.Color.White;
+            this.cMemberID.DefaultCellStyle = dataGridViewCellStyle15;
+            this.cMemberID.HeaderText = "cMemberID";
+            this.cMemberID.InitTag = null;
+            this.cMemberID.InitValue = null;
+            this.cMemberID.IsSystemColumn = false;
+            this.cMemberID.MaxInputLength = 255;
+            this.cMemberID.Name = "cMemberID";
+            this.cMemberID.ReadOnly = true;
+            this.cMemberID.TextType = VELRODEX.Core.TextType.String;
+            this.cMemberID.Visible = false;
+            // 
+            // SaleOutList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(960, 576);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.Name = "SaleOutList";
+            this.Text = "销售出库单列表";
+            this.Load += new System.EventHandler(this.SaleOutList_Load);
+            this.panel1.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.panelContainer.ResumeLayout(false);
+            this.panel5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.panel4.ResumeLayout(false);
+            this.panel4.PerformLayout();
+            this.panelTop.ResumeLayout(false);
+            this.panelQuery.ResumeLayout(false);
+            this.panel3.ResumeLayout(false);
+            this.pantitle.ResumeLayout(false);
+            this.pantitle.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripForList toptoolStrip;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Label labtitle;
+        private System.Windows.Forms.Panel pantitle;
+        private VELRODEX.Core.ControlLib.SeparateQueryPanel closeQueryPanel1;
+        private System.Windows.Forms.Panel panelTop;
+        private System.Windows.Forms.Panel panelQuery;
+        private System.Windows.Forms.Panel panel3;
+        private VELRODEX.Core.ControlLib.ButtonEx.ResetButton butReset;
+        private VELRODEX.Core.ControlLib.ButtonEx.QueryButton butQuery;
+        private System.Windows.Forms.Panel panelContainer;
+        private System.Windows.Forms.Panel panel5;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
+        private System.Windows.Forms.Panel panel4;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
+        private QueryLib.UI.QSaleOut saleOutForQuery;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cActPsnName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cActDate;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cSaleOrderNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cMemberNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMemberName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cStockName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cUpdateUserName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cAddDate;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cID;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cSaleOrderID;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMemberID;
+
+    }
+}

@@ -1,0 +1,1025 @@
+namespace DRADELIN.InOutStock
+{
+    partial class SaleReturnInInfo
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle23 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.toptoolStrip = new VELRODEX.Core.ControlLib.ToolStripEx.ToolScriptOperation(this.components);
+            this.butModify = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
+            this.tsSeparatorModify = new System.Windows.Forms.ToolStripSeparator();
+            this.butDel = new VELRODEX.Core.ControlLib.ToolStripEx.DelToolStripButton();
+            this.tsSeparatorDel = new System.Windows.Forms.ToolStripSeparator();
+            this.butExit = new VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton();
+            this.panelTop = new System.Windows.Forms.Panel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.tRemark = new VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox();
+            this.labMemberName = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.labSaleDate = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.labReturnDate = new System.Windows.Forms.Label();
+            this.likMemberNo = new System.Windows.Forms.LinkLabel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.likSaleOrderReturnNo = new System.Windows.Forms.LinkLabel();
+            this.likSaleOrderNo = new System.Windows.Forms.LinkLabel();
+            this.labNo = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.labAddPsn = new System.Windows.Forms.Label();
+            this.labActDate = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.labAddDate = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.labActPsn = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.labStockName = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cSerialNumberName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cBarcode = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cGoodsType = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cItemNo = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cModel = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cSpecifications = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cColorName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cMaterials = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cVersion = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cReturnQuantity = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cQuantity = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cQualityName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cSaleGoodsTypeText = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cUnitName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cOriginName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cRemark = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
+            this.cId = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cGoodsID = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.tsbAtta = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.panel1.SuspendLayout();
+            this.toptoolStrip.SuspendLayout();
+            this.panelTop.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.toptoolStrip);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1012, 48);
+            this.panel1.TabIndex = 3;
+            // 
+            // toptoolStrip
+            // 
+            this.toptoolStrip.AutoSize = false;
+            this.toptoolStrip.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toptoolStrip.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.toptoolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toptoolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
+            this.toptoolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.butModify,
+            this.tsSeparatorModify,
+            this.butDel,
+            this.tsSeparatorDel,
+            this.tsbAtta,
+            this.toolStripSeparator5,
+            this.butExit});
+            this.toptoolStrip.Location = new System.Drawing.Point(0, 0);
+            this.toptoolStrip.Name = "toptoolStrip";
+            this.toptoolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toptoolStrip.Size = new System.Drawing.Size(1012, 48);
+            this.toptoolStrip.TabIndex = 0;
+            // 
+            // butModify
+            // 
+            this.butModify.HotKey = System.Windows.Forms.Keys.None;
+            this.butModify.Image = global::DRADELIN.Properties.Resources.Edit;
+            this.butModify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butModify.Name = "butModify";
+            this.butModify.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butModify.Size = new System.Drawing.Size(45, 45);
+            this.butModify.Text = "修  改";
+            this.butModify.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butModify.Click += new System.EventHandler(this.butModify_Click);
+            // 
+            // tsSeparatorModify
+            // 
+            this.tsSeparatorModify.Name = "tsSeparatorModify";
+            this.tsSeparatorModify.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butDel
+            // 
+            this.butDel.HotKey = System.Windows.Forms.Keys.F4;
+            this.butDel.Image = global::DRADELIN.Properties.Resources.cross_48;
+            this.butDel.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butDel.Name = "butDel";
+            this.butDel.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butDel.Size = new System.Drawing.Size(45, 45);
+            this.butDel.Text = "删  除";
+            this.butDel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butDel.ToolTipText = "删除【F4】";
+            // 
+            // tsSeparatorDel
+            // 
+            this.tsSeparatorDel.Name = "tsSeparatorDel";
+            this.tsSeparatorDel.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butExit
+            // 
+            this.butExit.HotKey = System.Windows.Forms.Keys.Escape;
+            this.butExit.Image = global::DRADELIN.Properties.Resources.exit;
+            this.butExit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butExit.Name = "butExit";
+            this.butExit.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butExit.Size = new System.Drawing.Size(45, 45);
+            this.butExit.Text = "退  出";
+            this.butExit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butExit.ToolTipText = "退出界面【Esc】";
+            // 
+            // panelTop
+            // 
+            this.panelTop.Controls.Add(this.groupBox1);
+            this.panelTop.Controls.Add(this.labMemberName);
+            this.panelTop.Controls.Add(this.label9);
+            this.panelTop.Controls.Add(this.label1);
+            this.panelTop.Controls.Add(this.label16);
+            this.panelTop.Controls.Add(this.labSaleDate);
+            this.panelTop.Controls.Add(this.label8);
+            this.panelTop.Controls.Add(this.labReturnDate);
+            this.panelTop.Controls.Add(this.likMemberNo);
+            this.panelTop.Controls.Add(this.label3);
+            this.panelTop.Controls.Add(this.likSaleOrderReturnNo);
+            this.panelTop.Controls.Add(this.likSaleOrderNo);
+            this.panelTop.Controls.Add(this.labNo);
+            this.panelTop.Controls.Add(this.label10);
+            this.panelTop.Controls.Add(this.label24);
+            this.panelTop.Controls.Add(this.labAddPsn);
+            this.panelTop.Controls.Add(this.labActDate);
+            this.panelTop.Controls.Add(this.label7);
+            this.panelTop.Controls.Add(this.labAddDate);
+            this.panelTop.Controls.Add(this.label25);
+            this.panelTop.Controls.Add(this.label2);
+            this.panelTop.Controls.Add(this.labActPsn);
+            this.panelTop.Controls.Add(this.label6);
+            this.panelTop.Controls.Add(this.labStockName);
+            this.panelTop.Controls.Add(this.label4);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Location = new System.Drawing.Point(0, 48);
+            this.panelTop.Name = "panelTop";
+            this.panelTop.Size = new System.Drawing.Size(1012, 165);
+            this.panelTop.TabIndex = 0;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.tRemark);
+            this.groupBox1.Location = new System.Drawing.Point(574, 35);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(426, 121);
+            this.groupBox1.TabIndex = 24;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "备注：";
+            // 
+            // tRemark
+            // 
+            this.tRemark.AllowNull = true;
+            this.tRemark.BackColor = System.Drawing.Color.White;
+            this.tRemark.ChageEnterToTab = true;
+            this.tRemark.DataType = VELRODEX.Core.TextType.None;
+            this.tRemark.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tRemark.ForeColor = System.Drawing.Color.Black;
+            this.tRemark.HotKey = System.Windows.Forms.Keys.None;
+            this.tRemark.Location = new System.Drawing.Point(8, 17);
+            this.tRemark.MaxLength = 250;
+            this.tRemark.Multiline = true;
+            this.tRemark.Name = "tRemark";
+            this.tRemark.Size = new System.Drawing.Size(412, 98);
+            this.tRemark.TabIndex = 0;
+            // 
+            // labMemberName
+            // 
+            this.labMemberName.AutoSize = true;
+            this.labMemberName.Location = new System.Drawing.Point(396, 79);
+            this.labMemberName.Name = "labMemberName";
+            this.labMemberName.Size = new System.Drawing.Size(53, 12);
+            this.labMemberName.TabIndex = 13;
+            this.labMemberName.Text = "会员名称";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(325, 79);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(65, 12);
+            this.label9.TabIndex = 12;
+            this.label9.Text = "会员名称：";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(37, 57);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(65, 12);
+            this.label1.TabIndex = 6;
+            this.label1.Text = "退货单号：";
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(325, 35);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(65, 12);
+            this.label16.TabIndex = 4;
+            this.label16.Text = "销售日期：";
+            // 
+            // labSaleDate
+            // 
+            this.labSaleDate.AutoSize = true;
+            this.labSaleDate.Location = new System.Drawing.Point(396, 35);
+            this.labSaleDate.Name = "labSaleDate";
+            this.labSaleDate.Size = new System.Drawing.Size(53, 12);
+            this.labSaleDate.TabIndex = 5;
+            this.labSaleDate.Text = "销售日期";
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(325, 57);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(65, 12);
+            this.label8.TabIndex = 8;
+            this.label8.Text = "退货日期：";
+            // 
+            // labReturnDate
+            // 
+            this.labReturnDate.AutoSize = true;
+            this.labReturnDate.Location = new System.Drawing.Point(396, 57);
+            this.labReturnDate.Name = "labReturnDate";
+            this.labReturnDate.Size = new System.Drawing.Size(53, 12);
+            this.labReturnDate.TabIndex = 9;
+            this.labReturnDate.Text = "退货日期";
+            // 
+            // likMemberNo
+            // 
+            this.likMemberNo.AutoSize = true;
+            this.likMemberNo.Location = new System.Drawing.Point(108, 79);
+            this.likMemberNo.Name = "likMemberNo";
+            this.likMemberNo.Size = new System.Drawing.Size(53, 12);
+            this.likMemberNo.TabIndex = 11;
+            this.likMemberNo.TabStop = true;
+            this.likMemberNo.Text = "会员编号";
+            this.likMemberNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.likMemberNo.Click += new System.EventHandler(this.likMember_Click);
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(37, 79);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(65, 12);
+            this.label3.TabIndex = 10;
+            this.label3.Text = "会员编号：";
+            // 
+            // likSaleOrderReturnNo
+            // 
+            this.likSaleOrderReturnNo.AutoSize = true;
+            this.likSaleOrderReturnNo.Location = new System.Drawing.Point(108, 57);
+            this.likSaleOrderReturnNo.Name = "likSaleOrderReturnNo";
+            this.likSaleOrderReturnNo.Size = new System.Drawing.Size(53, 12);
+            this.likSaleOrderReturnNo.TabIndex = 7;
+            this.likSaleOrderReturnNo.TabStop = true;
+            this.likSaleOrderReturnNo.Text = "退货单号";
+            this.likSaleOrderReturnNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.likSaleOrderReturnNo.Click += new System.EventHandler(this.likSaleOrderReturnNo_Click);
+            // 
+            // likSaleOrderNo
+            // 
+            this.likSaleOrderNo.AutoSize = true;
+            this.likSaleOrderNo.Location = new System.Drawing.Point(108, 35);
+            this.likSaleOrderNo.Name = "likSaleOrderNo";
+            this.likSaleOrderNo.Size = new System.Drawing.Size(53, 12);
+            this.likSaleOrderNo.TabIndex = 3;
+            this.likSaleOrderNo.TabStop = true;
+            this.likSaleOrderNo.Text = "销售单号";
+            this.likSaleOrderNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.likSaleOrderNo.Click += new System.EventHandler(this.likSaleOrderNo_Click);
+            // 
+            // labNo
+            // 
+            this.labNo.AutoSize = true;
+            this.labNo.Location = new System.Drawing.Point(108, 13);
+            this.labNo.Name = "labNo";
+            this.labNo.Size = new System.Drawing.Size(53, 12);
+            this.labNo.TabIndex = 1;
+            this.labNo.Text = "入库单号";
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(37, 13);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(65, 12);
+            this.label10.TabIndex = 0;
+            this.label10.Text = "入库单号：";
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Location = new System.Drawing.Point(325, 144);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(65, 12);
+            this.label24.TabIndex = 22;
+            this.label24.Text = "添加日期：";
+            // 
+            // labAddPsn
+            // 
+            this.labAddPsn.AutoSize = true;
+            this.labAddPsn.Location = new System.Drawing.Point(106, 144);
+            this.labAddPsn.Name = "labAddPsn";
+            this.labAddPsn.Size = new System.Drawing.Size(41, 12);
+            this.labAddPsn.TabIndex = 21;
+            this.labAddPsn.Text = "添加人";
+            // 
+            // labActDate
+            // 
+            this.labActDate.AutoSize = true;
+            this.labActDate.Location = new System.Drawing.Point(108, 123);
+            this.labActDate.Name = "labActDate";
+            this.labActDate.Size = new System.Drawing.Size(53, 12);
+            this.labActDate.TabIndex = 19;
+            this.labActDate.Text = "入库日期";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(37, 123);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(65, 12);
+            this.label7.TabIndex = 18;
+            this.label7.Text = "入库日期：";
+            // 
+            // labAddDate
+            // 
+            this.labAddDate.AutoSize = true;
+            this.labAddDate.Location = new System.Drawing.Point(396, 144);
+            this.labAddDate.Name = "labAddDate";
+            this.labAddDate.Size = new System.Drawing.Size(53, 12);
+            this.labAddDate.TabIndex = 23;
+            this.labAddDate.Text = "添加日期";
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(49, 144);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(53, 12);
+            this.label25.TabIndex = 20;
+            this.label25.Text = "添加人：";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(37, 35);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(65, 12);
+            this.label2.TabIndex = 2;
+            this.label2.Text = "销售单号：";
+            // 
+            // labActPsn
+            // 
+            this.labActPsn.AutoSize = true;
+            this.labActPsn.Location = new System.Drawing.Point(396, 103);
+            this.labActPsn.Name = "labActPsn";
+            this.labActPsn.Size = new System.Drawing.Size(41, 12);
+            this.labActPsn.TabIndex = 17;
+            this.labActPsn.Text = "入库人";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(337, 103);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(53, 12);
+            this.label6.TabIndex = 16;
+            this.label6.Text = "入库人：";
+            // 
+            // labStockName
+            // 
+            this.labStockName.AutoSize = true;
+            this.labStockName.Location = new System.Drawing.Point(108, 103);
+            this.labStockName.Name = "labStockName";
+            this.labStockName.Size = new System.Drawing.Size(29, 12);
+            this.labStockName.TabIndex = 15;
+            this.labStockName.Text = "仓库";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(61, 103);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(41, 12);
+            this.label4.TabIndex = 14;
+            this.label4.Text = "仓库：";
+            // 
+            // dgvList
+            // 
+            this.dgvList.AllowUserToAddRows = false;
+            this.dgvList.AllowUserToDeleteRows = false;
+            this.dgvList.AllowUserToSetColumnInfo = true;
+            this.dgvList.CanExportExcel = true;
+            this.dgvList.ChageEnterToTab = true;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cNo,
+            this.cName,
+            this.cBrandName,
+            this.cSerialNumberName,
+            this.cBarcode,
+            this.cGoodsType,
+            this.cItemNo,
+            this.cModel,
+            this.cSpecifications,
+            this.cColorName,
+            this.cMaterials,
+            this.cVersion,
+            this.cReturnQuantity,
+            this.cQuantity,
+            this.cQualityName,
+            this.cSaleGoodsTypeText,
+            this.cUnitName,
+            this.cOriginName,
+            this.cRemark,
+            this.cId,
+            this.cGoodsID});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Desktop;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvList.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.ExportExcelName = "";
+            this.dgvList.HaveGoodsColumn = false;
+            this.dgvList.Location = new System.Drawing.Point(0, 213);
+            this.dgvList.MergeColumnHeaderBackColor = System.Drawing.SystemColors.Control;
+            this.dgvList.Name = "dgvList";
+            this.dgvList.ReadOnly = true;
+            this.dgvList.RowHeadersWidth = 20;
+            this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.GradientActiveCaption;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.WindowText;
+            this.dgvList.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvList.RowTemplate.Height = 23;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvList.Size = new System.Drawing.Size(1012, 324);
+            this.dgvList.TabIndex = 1;
+            this.dgvList.UniqueColumn = null;
+            this.dgvList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellClick);
+            // 
+            // cNo
+            // 
+            this.cNo.DataPropertyName = "GoodsNo";
+            this.cNo.HeaderText = "物品编号";
+            this.cNo.InitTag = "-100";
+            this.cNo.InitValue = "";
+            this.cNo.IsAmountValue = false;
+            this.cNo.IsSystemColumn = false;
+            this.cNo.Name = "cNo";
+            this.cNo.ReadOnly = true;
+            this.cNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cNo.TextType = VELRODEX.Core.TextType.None;
+            this.cNo.Width = 80;
+            // 
+            // cName
+            // 
+            this.cName.AllowNull = true;
+            this.cName.DataPropertyName = "GoodsName";
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.White;
+            this.cName.DefaultCellStyle = dataGridViewCellStyle4;
+            this.cName.FillWeight = 120F;
+            this.cName.HeaderText = "物品名称";
+            this.cName.InitTag = null;
+            this.cName.InitValue = null;
+            this.cName.IsAmountValue = false;
+            this.cName.IsSystemColumn = false;
+            this.cName.MaxInputLength = 255;
+            this.cName.Name = "cName";
+            this.cName.ReadOnly = true;
+            this.cName.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cName.TextType = VELRODEX.Core.TextType.None;
+            this.cName.Width = 120;
+            // 
+            // cBrandName
+            // 
+            this.cBrandName.AllowNull = true;
+            this.cBrandName.DataPropertyName = "BrandName";
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.White;
+            this.cBrandName.DefaultCellStyle = dataGridViewCellStyle5;
+            this.cBrandName.HeaderText = "品牌";
+            this.cBrandName.InitTag = null;
+            this.cBrandName.InitValue = null;
+            this.cBrandName.IsAmountValue = false;
+            this.cBrandName.IsSystemColumn = false;
+            this.cBrandName.MaxInputLength = 255;
+            this.cBrandName.Name = "cBrandName";
+            this.cBrandName.ReadOnly = true;
+            this.cBrandName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cBrandName.TextType = VELRODEX.Core.TextType.None;
+            this.cBrandName.Width = 80;
+            // 
+            // cSerialNumberName
+            // 
+            this.cSerialNumberName.AllowNull = true;
+            this.cSerialNumberName.DataPropertyName = "SerialNumberName";
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.White;
+            this.cSerialNumberName.DefaultCellStyle = dataGridViewCellStyle6;
+            this.cSerialNumberName.HeaderText = "系列";
+            this.cSerialNumberName.InitTag = null;
+            this.cSerialNumberName.InitValue = null;
+            this.cSerialNumberName.IsAmountValue = false;
+            this.cSerialNumberName.IsSystemColumn = false;
+            this.cSerialNumberName.MaxInputLength = 255;
+            this.cSerialNumberName.Name = "cSerialNumberName";
+            this.cSerialNumberName.ReadOnly = true;
+            this.cSerialNumberName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cSerialNumberName.TextType = VELRODEX.Core.TextType.None;
+            this.cSerialNumberName.Width = 80;
+            // 
+            // cBarcode
+            // 
+            this.cBarcode.AllowNull = true;
+            this.cBarcode.DataPropertyName = "Barcode";
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
+            this.cBarcode.DefaultCellStyle = dataGridViewCellStyle7;
+            this.cBarcode.HeaderText = "条码";
+            this.cBarcode.InitTag = null;
+            this.cBarcode.InitValue = null;
+            this.cBarcode.IsAmountValue = false;
+            this.cBarcode.IsSystemColumn = false;
+            this.cBarcode.MaxInputLength = 255;
+            this.cBarcode.Name = "cBarcode";
+            this.cBarcode.ReadOnly = true;
+            this.cBarcode.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cBarcode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cBarcode.TextType = VELRODEX.Core.TextType.None;
+            // 
+            // cGoodsType
+            // 
+            this.cGoodsType.AllowNull = true;
+            this.cGoodsType.DataPropertyName = "GoodsTypeName";
+            dataGridViewCellStyle8.BackColor = System.Drawing.Color.White;
+            this.cGoodsType.DefaultCellStyle = dataGridViewCellStyle8;
+            this.cGoodsType.HeaderText = "物品类别";
+            this.cGoodsType.InitTag = null;
+            this.cGoodsType.InitValue = null;
+            this.cGoodsType.IsAmountValue = false;
+            this.cGoodsType.IsSystemColumn = false;
+            this.cGoodsType.MaxInputLength = 255;
+            this.cGoodsType.Name = "cGoodsType";
+            this.cGoodsType.ReadOnly = true;
+            this.cGoodsType.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cGoodsType.TextType = VELRODEX.Core.TextType.None;
+            this.cGoodsType.Visible = false;
+            // 
+            // cItemNo
+            // 
+            this.cItemNo.AllowNull = true;
+            this.cItemNo.DataPropertyName = "ItemNo";
+            dataGridViewCellStyle9.BackColor = System.Drawing.Color.White;
+            this.cItemNo.DefaultCellStyle = dataGridViewCellStyle9;
+            this.cItemNo.HeaderText = "货号";
+            this.cItemNo.InitTag = null;
+            this.cItemNo.InitValue = null;
+            this.cItemNo.IsAmountValue = false;
+            this.cItemNo.IsSystemColumn = false;
+            this.cItemNo.MaxInputLength = 255;
+            this.cItemNo.Name = "cItemNo";
+            this.cItemNo.ReadOnly = true;
+            this.cItemNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cItemNo.TextType = VELRODEX.Core.TextType.None;
+            this.cItemNo.Width = 80;
+            // 
+            // cModel
+            // 
+            this.cModel.AllowNull = true;
+            this.cModel.DataPropertyName = "FModel";
+            dataGridViewCellStyle10.BackColor = System.Drawing.Color.White;
+            this.cModel.DefaultCellStyle = dataGridViewCellStyle10;
+            this.cModel.HeaderText = "型号";
+            this.cModel.InitTag = null;
+            this.cModel.InitValue = null;
+            this.cModel.IsAmountValue = false;
+            this.cModel.IsSystemColumn = false;
+            this.cModel.MaxInputLength = 255;
+            this.cModel.Name = "cModel";
+            this.cModel.ReadOnly = true;
+            this.cModel.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cModel.TextType = VELRODEX.Core.TextType.None;
+            this.cModel.Width = 80;
+            // 
+            // cSpecifications
+            // 
+            this.cSpecifications.AllowNull = true;
+            this.cSpecifications.DataPropertyName = "Specifications";
+            dataGridViewCellStyle11.BackColor = System.Drawing.Color.White;
+            this.cSpecifications.DefaultCellStyle = dataGridViewCellStyle11;
+            this.cSpecifications.HeaderText = "规格";
+            this.cSpecifications.InitTag = null;
+            this.cSpecifications.InitValue = null;
+            this.cSpecifications.IsAmountValue = false;
+            this.cSpecifications.IsSystemColumn = false;
+            this.cSpecifications.MaxInputLength = 255;
+            this.cSpecifications.Name = "cSpecifications";
+            this.cSpecifications.ReadOnly = true;
+            this.cSpecifications.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cSpecifications.TextType = VELRODEX.Core.TextType.None;
+            this.cSpecifications.Width = 80;
+            // 
+            // cColorName
+            // 
+            this.cColorName.AllowNull = true;
+            this.cColorName.DataPropertyName = "ColorName";
+            dataGridViewCellStyle12.BackColor = System.Drawing.Color.White;
+            this.cColorName.DefaultCellStyle = dataGridViewCellStyle12;
+            this.cColorName.HeaderText = "颜色";
+            this.cColorName.InitTag = null;
+            this.cColorName.InitValue = null;
+            this.cColorName.IsAmountValue = false;
+            this.cColorName.IsSystemColumn = false;
+            this.cColorName.MaxInputLength = 255;
+            this.cColorName.Name = "cColorName";
+            this.cColorName.ReadOnly = true;
+            this.cColorName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cColorName.TextType = VELRODEX.Core.TextType.None;
+            this.cColorName.Width = 60;
+            // 
+            // cMaterials
+            // 
+            this.cMaterials.AllowNull = true;
+            this.cMaterials.DataPropertyName = "Materials";
+            dataGridViewCellStyle13.BackColor = System.Drawing.Color.White;
+            this.cMaterials.DefaultCellStyle = dataGridViewCellStyle13;
+            this.cMaterials.HeaderText = "材料";
+            this.cMaterials.InitTag = null;
+            this.cMaterials.InitValue = null;
+            this.cMaterials.IsAmountValue = false;
+            this.cMaterials.IsSystemColumn = false;
+            this.cMaterials.MaxInputLength = 255;
+            this.cMaterials.Name = "cMaterials";
+            this.cMaterials.ReadOnly = true;
+            this.cMaterials.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cMaterials.TextType = VELRODEX.Core.TextType.None;
+            this.cMaterials.Width = 80;
+            // 
+            // cVersion
+            // 
+            this.cVersion.AllowNull = true;
+            this.cVersion.DataPropertyName = "FVersion";
+            dataGridViewCellStyle14.BackColor = System.Drawing.Color.White;
+            this.cVersion.DefaultCellStyle = dataGridViewCellStyle14;
+            this.cVersion.HeaderText = "版本";
+            this.cVersion.InitTag = null;
+            this.cVersion.InitValue = null;
+            this.cVersion.IsAmountValue = false;
+            this.cVersion.IsSystemColumn = false;
+            this.cVersion.MaxInputLength = 255;
+            this.cVersion.Name = "cVersion";
+            this.cVersion.ReadOnly = true;
+            this.cVersion.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cVersion.TextType = VELRODEX.Core.TextType.None;
+            this.cVersion.Width = 60;
+            // 
+            // cReturnQuantity
+            // 
+            this.cReturnQuantity.AllowNull = true;
+            this.cReturnQuantity.DataPropertyName = "ReturnQuantity";
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle15.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle15.Format = "f";
+            this.cReturnQuantity.DefaultCellStyle = dataGridViewCellStyle15;
+            this.cReturnQuantity.HeaderText = "退货数";
+            this.cReturnQuantity.InitTag = null;
+            this.cReturnQuantity.InitValue = null;
+            this.cReturnQuantity.IsAmountValue = false;
+            this.cReturnQuantity.IsSystemColumn = false;
+            this.cReturnQuantity.MaxInputLength = 255;
+            this.cReturnQuantity.Name = "cReturnQuantity";
+            this.cReturnQuantity.ReadOnly = true;
+            this.cReturnQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cReturnQuantity.TextType = VELRODEX.Core.TextType.Double;
+            this.cReturnQuantity.Width = 50;
+            // 
+            // cQuantity
+            // 
+            this.cQuantity.AllowNull = true;
+            this.cQuantity.DataPropertyName = "Quantity";
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle16.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle16.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle16.Format = "f";
+            this.cQuantity.DefaultCellStyle = dataGridViewCellStyle16;
+            this.cQuantity.HeaderText = "入库数";
+            this.cQuantity.InitTag = null;
+            this.cQuantity.InitValue = null;
+            this.cQuantity.IsAmountValue = false;
+            this.cQuantity.IsSystemColumn = false;
+            this.cQuantity.MaxInputLength = 255;
+            this.cQuantity.Name = "cQuantity";
+            this.cQuantity.ReadOnly = true;
+            this.cQuantity.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cQuantity.TextType = VELRODEX.Core.TextType.Double;
+            this.cQuantity.Width = 50;
+            // 
+            // cQualityName
+            // 
+            this.cQualityName.AllowNull = true;
+            this.cQualityName.DataPropertyName = "ReturnGoodsQualityName";
+            dataGridViewCellStyle17.BackColor = System.Drawing.Color.White;
+            this.cQualityName.DefaultCellStyle = dataGridViewCellStyle17;
+            this.cQualityName.HeaderText = "退回质量";
+            this.cQualityName.InitTag = null;
+            this.cQualityName.InitValue = null;
+            this.cQualityName.IsAmountValue = false;
+            this.cQualityName.IsSystemColumn = false;
+            this.cQualityName.MaxInputLength = 255;
+            this.cQualityName.Name = "cQualityName";
+            this.cQualityName.ReadOnly = true;
+            this.cQualityName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cQualityName.TextType = VELRODEX.Core.TextType.None;
+            // 
+            // cSaleGoodsTypeText
+            // 
+            this.cSaleGoodsTypeText.AllowNull = true;
+            this.cSaleGoodsTypeText.DataPropertyName = "SaleGoodsTypeText";
+            dataGridViewCellStyle18.BackColor = System.Drawing.Color.White;
+            this.cSaleGoodsTypeText.DefaultCellStyle = dataGridViewCellStyle18;
+            this.cSaleGoodsTypeText.HeaderText = "售出类型";
+            this.cSaleGoodsTypeText.InitTag = null;
+            this.cSaleGoodsTypeText.InitValue = null;
+            this.cSaleGoodsTypeText.IsAmountValue = false;
+            this.cSaleGoodsTypeText.IsSystemColumn = false;
+            this.cSaleGoodsTypeText.MaxInputLength = 255;
+            this.cSaleGoodsTypeText.Name = "cSaleGoodsTypeText";
+            this.cSaleGoodsTypeText.ReadOnly = true;
+            this.cSaleGoodsTypeText.TextType = VELRODEX.Core.TextType.None;
+            // 
+            // cUnitName
+            // 
+            this.cUnitName.AllowNull = true;
+            this.cUnitName.DataPropertyName = "UnitName";
+            dataGridViewCellStyle19.BackColor = System.Drawing.Color.White;
+            this.cUnitName.DefaultCellStyle = dataGridViewCellStyle19;
+            this.cUnitName.HeaderText = "单位";
+            this.cUnitName.InitTag = null;
+            this.cUnitName.InitValue = null;
+            this.cUnitName.IsAmountValue = false;
+            this.cUnitName.IsSystemColumn = false;
+            this.cUnitName.MaxInputLength = 255;
+            this.cUnitName.Name = "cUnitName";
+            this.cUnitName.ReadOnly = true;
+            this.cUnitName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cUnitName.TextType = VELRODEX.Core.TextType.None;
+            this.cUnitName.Width = 50;
+            // 
+            // cOriginName
+            // 
+            this.cOriginName.AllowNull = true;
+            this.cOriginName.DataPropertyName = "OriginName";
+            dataGridViewCellStyle20.BackColor = System.Drawing.Color.White;
+            this.cOriginName.DefaultCellStyle = dataGridViewCellStyle20;
+            this.cOriginName.HeaderText = "产地";
+            this.cOriginName.InitTag = null;
+            this.cOriginName.InitValue = null;
+            this.cOriginName.IsAmountValue = false;
+            this.cOriginName.IsSystemColumn = false;
+            this.cOriginName.MaxInputLength = 255;
+            this.cOriginName.Name = "cOriginName";
+            this.cOriginName.ReadOnly = true;
+            this.cOriginName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cOriginName.TextType = VELRODEX.Core.TextType.None;
+            this.cOriginName.Width = 56;
+            // 
+            // cRemark
+            // 
+            this.cRemark.AllowNull = true;
+            this.cRemark.DataPropertyName = "Remark";
+            dataGridViewCellStyle21.BackColor = System.Drawing.Color.White;
+            this.cRemark.DefaultCellStyle = dataGridViewCellStyle21;
+            this.cRemark.HeaderText = "备注";
+            this.cRemark.InitTag = "-100";
+            this.cRemark.InitValue = "";
+            this.cRemark.IsAmountValue = false;
+            this.cRemark.IsSystemColumn = false;
+            this.cRemark.MaxInputLength = 255;
+            this.cRemark.Name = "cRemark";
+            this.cRemark.ReadOnly = true;
+            this.cRemark.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cRemark.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cRemark.TextType = VELRODEX.Core.TextType.None;
+            this.cRemark.Width = 250;
+            // 
+            // cId
+            // 
+            this.cId.AllowNull = true;
+            this.cId.DataPropertyName = "ID";
+            dataGridViewCellStyle22.BackColor = System.Drawing.Color.White;
+            this.cId.DefaultCellStyle = dataGridViewCellStyle22;
+            this.cId.HeaderText = "cId";
+            this.cId.InitTag = null;
+            this.cId.InitValue = null;
+            this.cId.IsAmountValue = false;
+            this.cId.IsSystemColumn = false;
+            this.cId.MaxInputLength = 255;
+            this.cId.Name = "cId";
+            this.cId.ReadOnly = true;
+            this.cId.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cId.TextType = VELRODEX.Core.TextType.None;
+            this.cId.Visible = false;
+            // 
+            // cGoodsID
+            // 
+            this.cGoodsID.AllowNull = true;
+            this.cGoodsID.DataPropertyName = "GoodsID";
+            dataGridViewCellStyle23.BackColor = System.Drawing.Color.White;
+            this.cGoodsID.DefaultCellStyle = dataGridViewCellStyle23;
+            this.cGoodsID.HeaderText = "cGoodsID";
+            this.cGoodsID.InitTag = null;
+            this.cGoodsID.InitValue = null;
+            this.cGoodsID.IsAmountValue = false;
+            this.cGoodsID.IsSystemColumn = false;
+            this.cGoodsID.MaxInputLength = 255;
+            this.cGoodsID.Name = "cGoodsID";
+            this.cGoodsID.ReadOnly = true;
+            this.cGoodsID.TextType = VELRODEX.Core.TextType.None;
+            this.cGoodsID.Visible = false;
+            // 
+            // tsbAtta
+            // 
+            this.tsbAtta.HotKey = System.Windows.Forms.Keys.None;
+            this.tsbAtta.Image = global::DRADELIN.Properties.Resources.attachment;
+            this.tsbAtta.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbAtta.Name = "tsbAtta";
+            this.tsbAtta.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.tsbAtta.Size = new System.Drawing.Size(45, 45);
+            this.tsbAtta.Text = "附  件";
+            this.tsbAtta.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.tsbAtta.Click += new System.EventHandler(this.tsbAtta_Click);
+            // 
+            // toolStripSeparator5
+            // 
+            this.toolStripSeparator5.Name = "toolStripSeparator5";
+            this.toolStripSeparator5.Size = new System.Drawing.Size(6, 48);
+            // 
+            // SaleReturnInInfo
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1012, 537);
+            this.Controls.Add(this.dgvList);
+            this.Controls.Add(this.panelTop);
+            this.Controls.Add(this.panel1);
+            this.Name = "SaleReturnInInfo";
+            this.Text = "退货入库单信息";
+            this.Load += new System.EventHandler(this.SaleReturnInfo_Load);
+            this.panel1.ResumeLayout(false);
+            this.toptoolStrip.ResumeLayout(false);
+            this.toptoolStrip.PerformLayout();
+            this.panelTop.ResumeLayout(false);
+            this.panelTop.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ToolScriptOperation toptoolStrip;
+        private VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton butModify;
+        private System.Windows.Forms.ToolStripSeparator tsSeparatorModify;
+        private VELRODEX.Core.ControlLib.ToolStripEx.DelToolStripButton butDel;
+        private System.Windows.Forms.ToolStripSeparator tsSeparatorDel;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton butExit;
+        private System.Windows.Forms.Panel panelTop;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label labAddPsn;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label labAddDate;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label labNo;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label labStockName;
+        private System.Windows.Forms.Label labActDate;
+        private System.Windows.Forms.Label labActPsn;
+        private DRADELIN.ControlLib.BossGridView dgvList;
+        private System.Windows.Forms.LinkLabel likSaleOrderNo;
+        private System.Windows.Forms.LinkLabel likMemberNo;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label labSaleDate;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label labReturnDate;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labMemberName;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox tRemark;
+        private System.Windows.Forms.LinkLabel likSaleOrderReturnNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cBrandName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cSerialNumberName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cBarcode;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cGoodsType;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cItemNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cModel;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cSpecifications;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cColorName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMaterials;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cVersion;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cReturnQuantity;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cQuantity;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cQualityName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cSaleGoodsTypeText;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cUnitName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cOriginName;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn cRemark;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cId;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cGoodsID;
+        private VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton tsbAtta;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+    }
+}

@@ -1,0 +1,854 @@
+using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.Core.ControlLib.DateTimeEx;
+using VELRODEX.Core.ControlLib;
+using VELRODEX.Core.ControlLib.GridColumnEx;
+using VELRODEX.Core.ControlLib.LabelEx;
+using VELRODEX.Core.ControlLib.TextBoxEx;
+using VELRODEX.Core.ControlLib.ComboBoxEx;
+using VELRODEX.Core.ControlLib.ButtonEx;
+using VELRODEX.Core.ControlLib.ToolStripEx;
+using VELRODEX.Core.ControlLib.FormEx;
+using System.Windows.Forms;
+using System.Drawing;
+using System;
+
+namespace DRADELIN.Member
+{
+    partial class AccountDetailList : ListForm
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle23 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle25 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle26 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle27 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle28 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.toptoolStrip = new VELRODEX.Core.ControlLib.ToolStripEx.ToolScriptOperation(this.components);
+            this.butInMoney = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsbAccountManager = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.butRefresh = new VELRODEX.Core.ControlLib.ToolStripEx.RefreshToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.butDetail = new VELRODEX.Core.ControlLib.ToolStripEx.DetailToolStripButton();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.butExit = new VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton();
+            this.pantitle = new System.Windows.Forms.Panel();
+            this.labtitle = new System.Windows.Forms.Label();
+            this.panelList = new System.Windows.Forms.Panel();
+            this.panelContainer = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
+            this.panelTopContaner = new System.Windows.Forms.Panel();
+            this.panelTop = new System.Windows.Forms.Panel();
+            this.panelQuery = new System.Windows.Forms.Panel();
+            this.dateActDate = new VELRODEX.Core.ControlLib.DateTimeEx.DateRegion();
+            this.label16 = new System.Windows.Forms.Label();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.butReset = new VELRODEX.Core.ControlLib.ButtonEx.ResetButton(this.components);
+            this.butQuery = new VELRODEX.Core.ControlLib.ButtonEx.QueryButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.labMemberNo = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.labCPrice = new VELRODEX.Core.ControlLib.LabelEx.DoubleLabel();
+            this.labRegisteDate = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.labCPoint = new VELRODEX.Core.ControlLib.LabelEx.DoubleLabel();
+            this.labMaturityDate = new System.Windows.Forms.Label();
+            this.labMemberName = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cActDate = new BaseDataGridViewTextColumn();
+            this.cAddMoney = new BaseDataGridViewTextColumn();
+            this.cMinusMoney = new BaseDataGridViewTextColumn();
+            this.cMoneyAmount = new BaseDataGridViewTextColumn();
+            this.cBillTypeText = new BaseDataGridViewTextColumn();
+            this.cUpdateUserName = new BaseDataGridViewTextColumn();
+            this.cUpdateTime = new BaseDataGridViewTextColumn();
+            this.cRemark = new BaseDataGridViewTextColumn();
+            this.cId = new BaseDataGridViewTextColumn();
+            this.cBatchInID = new BaseDataGridViewTextColumn();
+            this.cBillType = new BossDataGridViewTextColumn();
+            this.panel1.SuspendLayout();
+            this.toptoolStrip.SuspendLayout();
+            this.pantitle.SuspendLayout();
+            this.panelList.SuspendLayout();
+            this.panelContainer.SuspendLayout();
+            this.panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.panel3.SuspendLayout();
+            this.panelTopContaner.SuspendLayout();
+            this.panelTop.SuspendLayout();
+            this.panelQuery.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.toptoolStrip);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Margin = new System.Windows.Forms.Padding(0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(872, 48);
+            this.panel1.TabIndex = 7;
+            // 
+            // toptoolStrip
+            // 
+            this.toptoolStrip.AutoSize = false;
+            this.toptoolStrip.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toptoolStrip.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.toptoolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toptoolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
+            this.toptoolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.butInMoney,
+            this.toolStripSeparator1,
+            this.tsbAccountManager,
+            this.toolStripSeparator4,
+            this.butRefresh,
+            this.toolStripSeparator2,
+            this.butDetail,
+            this.toolStripSeparator3,
+            this.butExit});
+            this.toptoolStrip.Location = new System.Drawing.Point(0, 0);
+            this.toptoolStrip.Name = "toptoolStrip";
+            this.toptoolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toptoolStrip.Size = new System.Drawing.Size(872, 48);
+            this.toptoolStrip.TabIndex = 0;
+            // 
+            // butInMoney
+            // 
+            this.butInMoney.Image = global::DRADELIN.Properties.Resources.Money;
+            this.butInMoney.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butInMoney.Name = "butInMoney";
+            this.butInMoney.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butInMoney.Size = new System.Drawing.Size(45, 45);
+            this.butInMoney.Text = "充  值";
+            this.butInMoney.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butInMoney.Click += new System.EventHandler(this.butInMoney_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 48);
+            // 
+            // tsbAccountManager
+            // 
+            this.tsbAccountManager.Image = global::DRADELIN.Properties.Resources.app_48;
+            this.tsbAccountManager.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbAccountManager.Name = "tsbAccountManager";
+            this.tsbAccountManager.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.tsbAccountManager.Size = new System.Drawing.Size(57, 45);
+            this.tsbAccountManager.Text = "帐户管理";
+            this.tsbAccountManager.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.tsbAccountManager.Click += new System.EventHandler(this.tsbAccountManager_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butRefresh
+            // 
+            this.butRefresh.AutoSize = false;
+            this.butRefresh.Image = global::DRADELIN.Properties.Resources.refresh;
+            this.butRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butRefresh.Name = "butRefresh";
+            this.butRefresh.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butRefresh.Size = new System.Drawing.Size(44, 47);
+            this.butRefresh.Text = "刷  新";
+            this.butRefresh.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butDetail
+            // 
+            this.butDetail.AutoSize = false;
+            this.butDetail.Image = global::DRADELIN.Properties.Resources.deail;
+            this.butDetail.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butDetail.Name = "butDetail";
+            this.butDetail.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butDetail.Size = new System.Drawing.Size(45, 47);
+            this.butDetail.Text = "明  细";
+            this.butDetail.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butExit
+            // 
+            this.butExit.AutoSize = false;
+            this.butExit.Image = global::DRADELIN.Properties.Resources.exit;
+            this.butExit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butExit.Name = "butExit";
+            this.butExit.Size = new System.Drawing.Size(41, 47);
+            this.butExit.Text = "退  出";
+            this.butExit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            // 
+            // pantitle
+            // 
+            this.pantitle.Controls.Add(this.labtitle);
+            this.pantitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pantitle.Location = new System.Drawing.Point(0, 48);
+            this.pantitle.Margin = new System.Windows.Forms.Padding(0);
+            this.pantitle.Name = "pantitle";
+            this.pantitle.Size = new System.Drawing.Size(872, 29);
+            this.pantitle.TabIndex = 14;
+            // 
+            // labtitle
+            // 
+            this.labtitle.AutoSize = true;
+            this.labtitle.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labtitle.Location = new System.Drawing.Point(12, 3);
+            this.labtitle.Name = "labtitle";
+            this.labtitle.Size = new System.Drawing.Size(160, 24);
+            this.labtitle.TabIndex = 0;
+            this.labtitle.Text = "会员账户明细";
+            // 
+            // panelList
+            // 
+            this.panelList.Controls.Add(this.panelContainer);
+            this.panelList.Controls.Add(this.panelTopContaner);
+            this.panelList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelList.Location = new System.Drawing.Point(0, 77);
+            this.panelList.Name = "panelList";
+            this.panelList.Size = new System.Drawing.Size(872, 410);
+            this.panelList.TabIndex = 15;
+            // 
+            // panelContainer
+            // 
+            this.panelContainer.Controls.Add(this.panel5);
+            this.panelContainer.Controls.Add(this.panel3);
+            this.panelContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelContainer.Location = new System.Drawing.Point(0, 70);
+            this.panelContainer.Name = "panelContainer";
+            this.panelContainer.Size = new System.Drawing.Size(872, 340);
+            this.panelContainer.TabIndex = 3;
+            // 
+            // panel5
+            // 
+            this.panel5.Controls.Add(this.dgvList);
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel5.Location = new System.Drawing.Point(0, 0);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(872, 308);
+            this.panel5.TabIndex = 3;
+            // 
+            // dgvList
+            // 
+            this.dgvList.AllowUserToAddRows = false;
+            this.dgvList.AllowUserToDeleteRows = false;
+            this.dgvList.CanExportExcel = true;
+            this.dgvList.AllowUserToSetColumnInfo = false;
+            this.dgvList.ChageEnterToTab = true;
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle14.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle14.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle14.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle14.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle14.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle14.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle14;
+            this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cNo,
+            this.cActDate,
+            this.cAddMoney,
+            this.cMinusMoney,
+            this.cMoneyAmount,
+            this.cBillTypeText,
+            this.cUpdateUserName,
+            this.cUpdateTime,
+            this.cRemark,
+            this.cId,
+            this.cBatchInID,
+            this.cBillType});
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle15.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle15.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle15.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle15.SelectionBackColor = System.Drawing.SystemColors.Desktop;
+            dataGridViewCellStyle15.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle15.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvList.DefaultCellStyle = dataGridViewCellStyle15;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvList.ExportExcelName = "";
+            this.dgvList.HaveGoodsColumn = false;
+            this.dgvList.Location = new System.Drawing.Point(0, 0);
+            this.dgvList.MergeColumnHeaderBackColor = System.Drawing.SystemColors.Control;
+            this.dgvList.Name = "dgvList";
+            this.dgvList.ReadOnly = true;
+            this.dgvList.RowHeadersWidth = 20;
+            this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle16.SelectionBackColor = System.Drawing.SystemColors.GradientActiveCaption;
+            dataGridViewCellStyle16.SelectionForeColor = System.Drawing.SystemColors.WindowText;
+            this.dgvList.RowsDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvList.RowTemplate.Height = 23;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvList.Size = new System.Drawing.Size(872, 308);
+            this.dgvList.TabIndex = 0;
+            this.dgvList.UniqueColumn = null;
+            this.dgvList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellClick);
+            // 
+            // panel3
+            // 
+            this.panel3.Controls.Add(this.tsPageSplit);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel3.Location = new System.Drawing.Point(0, 308);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(872, 32);
+            this.panel3.TabIndex = 2;
+            // 
+            // tsPageSplit
+            // 
+            this.tsPageSplit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tsPageSplit.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsPageSplit.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tsPageSplit.Location = new System.Drawing.Point(0, 0);
+            this.tsPageSplit.Name = "tsPageSplit";
+            this.tsPageSplit.Size = new System.Drawing.Size(872, 32);
+            this.tsPageSplit.TabIndex = 0;
+            this.tsPageSplit.Text = "分页";
+            // 
+            // panelTopContaner
+            // 
+            this.panelTopContaner.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelTopContaner.Controls.Add(this.panelTop);
+            this.panelTopContaner.Controls.Add(this.panel2);
+            this.panelTopContaner.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTopContaner.Location = new System.Drawing.Point(0, 0);
+            this.panelTopContaner.Name = "panelTopContaner";
+            this.panelTopContaner.Size = new System.Drawing.Size(872, 70);
+            this.panelTopContaner.TabIndex = 1;
+            // 
+            // panelTop
+            // 
+            this.panelTop.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelTop.Controls.Add(this.panelQuery);
+            this.panelTop.Controls.Add(this.panel4);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelTop.Location = new System.Drawing.Point(0, 32);
+            this.panelTop.Name = "panelTop";
+            this.panelTop.Size = new System.Drawing.Size(870, 36);
+            this.panelTop.TabIndex = 19;
+            // 
+            // panelQuery
+            // 
+            this.panelQuery.Controls.Add(this.dateActDate);
+            this.panelQuery.Controls.Add(this.label16);
+            this.panelQuery.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelQuery.Location = new System.Drawing.Point(0, 0);
+            this.panelQuery.Name = "panelQuery";
+            this.panelQuery.Size = new System.Drawing.Size(627, 34);
+            this.panelQuery.TabIndex = 0;
+            // 
+            // dateActDate
+            // 
+            this.dateActDate.Location = new System.Drawing.Point(109, 5);
+            this.dateActDate.Name = "dateActDate";
+            this.dateActDate.Size = new System.Drawing.Size(249, 25);
+            this.dateActDate.TabIndex = 13;
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(62, 11);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(41, 12);
+            this.label16.TabIndex = 12;
+            this.label16.Text = "日期：";
+            // 
+            // panel4
+            // 
+            this.panel4.Controls.Add(this.butReset);
+            this.panel4.Controls.Add(this.butQuery);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel4.Location = new System.Drawing.Point(627, 0);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(241, 34);
+            this.panel4.TabIndex = 1;
+            // 
+            // butReset
+            // 
+            this.butReset.Location = new System.Drawing.Point(111, 6);
+            this.butReset.Name = "butReset";
+            this.butReset.Size = new System.Drawing.Size(75, 23);
+            this.butReset.TabIndex = 1;
+            this.butReset.Text = "重  置";
+            this.butReset.UseVisualStyleBackColor = true;
+            // 
+            // butQuery
+            // 
+            this.butQuery.Location = new System.Drawing.Point(19, 6);
+            this.butQuery.Name = "butQuery";
+            this.butQuery.Size = new System.Drawing.Size(75, 23);
+            this.butQuery.TabIndex = 0;
+            this.butQuery.Text = "查  询";
+            this.butQuery.UseVisualStyleBackColor = true;
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.labMemberNo);
+            this.panel2.Controls.Add(this.label7);
+            this.panel2.Controls.Add(this.label2);
+            this.panel2.Controls.Add(this.labCPrice);
+            this.panel2.Controls.Add(this.labRegisteDate);
+            this.panel2.Controls.Add(this.label8);
+            this.panel2.Controls.Add(this.label1);
+            this.panel2.Controls.Add(this.label4);
+            this.panel2.Controls.Add(this.labCPoint);
+            this.panel2.Controls.Add(this.labMaturityDate);
+            this.panel2.Controls.Add(this.labMemberName);
+            this.panel2.Controls.Add(this.label6);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel2.Location = new System.Drawing.Point(0, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(870, 32);
+            this.panel2.TabIndex = 16;
+            // 
+            // labMemberNo
+            // 
+            this.labMemberNo.AutoSize = true;
+            this.labMemberNo.Location = new System.Drawing.Point(78, 10);
+            this.labMemberNo.Name = "labMemberNo";
+            this.labMemberNo.Size = new System.Drawing.Size(53, 12);
+            this.labMemberNo.TabIndex = 9;
+            this.labMemberNo.Text = "会员编号";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(734, 10);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(65, 12);
+            this.label7.TabIndex = 14;
+            this.label7.Text = "账户余额：";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(155, 10);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(65, 12);
+            this.label2.TabIndex = 10;
+            this.label2.Text = "会员名称：";
+            // 
+            // labCPrice
+            // 
+            this.labCPrice.AutoSize = true;
+            this.labCPrice.Location = new System.Drawing.Point(804, 10);
+            this.labCPrice.Name = "labCPrice";
+            this.labCPrice.Size = new System.Drawing.Size(29, 12);
+            this.labCPrice.TabIndex = 15;
+            this.labCPrice.Text = "0.00";
+            // 
+            // labRegisteDate
+            // 
+            this.labRegisteDate.AutoSize = true;
+            this.labRegisteDate.Location = new System.Drawing.Point(373, 10);
+            this.labRegisteDate.Name = "labRegisteDate";
+            this.labRegisteDate.Size = new System.Drawing.Size(53, 12);
+            this.labRegisteDate.TabIndex = 13;
+            this.labRegisteDate.Text = "注册日期";
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(452, 10);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(65, 12);
+            this.label8.TabIndex = 14;
+            this.label8.Text = "有效日期：";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(9, 10);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(65, 12);
+            this.label1.TabIndex = 8;
+            this.label1.Text = "会员编号：";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(601, 10);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(53, 12);
+            this.label4.TabIndex = 12;
+            this.label4.Text = "总积分：";
+            // 
+            // labCPoint
+            // 
+            this.labCPoint.AutoSize = true;
+            this.labCPoint.Location = new System.Drawing.Point(659, 10);
+            this.labCPoint.Name = "labCPoint";
+            this.labCPoint.Size = new System.Drawing.Size(29, 12);
+            this.labCPoint.TabIndex = 13;
+            this.labCPoint.Text = "0.00";
+            // 
+            // labMaturityDate
+            // 
+            this.labMaturityDate.AutoSize = true;
+            this.labMaturityDate.Location = new System.Drawing.Point(522, 10);
+            this.labMaturityDate.Name = "labMaturityDate";
+            this.labMaturityDate.Size = new System.Drawing.Size(53, 12);
+            this.labMaturityDate.TabIndex = 15;
+            this.labMaturityDate.Text = "有效日期";
+            // 
+            // labMemberName
+            // 
+            this.labMemberName.AutoSize = true;
+            this.labMemberName.Location = new System.Drawing.Point(225, 10);
+            this.labMemberName.Name = "labMemberName";
+            this.labMemberName.Size = new System.Drawing.Size(53, 12);
+            this.labMemberName.TabIndex = 11;
+            this.labMemberName.Text = "会员名称";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(303, 10);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(65, 12);
+            this.label6.TabIndex = 12;
+            this.label6.Text = "注册日期：";
+            // 
+            // cNo
+            // 
+            this.cNo.DataPropertyName = "FNo";
+            dataGridViewCellStyle17.BackColor = System.Drawing.Color.White;
+            this.cNo.DefaultCellStyle = dataGridViewCellStyle17;
+            this.cNo.HeaderText = "编号";
+            this.cNo.InitTag = "-100";
+            this.cNo.InitValue = "";
+            this.cNo.IsSystemColumn = false;
+            this.cNo.Name = "cNo";
+            this.cNo.ReadOnly = true;
+            this.cNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            // 
+            // cActDate
+            // 
+            this.cActDate.AllowNull = true;
+            this.cActDate.DataPropertyName = "ActDate";
+            dataGridViewCellStyle18.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle18.Format = "d";
+            this.cActDate.DefaultCellStyle = dataGridViewCellStyle18;
+            this.cActDate.HeaderText = "日期";
+            this.cActDate.InitTag = null;
+            this.cActDate.InitValue = null;
+            this.cActDate.IsSystemColumn = false;
+            this.cActDate.MaxInputLength = 255;
+            this.cActDate.Name = "cActDate";
+            this.cActDate.ReadOnly = true;
+            this.cActDate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cActDate.TextType = VELRODEX.Core.TextType.DateTime;
+            // 
+            // cAddMoney
+            // 
+            this.cAddMoney.AllowNull = true;
+            this.cAddMoney.DataPropertyName = "AddMoney";
+            dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle19.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle19.ForeColor = System.Drawing.Color.Red;
+            dataGridViewCellStyle19.Format = "f";
+            this.cAddMoney.DefaultCellStyle = dataGridViewCellStyle19;
+            this.cAddMoney.HeaderText = "金额(增)";
+            this.cAddMoney.InitTag = null;
+            this.cAddMoney.InitValue = null;
+            this.cAddMoney.IsSystemColumn = false;
+            this.cAddMoney.MaxInputLength = 255;
+            this.cAddMoney.Name = "cAddMoney";
+            this.cAddMoney.ReadOnly = true;
+            this.cAddMoney.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cAddMoney.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cAddMoney.TextType = VELRODEX.Core.TextType.Double;
+            this.cAddMoney.Width = 80;
+            // 
+            // cMinusMoney
+            // 
+            this.cMinusMoney.AllowNull = true;
+            this.cMinusMoney.DataPropertyName = "MinusMoney";
+            dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle20.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle20.ForeColor = System.Drawing.Color.Blue;
+            dataGridViewCellStyle20.Format = "f";
+            this.cMinusMoney.DefaultCellStyle = dataGridViewCellStyle20;
+            this.cMinusMoney.HeaderText = "金额(减)";
+            this.cMinusMoney.InitTag = null;
+            this.cMinusMoney.InitValue = null;
+            this.cMinusMoney.IsSystemColumn = false;
+            this.cMinusMoney.MaxInputLength = 255;
+            this.cMinusMoney.Name = "cMinusMoney";
+            this.cMinusMoney.ReadOnly = true;
+            this.cMinusMoney.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cMinusMoney.TextType = VELRODEX.Core.TextType.Double;
+            // 
+            // cMoneyAmount
+            // 
+            this.cMoneyAmount.AllowNull = true;
+            this.cMoneyAmount.DataPropertyName = "MoneyAmount";
+            dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle21.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle21.Format = "f";
+            this.cMoneyAmount.DefaultCellStyle = dataGridViewCellStyle21;
+            this.cMoneyAmount.HeaderText = "帐户余额";
+            this.cMoneyAmount.InitTag = null;
+            this.cMoneyAmount.InitValue = null;
+            this.cMoneyAmount.IsSystemColumn = false;
+            this.cMoneyAmount.MaxInputLength = 255;
+            this.cMoneyAmount.Name = "cMoneyAmount";
+            this.cMoneyAmount.ReadOnly = true;
+            this.cMoneyAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cMoneyAmount.TextType = VELRODEX.Core.TextType.Double;
+            // 
+            // cBillTypeText
+            // 
+            this.cBillTypeText.AllowNull = true;
+            this.cBillTypeText.DataPropertyName = "BillTypeText";
+            dataGridViewCellStyle22.BackColor = System.Drawing.Color.White;
+            this.cBillTypeText.DefaultCellStyle = dataGridViewCellStyle22;
+            this.cBillTypeText.HeaderText = "业务类型";
+            this.cBillTypeText.InitTag = null;
+            this.cBillTypeText.InitValue = null;
+            this.cBillTypeText.IsSystemColumn = false;
+            this.cBillTypeText.MaxInputLength = 255;
+            this.cBillTypeText.Name = "cBillTypeText";
+            this.cBillTypeText.ReadOnly = true;
+            this.cBillTypeText.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cBillTypeText.TextType = VELRODEX.Core.TextType.String;
+            this.cBillTypeText.Width = 150;
+            // 
+            // cUpdateUserName
+            // 
+            this.cUpdateUserName.AllowNull = true;
+            this.cUpdateUserName.DataPropertyName = "UpdateUserName";
+            dataGridViewCellStyle23.BackColor = System.Drawing.Color.White;
+            this.cUpdateUserName.DefaultCellStyle = dataGridViewCellStyle23;
+            this.cUpdateUserName.HeaderText = "添加人";
+            this.cUpdateUserName.InitTag = null;
+            this.cUpdateUserName.InitValue = null;
+            this.cUpdateUserName.IsSystemColumn = false;
+            this.cUpdateUserName.MaxInputLength = 255;
+            this.cUpdateUserName.Name = "cUpdateUserName";
+            this.cUpdateUserName.ReadOnly = true;
+            this.cUpdateUserName.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cUpdateTime
+            // 
+            this.cUpdateTime.AllowNull = true;
+            this.cUpdateTime.DataPropertyName = "UpdateTime";
+            dataGridViewCellStyle24.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle24.Format = "d";
+            this.cUpdateTime.DefaultCellStyle = dataGridViewCellStyle24;
+            this.cUpdateTime.HeaderText = "添加日期";
+            this.cUpdateTime.InitTag = null;
+            this.cUpdateTime.InitValue = null;
+            this.cUpdateTime.IsSystemColumn = false;
+            this.cUpdateTime.MaxInputLength = 255;
+            this.cUpdateTime.Name = "cUpdateTime";
+            this.cUpdateTime.ReadOnly = true;
+            this.cUpdateTime.TextType = VELRODEX.Core.TextType.DateTime;
+            // 
+            // cRemark
+            // 
+            this.cRemark.AllowNull = true;
+            this.cRemark.DataPropertyName = "Remark";
+            dataGridViewCellStyle25.BackColor = System.Drawing.Color.White;
+            this.cRemark.DefaultCellStyle = dataGridViewCellStyle25;
+            this.cRemark.HeaderText = "备注";
+            this.cRemark.InitTag = null;
+            this.cRemark.InitValue = null;
+            this.cRemark.IsSystemColumn = false;
+            this.cRemark.MaxInputLength = 255;
+            this.cRemark.Name = "cRemark";
+            this.cRemark.ReadOnly = true;
+            this.cRemark.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cRemark.TextType = VELRODEX.Core.TextType.String;
+            this.cRemark.Width = 360;
+            // 
+            // cId
+            // 
+            this.cId.AllowNull = true;
+            this.cId.DataPropertyName = "ID";
+            dataGridViewCellStyle26.BackColor = System.Drawing.Color.White;
+            this.cId.DefaultCellStyle = dataGridViewCellStyle26;
+            this.cId.HeaderText = "cId";
+            this.cId.InitTag = null;
+            this.cId.InitValue = null;
+            this.cId.IsSystemColumn = false;
+            this.cId.MaxInputLength = 255;
+            this.cId.Name = "cId";
+            this.cId.ReadOnly = true;
+            this.cId.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cId.TextType = VELRODEX.Core.TextType.String;
+            this.cId.Visible = false;
+            // 
+            // cBatchInID
+            // 
+            this.cBatchInID.AllowNull = true;
+            this.cBatchInID.DataPropertyName = "BatchInID";
+            dataGridViewCellStyle27.BackColor = System.Drawing.Color.White;
+            this.cBatchInID.DefaultCellStyle = dataGridViewCellStyle27;
+            this.cBatchInID.HeaderText = "cBatchInID";
+            this.cBatchInID.InitTag = null;
+            this.cBatchInID.InitValue = null;
+            this.cBatchInID.IsSystemColumn = false;
+            this.cBatchInID.MaxInputLength = 255;
+            this.cBatchInID.Name = "cBatchInID";
+            this.cBatchInID.ReadOnly = true;
+            this.cBatchInID.TextType = VELRODEX.Core.TextType.Integer;
+            this.cBatchInID.Visible = false;
+            // 
+            // cBillType
+            // 
+            this.cBillType.AllowNull = true;
+            this.cBillType.DataPropertyName = "BillType";
+            dataGridViewCellStyle28.BackColor = System.Drawing.Color.White;
+            this.cBillType.DefaultCellStyle = dataGridViewCellStyle28;
+            this.cBillType.HeaderText = "cBillType";
+            this.cBillType.InitTag = "-100";
+            this.cBillType.InitValue = "";
+            this.cBillType.IsSystemColumn = false;
+            this.cBillType.MaxInputLength = 255;
+            this.cBillType.Name = "cBillType";
+            this.cBillType.ReadOnly = true;
+            this.cBillType.TextType = VELRODEX.Core.TextType.String;
+            this.cBillType.Visible = false;
+            // 
+            // AccountDetailList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(872, 487);
+            this.Controls.Add(this.panelList);
+            this.Controls.Add(this.pantitle);
+            this.Controls.Add(this.panel1);
+            this.Name = "AccountDetailList";
+            this.Text = "会员账户明细";
+            this.Load += new System.EventHandler(this.AccountDetailList_Load);
+            this.panel1.ResumeLayout(false);
+            this.toptoolStrip.ResumeLayout(false);
+            this.toptoolStrip.PerformLayout();
+            this.pantitle.ResumeLayout(false);
+            this.pantitle.PerformLayout();
+            this.panelList.ResumeLayout(false);
+            this.panelContainer.ResumeLayout(false);
+            this.panel5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.panel3.ResumeLayout(false);
+            this.panel3.PerformLayout();
+            this.panelTopContaner.ResumeLayout(false);
+            this.panelTop.ResumeLayout(false);
+            this.panelQuery.ResumeLayout(false);
+            this.panelQuery.PerformLayout();
+            this.panel4.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panelQuery;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel pantitle;
+        private System.Windows.Forms.Label labtitle;
+        private System.Windows.Forms.Panel panelList;
+        private System.Windows.Forms.Panel panelContainer;
+        private System.Windows.Forms.Panel panel5;
+        private BossDataGridView dgvList;
+        private System.Windows.Forms.Panel panel3;
+        private ToolStripPageSplit tsPageSplit;
+        private System.Windows.Forms.Panel panelTopContaner;
+        private System.Windows.Forms.Panel panelTop;
+        private System.Windows.Forms.Label label7;
+        private DoubleLabel labCPrice;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label labMaturityDate;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label labMemberName;
+        private System.Windows.Forms.Label labMemberNo;
+        private DoubleLabel labCPoint;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labRegisteDate;
+        private System.Windows.Forms.Label label2;
+        private XLToolStripButton butInMoney;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private DateRegion dateActDate;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Panel panel4;
+        private ResetButton butReset;
+        private QueryButton butQuery;
+        private DetailToolStripButton butDetail;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private ToolScriptOperation toptoolStrip;
+        private RefreshToolStripButton butRefresh;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private ExitToolStripButton butExit;
+        private XLToolStripButton tsbAccountManager;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;  
+        private BossLinkColumn cNo;
+        private BaseDataGridViewTextColumn cActDate;
+        private BaseDataGridViewTextColumn cAddMoney;
+        private BaseDataGridViewTextColumn cMinusMoney;
+        private BaseDataGridViewTextColumn cMoneyAmount;
+        private BaseDataGridViewTextColumn cBillTypeText;
+        private BaseDataGridViewTextColumn cUpdateUserName;
+        private BaseDataGridViewTextColumn cUpdateTime;
+        private BaseDataGridViewTextColumn cRemark;
+        private BaseDataGridViewTextColumn cId;
+        private BaseDataGridViewTextColumn cBatchInID;
+        private BossDataGridViewTextColumn cBillType;
+    }
+}

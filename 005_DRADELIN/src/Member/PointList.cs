@@ -1,0 +1,802 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using VELRODEX.Core.ControlLib.FormEx;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DBNavigator;
+using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.Core.MessageBoxEx;
+using DRADELIN.ClassLib;
+using DRADELIN.Global;
+using DRADELIN.LogicClass;
+using DRADELIN.Model;
+
+namespace DRADELIN.Member
+{
+    public class PointList : ListForm
+    {
+        #region 构造函数
+        public PointList()
+        {
+            InitializeComponent();
+            InitUI();
+            memberInfoForQuery.DataBind();
+        }
+
+        /// <summary>
+        /// 代开窗口的时候进行查询
+        /// </summary>
+        /// <param name="q_Member"></param>
+        public PointList(DRADELIN.QueryLib.Q_Member q_Member)
+        {
+            InitializeComponent();
+            InitUI();
+            // When opened from elsewhere with a prepared query, the filter fields are filled from
+            // it rather than freshly bound. The grid then loads with that filter in
+            // PointList_Load.
+            memberInfoForQuery.ShowData(q_Member);
+        }
+        #endregion
+
+        #region PointList_Load
+
+        private void PointList_Load(object sender, EventArgs e)
+        {
+            // Binding happens at Load rather than in the constructors, so both constructors have
+            // finished setting up the filter before the first query runs.
+            DgvListDataBind();
+            ControlStyle c = new ControlStyle(this);
+            c.SetStyle();
+        }
+        #endregion
+
+        #region InitUI
+        protected override void InitUI()
+        {
+            closeQueryPanel1.QueryPanel = panelTop;
+            butReset.ResetPanel = panelQuery;
+
+            dgvList.AutoGenerateColumns = false;
+            // The hidden ID column identifies rows. GetSelectID and the detail windows rely on it,
+            // so cId must stay in the column list even though it is not visible.
+            dgvList.UniqueColumn = cId;
+            dgvList.PageChanger = tsPageSplit;
+            // Members are ranked by current points, highest first. FNo breaks ties so that equal
+            // scores keep a fixed order from page to page.
+            dgvList.SelectDataSQL = new SelectDataSQL(DBTables.Member_VW_CPoints)
+            {
+                GetWhere = GetWhere,
+                OrderBy = "CPoints desc,FNo"
+            };
+            // Exported files take the form's title as their name.
+            dgvList.ExportExcelName = labtitle.Text;
+        }
+        #endregion
+
+        #region 数据绑定
+
+        protected override void DgvListDataBind()
+        {
+            dgvList.DataBind();
+        }
+
+        #endregion
+
+        #region 广播事件GetMsg
+        public override void GetMsg(EventMsgs msg, object obj)
+        {
+            // Any reload, add or update broadcast re-queries the whole list. This keeps the
+            // ranking current after points change in another window.
+            if (msg == EventMsgs.ReloadData || msg == EventMsgs.AddData || msg == EventMsgs.UpdateData)
+            {
+                DgvListDataBind();
+            }
+        }
+        #endregion
+
+        protected override string GetWhere()
+        {
+            // Starting with "1=1" lets the query control append its conditions as AND clauses.
+            // With no filter entered, every member in the view is listed.
+            string strSQL = "1=1";
+            // Whatever the query control returns goes straight into the SQL WHERE text.
+            strSQL += memberInfoForQuery.GetWhere();
+
+            return strSQL;
+        }
+        #region 打开明细窗口
+        public override void OpenDetailWindow()
+        {
+            // A value of -1 means no row is selected. In that case no history window opens.
+            int intId = dgvList.GetSelectedRowIndex();
+            if (intId > -1)
+            {
+                intId = dgvList.GetSelectID();
+                GlobalData.MainForm.OpenWindow(new PointDetailList(intId));
+            }
+        }
+
+        #region dgvList_RowPrePaint
+        /// <summary>
+        /// 用背景色区分未锁定和锁定的行
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dgvList_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            // RowPrePaint can be raised with a row index outside the grid's rows (for example -1),
+            // so only paint rows that actually exist.
+            if ((((e.RowIndex) > -1) && ((e.RowIndex) <= (dgvList.Rows.Count - 1))))
+            {
+                // Reads the hidden IsLock column. A null cell value or non-numeric text throws
+                // here, so the bound view must always supply an integer.
+                int intIsLock = Convert.ToInt32(dgvList.Rows[e.RowIndex].Cells[cIsLock.Name].Value.ToString());
+                // Only the value 1 counts as locked and gets the highlight colour. Any other value
+                // leaves the row's style as it is.
+                if ((intIsLock == 1))
+                {
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = SystemConfig.Colors.Locked;
+                }
+            }
+        }
+
+        #endregion
+
+
+        #endregion
+
+        private void butNew_Click(object sender, EventArgs e)
+        {
+            int intId = dgvList.GetSelectID();
+            // An ID of 0 or less is treated as no selection, and the points dialog is not shown.
+            if (intId > 0)
+            {
+                // Number and name come from the current row, which must be the same row
+                // GetSelectID read, so the dialog shows the member being changed.
+                string strNo = dgvList.Rows[dgvList.CurrentRow.Index].Cells[cNo.Name].Value.ToString();
+                string strName = dgvList.Rows[dgvList.CurrentRow.Index].Cells[cName.Name].Value.ToString();
+                PointModify f = new PointModify(intId, strNo, strName);
+                f.ShowDialog(this);
+            }
+        }
+
+        #region CellClick
+        /// <summary>
+        /// 编号查看会员详细信息
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dgvList_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // The member-number link needs a selected row. The points and balance links only check
+            // that the click was not on the header.
+            if (e.RowIndex > -1 && e.ColumnIndex == cNo.Index && dgvList.GetSelectedRowIndex() > -1)
+            {
+                OpenDialog.MemberDlg(dgvList.GetSelectID());
+            }
+            else if (e.RowIndex > -1 && e.ColumnIndex == cPoint.Index)
+            {
+                OpenDetailWindow();
+            }
+            else if (e.RowIndex > -1 && e.ColumnIndex == cAccontMoney.Index)
+            {
+                GlobalData.MainForm.OpenWindow(new AccountDetailList(dgvList.GetSelectID()));
+            }
+        }
+
+        #endregion
+        #region 释放所占的资源
+        /// <summary>
+        /// 释放所占的资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region 自动生成的代码
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Panel panel1;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ToolScriptOperation toptoolStrip;
+        private VELRODEX.Core.ControlLib.ToolStripEx.RefreshToolStripButton butRefresh;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton butExit;
+        private System.Windows.Forms.Panel pantitle;
+        private System.Windows.Forms.Label labtitle;
+        private System.Windows.Forms.Panel panelList;
+        private System.Windows.Forms.Panel panelContainer;
+        private System.Windows.Forms.Panel panel5;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
+        private System.Windows.Forms.Panel panel3;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
+        private System.Windows.Forms.Panel panelTop;
+        private System.Windows.Forms.Panel panelQuery;
+        private DRADELIN.QueryLib.UI.QMember memberInfoForQuery;
+        private System.Windows.Forms.Panel panel2;
+        private VELRODEX.Core.ControlLib.ButtonEx.ResetButton butReset;
+        private VELRODEX.Core.ControlLib.ButtonEx.QueryButton butQuery;
+        private VELRODEX.Core.ControlLib.SeparateQueryPanel closeQueryPanel1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        private VELRODEX.Core.ControlLib.ToolStripEx.DetailToolStripButton butDetail;
+        private VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton butNew;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMemberTypeText;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cPoint;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cAccontMoney;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cRegisteDate;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMaturityDate;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cUpdateUserName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cUpdateTime;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cId;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cIsLock;
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器 
+        /// 修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.toptoolStrip = new VELRODEX.Core.ControlLib.ToolStripEx.ToolScriptOperation(this.components);
+            this.butNew = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.butRefresh = new VELRODEX.Core.ControlLib.ToolStripEx.RefreshToolStripButton();
+            this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
+            this.butDetail = new VELRODEX.Core.ControlLib.ToolStripEx.DetailToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.butExit = new VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton();
+            this.pantitle = new System.Windows.Forms.Panel();
+            this.labtitle = new System.Windows.Forms.Label();
+            this.panelList = new System.Windows.Forms.Panel();
+            this.panelContainer = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
+            this.panelTop = new System.Windows.Forms.Panel();
+            this.panelQuery = new System.Windows.Forms.Panel();
+            this.memberInfoForQuery = new DRADELIN.QueryLib.UI.QMember();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.butReset = new VELRODEX.Core.ControlLib.ButtonEx.ResetButton(this.components);
+            this.butQuery = new VELRODEX.Core.ControlLib.ButtonEx.QueryButton();
+            this.closeQueryPanel1 = new VELRODEX.Core.ControlLib.SeparateQueryPanel();
+            this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cMemberTypeText = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cPoint = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cAccontMoney = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cRegisteDate = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cMaturityDate = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cUpdateUserName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cUpdateTime = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cId = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cIsLock = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.panel1.SuspendLayout();
+            this.toptoolStrip.SuspendLayout();
+            this.pantitle.SuspendLayout();
+            this.panelList.SuspendLayout();
+            this.panelContainer.SuspendLayout();
+            this.panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.panel3.SuspendLayout();
+            this.panelTop.SuspendLayout();
+            this.panelQuery.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.toptoolStrip);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Margin = new System.Windows.Forms.Padding(0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1126, 48);
+            this.panel1.TabIndex = 5;
+            // 
+            // toptoolStrip
+            // 
+            this.toptoolStrip.AutoSize = false;
+            this.toptoolStrip.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toptoolStrip.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.toptoolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toptoolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
+            this.toptoolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.butNew,
+            this.toolStripSeparator1,
+            this.butRefresh,
+            this.toolStripSeparator9,
+            this.butDetail,
+            this.toolStripSeparator2,
+            this.butExit});
+            this.toptoolStrip.Location = new System.Drawing.Point(0, 0);
+            this.toptoolStrip.Name = "toptoolStrip";
+            this.toptoolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toptoolStrip.Size = new System.Drawing.Size(1126, 48);
+            this.toptoolStrip.TabIndex = 0;
+            // 
+            // butNew
+            // 
+            this.butNew.Image = global::DRADELIN.Properties.Resources.app_48;
+            this.butNew.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butNew.Name = "butNew";
+            this.butNew.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butNew.Size = new System.Drawing.Size(57, 45);
+            this.butNew.Text = "积分管理";
+            this.butNew.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butNew.Click += new System.EventHandler(this.butNew_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butRefresh
+            // 
+            this.butRefresh.AutoSize = false;
+            this.butRefresh.Image = global::DRADELIN.Properties.Resources.refresh;
+            this.butRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butRefresh.Name = "butRefresh";
+            this.butRefresh.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butRefresh.Size = new System.Drawing.Size(45, 47);
+            this.butRefresh.Text = "刷  新";
+            this.butRefresh.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            // 
+            // toolStripSeparator9
+            // 
+            this.toolStripSeparator9.Name = "toolStripSeparator9";
+            this.toolStripSeparator9.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butDetail
+            // 
+            this.butDetail.AutoSize = false;
+            this.butDetail.Image = global::DRADELIN.Properties.Resources.deail;
+            this.butDetail.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butDetail.Name = "butDetail";
+            this.butDetail.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butDetail.Size = new System.Drawing.Size(45, 47);
+            this.butDetail.Text = "明  细";
+            this.butDetail.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butExit
+            // 
+            this.butExit.AutoSize = false;
+            this.butExit.Image = global::DRADELIN.Properties.Resources.exit;
+            this.butExit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butExit.Name = "butExit";
+            this.butExit.Size = new System.Drawing.Size(45, 47);
+            this.butExit.Text = "退  出";
+            this.butExit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            // 
+            // pantitle
+            // 
+            this.pantitle.Controls.Add(this.labtitle);
+            this.pantitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pantitle.Location = new System.Drawing.Point(0, 48);
+            this.pantitle.Margin = new System.Windows.Forms.Padding(0);
+            this.pantitle.Name = "pantitle";
+            this.pantitle.Size = new System.Drawing.Size(1126, 29);
+            this.pantitle.TabIndex = 12;
+            // 
+            // labtitle
+            // 
+            this.labtitle.AutoSize = true;
+            this.labtitle.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labtitle.Location = new System.Drawing.Point(12, 3);
+            this.labtitle.Name = "labtitle";
+            this.labtitle.Size = new System.Drawing.Size(135, 24);
+            this.labtitle.TabIndex = 0;
+            this.labtitle.Text = "会员积分榜";
+            // 
+            // panelList
+            // 
+            this.panelList.Controls.Add(this.panelContainer);
+            this.panelList.Controls.Add(this.panelTop);
+            this.panelList.Controls.Add(this.closeQueryPanel1);
+            this.panelList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelList.Location = new System.Drawing.Point(0, 77);
+            this.panelList.Name = "panelList";
+            this.panelList.Size = new System.Drawing.Size(1126, 414);
+            this.panelList.TabIndex = 13;
+            // 
+            // panelContainer
+            // 
+            this.panelContainer.Controls.Add(this.panel5);
+            this.panelContainer.Controls.Add(this.panel3);
+            this.panelContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelContainer.Location = new System.Drawing.Point(0, 74);
+            this.panelContainer.Name = "panelContainer";
+            this.panelContainer.Size = new System.Drawing.Size(1126, 340);
+            this.panelContainer.TabIndex = 3;
+            // 
+            // panel5
+            // 
+            this.panel5.Controls.Add(this.dgvList);
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel5.Location = new System.Drawing.Point(0, 0);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(1126, 308);
+            this.panel5.TabIndex = 3;
+            // 
+            // dgvList
+            // 
+            this.dgvList.AllowUserToAddRows = false;
+            this.dgvList.AllowUserToDeleteRows = false;
+            this.dgvList.CanExportExcel = true;
+            this.dgvList.AllowUserToSetColumnInfo = false;
+            this.dgvList.ChageEnterToTab = true;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cNo,
+            this.cName,
+            this.cMemberTypeText,
+            this.cPoint,
+            this.cAccontMoney,
+            this.cRegisteDate,
+            this.cMaturityDate,
+            this.cUpdateUserName,
+            this.cUpdateTime,
+            this.cId,
+            this.cIsLock});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Desktop;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvList.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvList.ExportExcelName = "";
+            this.dgvList.HaveGoodsColumn = false;
+            this.dgvList.Location = new System.Drawing.Point(0, 0);
+            this.dgvList.MergeColumnHeaderBackColor = System.Drawing.SystemColors.Control;
+            this.dgvList.Name = "dgvList";
+            this.dgvList.ReadOnly = true;
+            this.dgvList.RowHeadersWidth = 20;
+            this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.GradientActiveCaption;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.WindowText;
+            this.dgvList.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvList.RowTemplate.Height = 23;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvList.Size = new System.Drawing.Size(1126, 308);
+            this.dgvList.TabIndex = 0;
+            this.dgvList.UniqueColumn = null;
+            this.dgvList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellClick);
+            this.dgvList.RowPrePaint += new System.Windows.Forms.DataGridViewRowPrePaintEventHandler(this.dgvList_RowPrePaint);
+            // 
+            // panel3
+            // 
+            this.panel3.Controls.Add(this.tsPageSplit);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel3.Location = new System.Drawing.Point(0, 308);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(1126, 32);
+            this.panel3.TabIndex = 2;
+            // 
+            // tsPageSplit
+            // 
+            this.tsPageSplit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tsPageSplit.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsPageSplit.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tsPageSplit.Location = new System.Drawing.Point(0, 0);
+            this.tsPageSplit.Name = "tsPageSplit";
+            this.tsPageSplit.Size = new System.Drawing.Size(1126, 32);
+            this.tsPageSplit.TabIndex = 0;
+            this.tsPageSplit.Text = "分页";
+            // 
+            // panelTop
+            // 
+            this.panelTop.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelTop.Controls.Add(this.panelQuery);
+            this.panelTop.Controls.Add(this.panel2);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Location = new System.Drawing.Point(0, 11);
+            this.panelTop.Name = "panelTop";
+            this.panelTop.Size = new System.Drawing.Size(1126, 63);
+            this.panelTop.TabIndex = 1;
+            // 
+            // panelQuery
+            // 
+            this.panelQuery.Controls.Add(this.memberInfoForQuery);
+            this.panelQuery.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelQuery.Location = new System.Drawing.Point(0, 0);
+            this.panelQuery.Name = "panelQuery";
+            this.panelQuery.Size = new System.Drawing.Size(1012, 61);
+            this.panelQuery.TabIndex = 0;
+            // 
+            // memberInfoForQuery
+            // 
+            this.memberInfoForQuery.Location = new System.Drawing.Point(-1, 3);
+            this.memberInfoForQuery.Name = "memberInfoForQuery";
+            this.memberInfoForQuery.Size = new System.Drawing.Size(1026, 64);
+            this.memberInfoForQuery.TabIndex = 0;
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.butReset);
+            this.panel2.Controls.Add(this.butQuery);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel2.Location = new System.Drawing.Point(1012, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(112, 61);
+            this.panel2.TabIndex = 1;
+            // 
+            // butReset
+            // 
+            this.butReset.Location = new System.Drawing.Point(19, 33);
+            this.butReset.Name = "butReset";
+            this.butReset.Size = new System.Drawing.Size(75, 23);
+            this.butReset.TabIndex = 1;
+            this.butReset.Text = "重  置";
+            this.butReset.UseVisualStyleBackColor = true;
+            // 
+            // butQuery
+            // 
+            this.butQuery.Location = new System.Drawing.Point(19, 4);
+            this.butQuery.Name = "butQuery";
+            this.butQuery.Size = new System.Drawing.Size(75, 23);
+            this.butQuery.TabIndex = 0;
+            this.butQuery.Text = "查  询";
+            this.butQuery.UseVisualStyleBackColor = true;
+            // 
+            // closeQueryPanel1
+            // 
+            this.closeQueryPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.closeQueryPanel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.closeQueryPanel1.Location = new System.Drawing.Point(0, 0);
+            this.closeQueryPanel1.Name = "closeQueryPanel1";
+            this.closeQueryPanel1.ShowQueryPanel = true;
+            this.closeQueryPanel1.Size = new System.Drawing.Size(1126, 11);
+            this.closeQueryPanel1.TabIndex = 0;
+            // 
+            // cNo
+            // 
+            this.cNo.DataPropertyName = "FNo";
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.White;
+            this.cNo.DefaultCellStyle = dataGridViewCellStyle4;
+            this.cNo.Frozen = true;
+            this.cNo.HeaderText = "会员编号";
+            this.cNo.InitTag = "-100";
+            this.cNo.InitValue = "";
+            this.cNo.IsSystemColumn = false;
+            this.cNo.Name = "cNo";
+            this.cNo.ReadOnly = true;
+            this.cNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // cName
+            // 
+            this.cName.AllowNull = true;
+            this.cName.DataPropertyName = "FName";
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.White;
+            this.cName.DefaultCellStyle = dataGridViewCellStyle5;
+            this.cName.Frozen = true;
+            this.cName.HeaderText = "会员名称";
+            this.cName.InitTag = null;
+            this.cName.InitValue = null;
+            this.cName.IsSystemColumn = false;
+            this.cName.MaxInputLength = 255;
+            this.cName.Name = "cName";
+            this.cName.ReadOnly = true;
+            this.cName.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cMemberTypeText
+            // 
+            this.cMemberTypeText.AllowNull = true;
+            this.cMemberTypeText.DataPropertyName = "MemberTypeName";
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.White;
+            this.cMemberTypeText.DefaultCellStyle = dataGridViewCellStyle6;
+            this.cMemberTypeText.HeaderText = "会员等级";
+            this.cMemberTypeText.InitTag = null;
+            this.cMemberTypeText.InitValue = null;
+            this.cMemberTypeText.IsSystemColumn = false;
+            this.cMemberTypeText.MaxInputLength = 255;
+            this.cMemberTypeText.Name = "cMemberTypeText";
+            this.cMemberTypeText.ReadOnly = true;
+            this.cMemberTypeText.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cPoint
+            // 
+            this.cPoint.DataPropertyName = "CPoints";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle7.Format = "f";
+            this.cPoint.DefaultCellStyle = dataGridViewCellStyle7;
+            this.cPoint.HeaderText = "当前积分";
+            this.cPoint.InitTag = "-100";
+            this.cPoint.InitValue = "";
+            this.cPoint.IsSystemColumn = false;
+            this.cPoint.Name = "cPoint";
+            this.cPoint.ReadOnly = true;
+            this.cPoint.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cPoint.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.cPoint.Width = 80;
+            // 
+            // cAccontMoney
+            // 
+            this.cAccontMoney.DataPropertyName = "CAccountMoney";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle8.Format = "f";
+            this.cAccontMoney.DefaultCellStyle = dataGridViewCellStyle8;
+            this.cAccontMoney.HeaderText = "账户余额";
+            this.cAccontMoney.InitTag = "-100";
+            this.cAccontMoney.InitValue = "";
+            this.cAccontMoney.IsSystemColumn = false;
+            this.cAccontMoney.Name = "cAccontMoney";
+            this.cAccontMoney.ReadOnly = true;
+            this.cAccontMoney.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cAccontMoney.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.cAccontMoney.Width = 80;
+            // 
+            // cRegisteDate
+            // 
+            this.cRegisteDate.AllowNull = true;
+            this.cRegisteDate.DataPropertyName = "RegisteDate";
+            dataGridViewCellStyle9.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle9.Format = "d";
+            this.cRegisteDate.DefaultCellStyle = dataGridViewCellStyle9;
+            this.cRegisteDate.HeaderText = "注册日期";
+            this.cRegisteDate.InitTag = null;
+            this.cRegisteDate.InitValue = null;
+            this.cRegisteDate.IsSystemColumn = false;
+            this.cRegisteDate.MaxInputLength = 255;
+            this.cRegisteDate.Name = "cRegisteDate";
+            this.cRegisteDate.ReadOnly = true;
+            this.cRegisteDate.TextType = VELRODEX.Core.TextType.Date;
+            // 
+            // cMaturityDate
+            // 
+            this.cMaturityDate.AllowNull = true;
+            this.cMaturityDate.DataPropertyName = "MaturityDate";
+            dataGridViewCellStyle10.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle10.Format = "d";
+            this.cMaturityDate.DefaultCellStyle = dataGridViewCellStyle10;
+            this.cMaturityDate.HeaderText = "有效日期";
+            this.cMaturityDate.InitTag = null;
+            this.cMaturityDate.InitValue = null;
+            this.cMaturityDate.IsSystemColumn = false;
+            this.cMaturityDate.MaxInputLength = 255;
+            this.cMaturityDate.Name = "cMaturityDate";
+            this.cMaturityDate.ReadOnly = true;
+            this.cMaturityDate.TextType = VELRODEX.Core.TextType.Date;
+            // 
+            // cUpdateUserName
+            // 
+            this.cUpdateUserName.AllowNull = true;
+            this.cUpdateUserName.DataPropertyName = "UpdateUserName";
+            dataGridViewCellStyle11.BackColor = System.Drawing.Color.White;
+            this.cUpdateUserName.DefaultCellStyle = dataGridViewCellStyle11;
+            this.cUpdateUserName.HeaderText = "添加人";
+            this.cUpdateUserName.InitTag = null;
+            this.cUpdateUserName.InitValue = null;
+            this.cUpdateUserName.IsSystemColumn = false;
+            this.cUpdateUserName.MaxInputLength = 255;
+            this.cUpdateUserName.Name = "cUpdateUserName";
+            this.cUpdateUserName.ReadOnly = true;
+            this.cUpdateUserName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cUpdateUserName.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cUpdateTime
+            // 
+            this.cUpdateTime.AllowNull = true;
+            this.cUpdateTime.DataPropertyName = "UpdateTime";
+            dataGridViewCellStyle12.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle12.Format = "d";
+            this.cUpdateTime.DefaultCellStyle = dataGridViewCellStyle12;
+            this.cUpdateTime.HeaderText = "添加日期";
+            this.cUpdateTime.InitTag = null;
+            this.cUpdateTime.InitValue = null;
+            this.cUpdateTime.IsSystemColumn = false;
+            this.cUpdateTime.MaxInputLength = 255;
+            this.cUpdateTime.Name = "cUpdateTime";
+            this.cUpdateTime.ReadOnly = true;
+            this.cUpdateTime.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cUpdateTime.TextType = VELRODEX.Core.TextType.Date;
+            // 
+            // cId
+            // 
+            this.cId.AllowNull = true;
+            this.cId.DataPropertyName = "ID";
+            dataGridViewCellStyle13.BackColor = System.Drawing.Color.White;
+            this.cId.DefaultCellStyle = dataGridViewCellStyle13;
+            this.cId.HeaderText = "cId";
+            this.cId.InitTag = null;
+            this.cId.InitValue = null;
+            this.cId.IsSystemColumn = false;
+            this.cId.MaxInputLength = 255;
+            this.cId.Name = "cId";
+            this.cId.ReadOnly = true;
+            this.cId.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cId.TextType = VELRODEX.Core.TextType.String;
+            this.cId.Visible = false;
+            // 
+            // cIsLock
+            // 
+            this.cIsLock.AllowNull = true;
+            this.cIsLock.DataPropertyName = "IsLock";
+            dataGridViewCellStyle14.BackColor = System.Drawing.Color.White;
+            this.cIsLock.DefaultCellStyle = dataGridViewCellStyle14;
+            this.cIsLock.HeaderText = "cIsLock";
+            this.cIsLock.InitTag = null;
+            this.cIsLock.InitValue = null;
+            this.cIsLock.IsSystemColumn = false;
+            this.cIsLock.MaxInputLength = 255;
+            this.cIsLock.Name = "cIsLock";
+            this.cIsLock.ReadOnly = true;
+            this.cIsLock.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cIsLock.TextType = VELRODEX.Core.TextType.String;
+            this.cIsLock.Visible = false;
+            // 
+            // PointList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1126, 491);
+            this.Controls.Add(this.panelList);
+            this.Controls.Add(this.pantitle);
+            this.Controls.Add(this.panel1);
+            this.Name = "PointList";
+            this.Text = "会员积分榜";
+            this.Load += new System.EventHandler(this.PointList_Load);
+            this.panel1.ResumeLayout(false);
+            this.toptoolStrip.ResumeLayout(false);
+            this.toptoolStrip.PerformLayout();
+            this.pantitle.ResumeLayout(false);
+            this.pantitle.PerformLayout();
+            this.panelList.ResumeLayout(false);
+            this.panelContainer.ResumeLayout(false);
+            this.panel5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.panel3.ResumeLayout(false);
+            this.panel3.PerformLayout();
+            this.panelTop.ResumeLayout(false);
+            this.panelQuery.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,699 @@
+namespace DRADELIN.SaleOrder
+{
+    partial class SaleOrderForPayList
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.toptoolStrip = new VELRODEX.Core.ControlLib.ToolStripEx.ToolScriptOperation(this.components);
+            this.butRefresh = new VELRODEX.Core.ControlLib.ToolStripEx.RefreshToolStripButton();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.butPaySaleOrder = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.butExit = new VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.panelContainer = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
+            this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cActDate = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cActPsnName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cMemberNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
+            this.cMemberName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cMemberTypeName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cPriceAmount = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cFinalPrice = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cHavePayMoney = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cUpdateUserName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cOutStockProcessText = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cAddDate = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cID = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.cMemberID = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
+            this.panelTop = new System.Windows.Forms.Panel();
+            this.panelQuery = new System.Windows.Forms.Panel();
+            this.saleOrderInfoForQuery = new QueryLib.UI.QSaleOrder();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.butReset = new VELRODEX.Core.ControlLib.ButtonEx.ResetButton(this.components);
+            this.butQuery = new VELRODEX.Core.ControlLib.ButtonEx.QueryButton(this.components);
+            this.closeQueryPanel1 = new VELRODEX.Core.ControlLib.SeparateQueryPanel();
+            this.pantitle = new System.Windows.Forms.Panel();
+            this.labtitle = new System.Windows.Forms.Label();
+            this.labNote = new System.Windows.Forms.Label();
+            this.panel1.SuspendLayout();
+            this.toptoolStrip.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.panelContainer.SuspendLayout();
+            this.panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.panel4.SuspendLayout();
+            this.panelTop.SuspendLayout();
+            this.panelQuery.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.pantitle.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.toptoolStrip);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Margin = new System.Windows.Forms.Padding(0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(969, 45);
+            this.panel1.TabIndex = 2;
+            // 
+            // toptoolStrip
+            // 
+            this.toptoolStrip.AutoSize = false;
+            this.toptoolStrip.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toptoolStrip.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.toptoolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toptoolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
+            this.toptoolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.butRefresh,
+            this.toolStripSeparator3,
+            this.butPaySaleOrder,
+            this.toolStripSeparator4,
+            this.butExit});
+            this.toptoolStrip.Location = new System.Drawing.Point(0, 0);
+            this.toptoolStrip.Name = "toptoolStrip";
+            this.toptoolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toptoolStrip.Size = new System.Drawing.Size(969, 45);
+            this.toptoolStrip.TabIndex = 0;
+            // 
+            // butRefresh
+            // 
+            this.butRefresh.HotKey = System.Windows.Forms.Keys.F5;
+            this.butRefresh.Image = global::DRADELIN.Properties.Resources.refresh;
+            this.butRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butRefresh.Name = "butRefresh";
+            this.butRefresh.Size = new System.Drawing.Size(45, 42);
+            this.butRefresh.Text = "刷  新";
+            this.butRefresh.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butRefresh.ToolTipText = "刷新列表【F5】";
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(6, 45);
+            // 
+            // butPaySaleOrder
+            // 
+            this.butPaySaleOrder.HotKey = System.Windows.Forms.Keys.None;
+            this.butPaySaleOrder.Image = global::DRADELIN.Properties.Resources.Money;
+            this.butPaySaleOrder.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butPaySaleOrder.Name = "butPaySaleOrder";
+            this.butPaySaleOrder.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butPaySaleOrder.Size = new System.Drawing.Size(45, 42);
+            this.butPaySaleOrder.Text = "结  账";
+            this.butPaySaleOrder.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butPaySaleOrder.Click += new System.EventHandler(this.butPaySaleOrder_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(6, 45);
+            // 
+            // butExit
+            // 
+            this.butExit.HotKey = System.Windows.Forms.Keys.Escape;
+            this.butExit.Image = global::DRADELIN.Properties.Resources.exit;
+            this.butExit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butExit.Name = "butExit";
+            this.butExit.Size = new System.Drawing.Size(45, 42);
+            this.butExit.Text = "退  出";
+            this.butExit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butExit.ToolTipText = "退出界面【Esc】";
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.panelContainer);
+            this.panel2.Controls.Add(this.panelTop);
+            this.panel2.Controls.Add(this.closeQueryPanel1);
+            this.panel2.Controls.Add(this.pantitle);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel2.Location = new System.Drawing.Point(0, 45);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(969, 513);
+            this.panel2.TabIndex = 3;
+            // 
+            // panelContainer
+            // 
+            this.panelContainer.Controls.Add(this.panel5);
+            this.panelContainer.Controls.Add(this.panel4);
+            this.panelContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelContainer.Location = new System.Drawing.Point(0, 138);
+            this.panelContainer.Name = "panelContainer";
+            this.panelContainer.Size = new System.Drawing.Size(969, 375);
+            this.panelContainer.TabIndex = 9;
+            // 
+            // panel5
+            // 
+            this.panel5.Controls.Add(this.dgvList);
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel5.Location = new System.Drawing.Point(0, 0);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(969, 343);
+            this.panel5.TabIndex = 3;
+            // 
+            // dgvList
+            // 
+            this.dgvList.AllowUserToAddRows = false;
+            this.dgvList.AllowUserToDeleteRows = false;
+            this.dgvList.AllowUserToSetColumnInfo = false;
+            this.dgvList.CanExportExcel = true;
+            this.dgvList.ChageEnterToTab = true;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cNo,
+            this.cActDate,
+            this.cActPsnName,
+            this.cMemberNo,
+            this.cMemberName,
+            this.cMemberTypeName,
+            this.cPriceAmount,
+            this.cFinalPrice,
+            this.cHavePayMoney,
+            this.cUpdateUserName,
+            this.cOutStockProcessText,
+            this.cAddDate,
+            this.cID,
+            this.cMemberID});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Desktop;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvList.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.ExportExcelName = "";
+            this.dgvList.HaveGoodsColumn = false;
+            this.dgvList.Location = new System.Drawing.Point(0, 0);
+            this.dgvList.MergeColumnHeaderBackColor = System.Drawing.SystemColors.Control;
+            this.dgvList.Name = "dgvList";
+            this.dgvList.ReadOnly = true;
+            this.dgvList.RowHeadersWidth = 20;
+            this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.GradientActiveCaption;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.WindowText;
+            this.dgvList.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvList.RowTemplate.Height = 23;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvList.Size = new System.Drawing.Size(969, 343);
+            this.dgvList.TabIndex = 1;
+            this.dgvList.UniqueColumn = null;
+            this.dgvList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellClick);
+            // 
+            // cNo
+            // 
+            this.cNo.DataPropertyName = "FNo";
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.White;
+            this.cNo.DefaultCellStyle = dataGridViewCellStyle4;
+            this.cNo.Frozen = true;
+            this.cNo.HeaderText = "销售单号";
+            this.cNo.InitTag = "-100";
+            this.cNo.InitValue = "";
+            this.cNo.IsAmountValue = false;
+            this.cNo.IsSystemColumn = false;
+            this.cNo.Name = "cNo";
+            this.cNo.ReadOnly = true;
+            this.cNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.cNo.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cActDate
+            // 
+            this.cActDate.AllowNull = true;
+            this.cActDate.DataPropertyName = "ActDate";
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle5.Format = "d";
+            this.cActDate.DefaultCellStyle = dataGridViewCellStyle5;
+            this.cActDate.Frozen = true;
+            this.cActDate.HeaderText = "销售日期";
+            this.cActDate.InitTag = null;
+            this.cActDate.InitValue = null;
+            this.cActDate.IsAmountValue = false;
+            this.cActDate.IsSystemColumn = false;
+            this.cActDate.MaxInputLength = 255;
+            this.cActDate.Name = "cActDate";
+            this.cActDate.ReadOnly = true;
+            this.cActDate.TextType = VELRODEX.Core.TextType.Date;
+            // 
+            // cActPsnName
+            // 
+            this.cActPsnName.AllowNull = true;
+            this.cActPsnName.DataPropertyName = "ActPsnName";
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.White;
+            this.cActPsnName.DefaultCellStyle = dataGridViewCellStyle6;
+            this.cActPsnName.Frozen = true;
+            this.cActPsnName.HeaderText = "售货员";
+            this.cActPsnName.InitTag = null;
+            this.cActPsnName.InitValue = null;
+            this.cActPsnName.IsAmountValue = false;
+            this.cActPsnName.IsSystemColumn = false;
+            this.cActPsnName.MaxInputLength = 255;
+            this.cActPsnName.Name = "cActPsnName";
+            this.cActPsnName.ReadOnly = true;
+            this.cActPsnName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cActPsnName.TextType = VELRODEX.Core.TextType.String;
+            this.cActPsnName.Width = 140;
+            // 
+            // cMemberNo
+            // 
+            this.cMemberNo.DataPropertyName = "MemberNo";
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
+            this.cMemberNo.DefaultCellStyle = dataGridViewCellStyle7;
+            this.cMemberNo.Frozen = true;
+            this.cMemberNo.HeaderText = "会员编号";
+            this.cMemberNo.InitTag = "-100";
+            this.cMemberNo.InitValue = "";
+            this.cMemberNo.IsAmountValue = false;
+            this.cMemberNo.IsSystemColumn = false;
+            this.cMemberNo.Name = "cMemberNo";
+            this.cMemberNo.ReadOnly = true;
+            this.cMemberNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cMemberNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.cMemberNo.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cMemberName
+            // 
+            this.cMemberName.AllowNull = true;
+            this.cMemberName.DataPropertyName = "MemberName";
+            dataGridViewCellStyle8.BackColor = System.Drawing.Color.White;
+            this.cMemberName.DefaultCellStyle = dataGridViewCellStyle8;
+            this.cMemberName.HeaderText = "会员名";
+            this.cMemberName.InitTag = null;
+            this.cMemberName.InitValue = null;
+            this.cMemberName.IsAmountValue = false;
+            this.cMemberName.IsSystemColumn = false;
+            this.cMemberName.MaxInputLength = 255;
+            this.cMemberName.Name = "cMemberName";
+            this.cMemberName.ReadOnly = true;
+            this.cMemberName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cMemberName.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cMemberTypeName
+            // 
+            this.cMemberTypeName.AllowNull = true;
+            this.cMemberTypeName.DataPropertyName = "MemberTypeName";
+            dataGridViewCellStyle9.BackColor = System.Drawing.Color.White;
+            this.cMemberTypeName.DefaultCellStyle = dataGridViewCellStyle9;
+            this.cMemberTypeName.HeaderText = "会员等级";
+            this.cMemberTypeName.InitTag = null;
+            this.cMemberTypeName.InitValue = null;
+            this.cMemberTypeName.IsAmountValue = false;
+            this.cMemberTypeName.IsSystemColumn = false;
+            this.cMemberTypeName.MaxInputLength = 255;
+            this.cMemberTypeName.Name = "cMemberTypeName";
+            this.cMemberTypeName.ReadOnly = true;
+            this.cMemberTypeName.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cPriceAmount
+            // 
+            this.cPriceAmount.AllowNull = true;
+            this.cPriceAmount.DataPropertyName = "PriceAmount";
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle10.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle10.Format = "f";
+            this.cPriceAmount.DefaultCellStyle = dataGridViewCellStyle10;
+            this.cPriceAmount.HeaderText = "原价";
+            this.cPriceAmount.InitTag = null;
+            this.cPriceAmount.InitValue = null;
+            this.cPriceAmount.IsAmountValue = false;
+            this.cPriceAmount.IsSystemColumn = false;
+            this.cPriceAmount.MaxInputLength = 255;
+            this.cPriceAmount.Name = "cPriceAmount";
+            this.cPriceAmount.ReadOnly = true;
+            this.cPriceAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cPriceAmount.TextType = VELRODEX.Core.TextType.Price;
+            // 
+            // cFinalPrice
+            // 
+            this.cFinalPrice.AllowNull = true;
+            this.cFinalPrice.DataPropertyName = "FinalMoney";
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle11.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle11.Format = "f";
+            this.cFinalPrice.DefaultCellStyle = dataGridViewCellStyle11;
+            this.cFinalPrice.HeaderText = "最终价";
+            this.cFinalPrice.InitTag = null;
+            this.cFinalPrice.InitValue = null;
+            this.cFinalPrice.IsAmountValue = false;
+            this.cFinalPrice.IsSystemColumn = false;
+            this.cFinalPrice.MaxInputLength = 255;
+            this.cFinalPrice.Name = "cFinalPrice";
+            this.cFinalPrice.ReadOnly = true;
+            this.cFinalPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cFinalPrice.TextType = VELRODEX.Core.TextType.Price;
+            // 
+            // cHavePayMoney
+            // 
+            this.cHavePayMoney.AllowNull = true;
+            this.cHavePayMoney.DataPropertyName = "HavePayMoney";
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle12.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle12.Format = "f";
+            this.cHavePayMoney.DefaultCellStyle = dataGridViewCellStyle12;
+            this.cHavePayMoney.HeaderText = "已付款";
+            this.cHavePayMoney.InitTag = null;
+            this.cHavePayMoney.InitValue = null;
+            this.cHavePayMoney.IsAmountValue = false;
+            this.cHavePayMoney.IsSystemColumn = false;
+            this.cHavePayMoney.MaxInputLength = 255;
+            this.cHavePayMoney.Name = "cHavePayMoney";
+            this.cHavePayMoney.ReadOnly = true;
+            this.cHavePayMoney.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cHavePayMoney.TextType = VELRODEX.Core.TextType.Money;
+            // 
+            // cUpdateUserName
+            // 
+            this.cUpdateUserName.AllowNull = true;
+            this.cUpdateUserName.DataPropertyName = "UpdateUserName";
+            dataGridViewCellStyle13.BackColor = System.Drawing.Color.White;
+            this.cUpdateUserName.DefaultCellStyle = dataGridViewCellStyle13;
+            this.cUpdateUserName.HeaderText = "添加人";
+            this.cUpdateUserName.InitTag = null;
+            this.cUpdateUserName.InitValue = null;
+            this.cUpdateUserName.IsAmountValue = false;
+            this.cUpdateUserName.IsSystemColumn = false;
+            this.cUpdateUserName.MaxInputLength = 255;
+            this.cUpdateUserName.Name = "cUpdateUserName";
+            this.cUpdateUserName.ReadOnly = true;
+            this.cUpdateUserName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cUpdateUserName.TextType = VELRODEX.Core.TextType.String;
+            this.cUpdateUserName.Width = 140;
+            // 
+            // cOutStockProcessText
+            // 
+            this.cOutStockProcessText.AllowNull = true;
+            this.cOutStockProcessText.DataPropertyName = "OutStockProcessText";
+            dataGridViewCellStyle14.BackColor = System.Drawing.Color.White;
+            this.cOutStockProcessText.DefaultCellStyle = dataGridViewCellStyle14;
+            this.cOutStockProcessText.HeaderText = "出库状态";
+            this.cOutStockProcessText.InitTag = null;
+            this.cOutStockProcessText.InitValue = null;
+            this.cOutStockProcessText.IsAmountValue = false;
+            this.cOutStockProcessText.IsSystemColumn = false;
+            this.cOutStockProcessText.MaxInputLength = 255;
+            this.cOutStockProcessText.Name = "cOutStockProcessText";
+            this.cOutStockProcessText.ReadOnly = true;
+            this.cOutStockProcessText.TextType = VELRODEX.Core.TextType.String;
+            // 
+            // cAddDate
+            // 
+            this.cAddDate.AllowNull = true;
+            this.cAddDate.DataPropertyName = "AddTime";
+            dataGridViewCellStyle15.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle15.Format = "d";
+            this.cAddDate.DefaultCellStyle = dataGridViewCellStyle15;
+            this.cAddDate.HeaderText = "添加日期";
+            this.cAddDate.InitTag = null;
+            this.cAddDate.InitValue = null;
+            this.cAddDate.IsAmountValue = false;
+            this.cAddDate.IsSystemColumn = false;
+            this.cAddDate.MaxInputLength = 255;
+            this.cAddDate.Name = "cAddDate";
+            this.cAddDate.ReadOnly = true;
+            this.cAddDate.TextType = VELRODEX.Core.TextType.Date;
+            this.cAddDate.Width = 120;
+            // 
+            // cID
+            // 
+            this.cID.AllowNull = true;
+            this.cID.DataPropertyName = "ID";
+            dataGridViewCellStyle16.BackColor = System.Drawing.Color.White;
+            this.cID.DefaultCellStyle = dataGridViewCellStyle16;
+            this.cID.HeaderText = "cID";
+            this.cID.InitTag = null;
+            this.cID.InitValue = null;
+            this.cID.IsAmountValue = false;
+            this.cID.IsSystemColumn = false;
+            this.cID.MaxInputLength = 255;
+            this.cID.Name = "cID";
+            this.cID.ReadOnly = true;
+            this.cID.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cID.TextType = VELRODEX.Core.TextType.String;
+            this.cID.Visible = false;
+            // 
+            // cMemberID
+            // 
+            this.cMemberID.AllowNull = true;
+            this.cMemberID.DataPropertyName = "MemberID";
+            dataGridViewCellStyle17.BackColor = System.Drawing.Color.White;
+            this.cMemberID.DefaultCellStyle = dataGridViewCellStyle17;
+            this.cMemberID.HeaderText = "cMemberID";
+            this.cMemberID.InitTag = null;
+            this.cMemberID.InitValue = null;
+            this.cMemberID.IsAmountValue = false;
+            this.cMemberID.IsSystemColumn = false;
+            this.cMemberID.MaxInputLength = 255;
+            this.cMemberID.Name = "cMemberID";
+            this.cMemberID.ReadOnly = true;
+            this.cMemberID.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.cMemberID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cMemberID.TextType = VELRODEX.Core.TextType.String;
+            this.cMemberID.Visible = false;
+            // 
+            // panel4
+            // 
+            this.panel4.Controls.Add(this.tsPageSplit);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel4.Location = new System.Drawing.Point(0, 343);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(969, 32);
+            this.panel4.TabIndex = 2;
+            // 
+            // tsPageSplit
+            // 
+            this.tsPageSplit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tsPageSplit.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsPageSplit.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tsPageSplit.Location = new System.Drawing.Point(0, 0);
+            this.tsPageSplit.Name = "tsPageSplit";
+            this.tsPageSplit.Size = new System.Drawing.Size(969, 32);
+            this.tsPageSplit.TabIndex = 0;
+            this.tsPageSplit.Text = "分页";
+            // 
+            // panelTop
+            // 
+            this.panelTop.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelTop.Controls.Add(this.panelQuery);
+            this.panelTop.Controls.Add(this.panel3);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Location = new System.Drawing.Point(0, 41);
+            this.panelTop.Name = "panelTop";
+            this.panelTop.Size = new System.Drawing.Size(969, 97);
+            this.panelTop.TabIndex = 8;
+            // 
+            // panelQuery
+            // 
+            this.panelQuery.Controls.Add(this.labNote);
+            this.panelQuery.Controls.Add(this.saleOrderInfoForQuery);
+            this.panelQuery.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelQuery.Location = new System.Drawing.Point(0, 0);
+            this.panelQuery.Name = "panelQuery";
+            this.panelQuery.Size = new System.Drawing.Size(855, 95);
+            this.panelQuery.TabIndex = 0;
+            // 
+            // saleOrderInfoForQuery
+            // 
+            this.saleOrderInfoForQuery.Location = new System.Drawing.Point(3, 8);
+            this.saleOrderInfoForQuery.Name = "saleOrderInfoForQuery";
+            this.saleOrderInfoForQuery.Size = new System.Drawing.Size(846, 55);
+            this.saleOrderInfoForQuery.TabIndex = 0;
+            // 
+            // panel3
+            // 
+            this.panel3.Controls.Add(this.butReset);
+            this.panel3.Controls.Add(this.butQuery);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel3.Location = new System.Drawing.Point(855, 0);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(112, 95);
+            this.panel3.TabIndex = 1;
+            // 
+            // butReset
+            // 
+            this.butReset.Location = new System.Drawing.Point(19, 57);
+            this.butReset.Name = "butReset";
+            this.butReset.Size = new System.Drawing.Size(75, 23);
+            this.butReset.TabIndex = 1;
+            this.butReset.Text = "重  置";
+            this.butReset.UseVisualStyleBackColor = true;
+            // 
+            // butQuery
+            // 
+            this.butQuery.HotKey = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Q)));
+            this.butQuery.Location = new System.Drawing.Point(19, 14);
+            this.butQuery.Name = "butQuery";
+            this.butQuery.Size = new System.Drawing.Size(75, 23);
+            this.butQuery.TabIndex = 0;
+            this.butQuery.Text = "查  询";
+            this.butQuery.UseVisualStyleBackColor = true;
+            // 
+            // closeQueryPanel1
+            // 
+            this.closeQueryPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.closeQueryPanel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.closeQueryPanel1.Location = new System.Drawing.Point(0, 30);
+            this.closeQueryPanel1.Name = "closeQueryPanel1";
+            this.closeQueryPanel1.ShowQueryPanel = true;
+            this.closeQueryPanel1.Size = new System.Drawing.Size(969, 11);
+            this.closeQueryPanel1.TabIndex = 0;
+            // 
+            // pantitle
+            // 
+            this.pantitle.Controls.Add(this.labtitle);
+            this.pantitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pantitle.Location = new System.Drawing.Point(0, 0);
+            this.pantitle.Margin = new System.Windows.Forms.Padding(0);
+            this.pantitle.Name = "pantitle";
+            this.pantitle.Size = new System.Drawing.Size(969, 30);
+            this.pantitle.TabIndex = 0;
+            // 
+            // labtitle
+            // 
+            this.labtitle.AutoSize = true;
+            this.labtitle.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labtitle.Location = new System.Drawing.Point(12, 3);
+            this.labtitle.Name = "labtitle";
+            this.labtitle.Size = new System.Drawing.Size(261, 24);
+            this.labtitle.TabIndex = 0;
+            this.labtitle.Text = "销售单列表[销售结账]";
+            // 
+            // labNote
+            // 
+            this.labNote.AutoSize = true;
+            this.labNote.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labNote.ForeColor = System.Drawing.Color.Red;
+            this.labNote.Location = new System.Drawing.Point(15, 70);
+            this.labNote.Name = "labNote";
+            this.labNote.Size = new System.Drawing.Size(232, 14);
+            this.labNote.TabIndex = 1;
+            this.labNote.Text = "提示：点击销售单号进行销售结账";
+            // 
+            // SaleOrderForPayList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(969, 558);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.Name = "SaleOrderForPayList";
+            this.Text = "销售单列表";
+            this.Load += new System.EventHandler(this.SaleOrderForPayList_Load);
+            this.panel1.ResumeLayout(false);
+            this.toptoolStrip.ResumeLayout(false);
+            this.toptoolStrip.PerformLayout();
+            this.panel2.ResumeLayout(false);
+            this.panelContainer.ResumeLayout(false);
+            this.panel5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.panel4.ResumeLayout(false);
+            this.panel4.PerformLayout();
+            this.panelTop.ResumeLayout(false);
+            this.panelQuery.ResumeLayout(false);
+            this.panelQuery.PerformLayout();
+            this.panel3.ResumeLayout(false);
+            this.pantitle.ResumeLayout(false);
+            this.pantitle.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panelContainer;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel4;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
+        private System.Windows.Forms.Panel panelTop;
+        private System.Windows.Forms.Panel panelQuery;
+        private System.Windows.Forms.Panel panel3;
+        private VELRODEX.Core.ControlLib.ButtonEx.ResetButton butReset;
+        private VELRODEX.Core.ControlLib.ButtonEx.QueryButton butQuery;
+        private VELRODEX.Core.ControlLib.SeparateQueryPanel closeQueryPanel1;
+        private System.Windows.Forms.Panel pantitle;
+        private System.Windows.Forms.Label labtitle;
+        private QueryLib.UI.QSaleOrder saleOrderInfoForQuery;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ToolScriptOperation toptoolStrip;
+        private VELRODEX.Core.ControlLib.ToolStripEx.RefreshToolStripButton butRefresh;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton butExit;
+        private VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton butPaySaleOrder;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cActDate;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cActPsnName;
+        private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cMemberNo;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMemberName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMemberTypeName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cPriceAmount;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cFinalPrice;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cHavePayMoney;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cUpdateUserName;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cOutStockProcessText;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cAddDate;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cID;
+        private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cMemberID;
+        private System.Windows.Forms.Label labNote;
+    }
+}
