@@ -5,7 +5,6 @@ using VELRODEX.Model;
 //引用SQL助手类命名空间
 using VELRODEX.DAL;
 using VELRODEX.Core.ControlLib.DateTimeEx;
-using VELRODEX.Core.ControlLib.ToastNotification;
 
 namespace VELRODEX.BLL
 {

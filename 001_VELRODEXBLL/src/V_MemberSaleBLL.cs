@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using VELRODEX.DAL;
-using VELRODEX.Core.WinFormEx;
 using VELRODEX.Core;
-using VELRODEX.Core.ControlLib.DataGridViewEx;
 using VELRODEX.Model;
 using VELRODEX.Core.ControlLib.DateTimeEx;
-using VELRODEX.Core.ControlLib.DataGridViewEx.DataGridViewNumericUpDownAndDateTimeEx;
 
 namespace VELRODEX.BLL
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data;
 using VELRODEX.Core.ControlLib.DateTimeEx;
-using VELRODEX.Core.Extends;
 using VELRODEX.DAL;
 using VELRODEX.Model;
 

@@ -1,6 +1,5 @@
 using System;
 using VELRODEX.Core.ControlLib.DateTimeEx;
-using VELRODEX.Core.Tools;
 namespace VELRODEX.Model
 {
 	/// <summary>

@@ -1,8 +1,4 @@
 using System;
-using VELRODEX.Core.BLL;
-using VELRODEX.Core.Dao;
-using VELRODEX.Core.DAO;
-using VELRODEX.Core.Common;
 using VELRODEX.Core.ControlLib;
 using System.Data.SqlClient;
 using BossDateTime = VELRODEX.Core.ControlLib.DateTimeEx.BossDateTime;

@@ -1,5 +1,4 @@
 using System;
-using VELRODEX.Core.Common;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 
 namespace VELRODEX.Model

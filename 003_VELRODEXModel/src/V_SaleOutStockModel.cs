@@ -1,5 +1,4 @@
 using System;
-using VELRODEX.Core.DataConvert;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 
 namespace VELRODEX.Model

@@ -12,12 +12,8 @@ using VELRODEX.Core.ControlLib;
 using VELRODEX.BLL;
 using VELRODEX.Core.ControlLib.TextBoxEx;
 using DRADELIN.SystemSet;
-using PelsaLio.Receive;
 using VELRODEX.Model;
 using System.Diagnostics;
-using UpdateManager;
-using DRADELIN.Statistics;
-using Model;
 
 namespace DRADELIN
 {

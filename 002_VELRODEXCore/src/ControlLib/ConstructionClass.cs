@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using VELRODEX.Core.DataConvertor;
 using VELRODEX.Core.ControlLib.BasicControl;
 
 namespace VELRODEX.Core.ControlLib

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using VELRODEX.Core.ControlLib.Statics;
 using VELRODEX.Core.ControlLib.StaticMembers;
 
 namespace VELRODEX.Core.ControlLib

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using VELRODEX.Core.ControlLib.WindowsFormControl;
-using VELRODEX.Core.DataConvertor;
 using VELRODEX.Core.ObjectLib;
 
 namespace VELRODEX.Core.ControlLib

@@ -1,9 +1,7 @@
 using System.Drawing.Design;
 using System.Windows.Forms;
 
-using VELRODEX.Core.DataConvertor;
 using VELRODEX.Core.Printer.ObjectLib;
-using VELRODEX.Core.DataTransfer;
 
 namespace VELRODEX.Core.Printer
 {

@@ -10,7 +10,6 @@ using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.TextBoxEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
-using VELRODEX.Core.ControlLib.MessageBoxEx;
 using VELRODEX.Model;
 using DRADELIN.Global;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.Reflection;
-using VELRODEX.Core.DataValidate;
 using VELRODEX.Core.Printer.ObjectLib;
 
 // 物品条码备注信息通用设置

@@ -14,13 +14,11 @@ using VELRODEX.Model;
 using DRADELIN.ClassLib;
 using DRADELIN.ControlLib;
 using DRADELIN.Global;
-using DRADELIN.Global.ModelUtil;
 using DRADELIN.Global.OpenDialog;
 using DRADELIN.InOutStock;
 using DRADELIN.Properties;
 using DRADELIN.QueryLib;
 using DRADELIN.QueryLib.UI;
-using VELRODEX.Core.ControlLib.FormatControl;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
 
 namespace DRADELIN.Goods

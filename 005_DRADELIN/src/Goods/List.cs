@@ -8,14 +8,9 @@ using VELRODEX.Core.ControlLib.ButtonEx;
 using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 using VELRODEX.Core.ControlLib.DgvEx;
-using DRADELIN.Objects;
 using DRADELIN.QueryLib;
-using VELRODEX.Core.Report;
 using DRADELIN.ClassLib;
-using VELRODEX.Core.Printer.PrintExec;
-using VELRODEX.Core.Printer.ExcelPrinter;
 using DRADELIN.ControlLib;
-using VELRODEX.Core.Printer.GridPrinter;
 using VELRODEX.BLL;
 using DRADELIN.Global;
 

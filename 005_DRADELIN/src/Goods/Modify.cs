@@ -17,7 +17,6 @@ using DRADELIN.Picture;
 using DRADELIN.PurchaseOrder;
 using DRADELIN.SaleOrder;
 using DRADELIN.QueryLib;
-using DRADELIN.Config.ConfigPrintBarCode;
 
 namespace DRADELIN.Goods
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DRADELIN.ClassLib;
 using VELRODEX.BLL;
 using VELRODEX.Core;
-using DRADELIN.Model;
 
 namespace DRADELIN.InOutStock
 {

@@ -7,7 +7,6 @@ using DRADELIN;
 using VELRODEX.Core;
 using DRADELIN.ClassLib;
 using DRADELIN.Global;
-using BLL.Report;
 
 namespace DRADELIN.InOutStock {
     public partial class PurchaseInList : VELRODEX.Core.ControlLib.FormEx.ListForm {

@@ -7,8 +7,6 @@ using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 using DRADELIN.ClassLib;
 using System.Data.SqlClient;
-using VELRODEX.Core.ControlLib.TVEx;
-using VELRODEX.Core.ControlLib.KnowceEx;
 using System.Linq;
 using DRADELIN.Global;
 

@@ -6,7 +6,6 @@ using VELRODEX.Core.ControlLib;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.ControlLib.FormEx;
-using Model;
 using DRADELIN.ControlLib;
 using DRADELIN.Global;
 using DRADELIN.QueryLib;

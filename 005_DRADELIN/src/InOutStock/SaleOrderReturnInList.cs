@@ -9,11 +9,9 @@ using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
-using VELRODEX.Core.Logic;
 using DRADELIN.ClassLib;
 using DRADELIN.QueryLib.UI;
 using DRADELIN.SaleOrder;
-using DRADELIN.BusinessLib;
 
 
 namespace DRADELIN.InOutStock

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Model;
 using VELRODEX.Core;
 using DRADELIN.ClassLib;
 using VELRODEX.Core.ControlLib.FormEx;

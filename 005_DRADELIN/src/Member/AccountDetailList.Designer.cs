@@ -1,7 +1,6 @@
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib;
-using VELRODEX.Core.ControlLib.GridColumnEx;
 using VELRODEX.Core.ControlLib.LabelEx;
 using VELRODEX.Core.ControlLib.TextBoxEx;
 using VELRODEX.Core.ControlLib.ComboBoxEx;

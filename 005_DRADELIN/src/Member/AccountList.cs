@@ -3,13 +3,10 @@ using System.Windows.Forms;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.Core.ControlLib.DgvEx;
-using VELRODEX.Core.ControlLib.CboEx;
 using VELRODEX.Core.ControlLib;
 using DRADELIN.Global;
 using DRADELIN.ClassLib;
-using DRADELIN.Dialog.Member;
 using DRADELIN.QueryLib;
-using DRADELIN.Dialog.Common;
 
 
 namespace DRADELIN.Member

@@ -12,7 +12,6 @@ using VELRODEX.Model;
 using VELRODEX.BLL;
 using DRADELIN.ClassLib;
 using DRADELIN.Global;
-using VELRODEX.Core.ControlLib.DataGridViewEx;
 
 namespace DRADELIN.Member
 {

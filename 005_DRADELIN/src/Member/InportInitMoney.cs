@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DRADELIN.ClassLib;
 using DRADELIN.Properties;
 using DRADELIN.Global;
-using VELRODEX.Format;
 using VELRODEX.Core;
 using VELRODEX.Core.ObjectLib;
 using VELRODEX.Core.ControlLib.FormEx;

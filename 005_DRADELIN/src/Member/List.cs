@@ -8,9 +8,7 @@ using VELRODEX.Core.ControlLib.FormEx;
 using DRADELIN.QueryLib.UI;
 using DRADELIN.Global;
 using VELRODEX.Core.ControlLib.DgvEx;
-using VELRODEX.Core.Sql;
 using VELRODEX.BLL;
-using VELRODEX.Tools;
 using DRADELIN.ClassLib;
 
 namespace DRADELIN.Member

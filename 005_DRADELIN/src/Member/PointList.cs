@@ -4,13 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.Core;
-using VELRODEX.Core.ControlLib.DBNavigator;
 using VELRODEX.Core.ControlLib.DgvEx;
-using VELRODEX.Core.MessageBoxEx;
 using DRADELIN.ClassLib;
 using DRADELIN.Global;
-using DRADELIN.LogicClass;
-using DRADELIN.Model;
 
 namespace DRADELIN.Member
 {

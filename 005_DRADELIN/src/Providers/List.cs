@@ -6,10 +6,7 @@ using VELRODEX.Core;
 using VELRODEX.Core.ControlLib;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 using DRADELIN.QueryLib;
-using DRADELIN.QueryLib.DAL;
-using DRADELIN.BLLProvider;
 using VELRODEX.BLL;
-using DRADELIN.QueryLib.IDAL;
 
 namespace DRADELIN.Providers
 {

@@ -7,13 +7,9 @@ using System.Windows.Forms;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib;
 using VELRODEX.Core.ControlLib.DateTimeEx;
-using VELRODEX.Core.ControlLib.TabPageEx;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
-using VELRODEX.Core.ControlLib.DataGridViewEx;
 using VELRODEX.Core.ControlLib.FormEx;
-using VELRODEX.Core.ControlLib.ExcutePager;
-using VELRODEX.Core.EventManagers;
 using VELRODEX.BLL;
 using VELRODEX.Model;
 

@@ -9,7 +9,6 @@ using DRADELIN.ClassLib;
 using DRADELIN.Global;
 using DRADELIN.QueryLib;
 using System.Drawing.Printing;
-using VELRODEX.Core.ControlLib.MenuEx;
 
 namespace DRADELIN.PurchaseOrder
 {

@@ -3,16 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DRADELIN.QueryLib;
-using Model;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib;
-using VELRODEX.Core.ControlLib.TreeViewEx;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
 using VELRODEX.Core.ControlLib.DgvEx;
-using VELRODEX.Core.ControlLib.QueryEx;
 using VELRODEX.Core.ControlLib.FormEx;
-using VELRODEX.Core.ControlLib.GridViewEx;
-using DRADELIN.ConstDefine;
 using DRADELIN.Global;
 using DRADELIN.ClassLib;
 

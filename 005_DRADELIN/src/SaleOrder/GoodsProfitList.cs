@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using VELRODEX.Core;
-using Model;
 using DRADELIN.Global;
 using DRADELIN.ClassLib;
 

@@ -8,7 +8,6 @@ using VELRODEX.Model;
 using DRADELIN.Global;
 using System.Collections.Generic;
 using DRADELIN.QueryLib;
-using DRADELIN.Reports;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using DRADELIN.Member;
 using DRADELIN.SystemSet;
@@ -19,7 +18,6 @@ using VELRODEX.Core.ControlLib.TextBoxEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
-using VELRODEX.Core.DataExportExcel;
 using DRADELIN.ControlLib;
 namespace DRADELIN.SaleOrder
 {

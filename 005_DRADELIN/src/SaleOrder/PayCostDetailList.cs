@@ -15,11 +15,8 @@ using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
 using VELRODEX.Core.ControlLib.TextBoxEx;
 using DRADELIN.ClassLib;
-using DRADELIN.DBUpdate;
 using DRADELIN.Global;
 using DRADELIN.ControlLib;
-using DRADELIN.Report;
-using VELRODEX.BLL.Log;
 
 namespace DRADELIN.SaleOrder
 {

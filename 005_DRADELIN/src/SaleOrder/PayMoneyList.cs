@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DRADELIN.Model;
-using DRADELIN.BLL;
 using DRADELIN.ClassLib;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.FormEx;

@@ -11,7 +11,6 @@ using VELRODEX.Core;
 using DRADELIN.ClassLib;
 using DRADELIN.Global;
 using System.Drawing;
-using VELRODEX.Core.DBUtility;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.Printer;
 using VELRODEX.Core.Printer.ObjectLib;

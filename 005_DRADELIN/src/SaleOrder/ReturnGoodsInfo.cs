@@ -2,7 +2,6 @@ using VELRODEX.BLL;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.FormEx;
-using VELRODEX.Core.ControlLib.MessageBoxEx;
 using VELRODEX.Model;
 using System;
 using System.Data;

@@ -11,7 +11,6 @@ using VELRODEX.Model;
 using DRADELIN.Goods;
 using DRADELIN.QueryLib;
 using DRADELIN.Global;
-using DRADELIN.Stock;
 using DRADELIN.ControlLib;
 using DRADELIN.ClassLib;
 

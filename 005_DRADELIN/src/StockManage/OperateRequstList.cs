@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DRADELIN.Model;
 using DRADELIN.Global;
 using VELRODEX.Core;
 using DRADELIN.ClassLib;

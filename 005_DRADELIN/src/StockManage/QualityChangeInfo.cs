@@ -3,12 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.FormEx;
-using VELRODEX.Core.DB;
 using DRADELIN.ClassLib;
 using DRADELIN.Global;
 using VELRODEX.BLL;
 using VELRODEX.Model;
-using DRADELIN.Sale;
 
 namespace DRADELIN.StockManage
 {

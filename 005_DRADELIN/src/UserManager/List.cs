@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using VELRODEX.Core;
-using VELRODEX.Core.BLL;
-using VELRODEX.Core.BLL.DynamicObject;
-using VELRODEX.Core.Member;
 using VELRODEX.Core.ControlLib.DgvEx;
-using VELRODEX.Core.ExceptionEx;
 using VELRODEX.Core.ControlLib.FormEx;
 
 namespace DRADELIN.UserManager

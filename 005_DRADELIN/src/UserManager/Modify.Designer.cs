@@ -1,4 +1,3 @@
-using VELRODEX.Core.Globalization;
 using VELRODEX.Model;
 using VELRODEX.Core;
 using DRADELIN.Global;

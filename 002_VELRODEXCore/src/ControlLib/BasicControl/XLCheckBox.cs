@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using VELRODEX.Core.DataConvertor;
 using VELRODEX.Core.ObjectLib;
-using VELRODEX.Core.ControlLib.BasicControl.Dialog;
 
 namespace VELRODEX.Core.ControlLib.BasicControl
 {

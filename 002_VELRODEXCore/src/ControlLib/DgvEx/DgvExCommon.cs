@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using VELRODEX.Core.Statics;
 
 namespace VELRODEX.Core.ControlLib.DgvEx
 {

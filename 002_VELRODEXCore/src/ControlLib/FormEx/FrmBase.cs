@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using VELRODEX.Core.Printer;
-using VELRODEX.Core.DataConvertor;
 using System.Resources;
 using System.Resources;
-using VELRODEX.Core.DataTransfer;
-using VELRODEX.Core.PublicLib;
 using VELRODEX.Core.ControlLib.WindowsFormControl;
 using mshtml;
 using VELRODEX;

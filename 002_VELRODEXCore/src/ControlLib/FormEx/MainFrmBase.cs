@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using VELRODEX.Core.DataConvertor;
-using VELRODEX.Core.DataTransfer;
 using VELRODEX.Core.ControlLib.WindowsFormControl;
 
 

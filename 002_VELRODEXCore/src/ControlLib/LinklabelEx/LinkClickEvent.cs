@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VELRODEX.Core.Database.AccessDatabase;
 
 
 namespace VELRODEX.Core.ControlLib.LinklabelEx

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
-using VELRODEX.Core.Database.AccessDatabase;
 
 
 namespace VELRODEX.Core.ControlLib.LinklabelEx

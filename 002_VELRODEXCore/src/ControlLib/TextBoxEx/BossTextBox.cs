@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using VELRODEX.Core.Definitions;
 using VELRODEX.Core.ObjectLib;
-using VELRODEX.Core.Utils;
 
 namespace VELRODEX.Core.ControlLib.TextBoxEx
 {

@@ -1,14 +1,8 @@
 using System.Windows.Forms;
 
-using VELRODEX.Core.DataConvertor;
 using VELRODEX.Core.ControlLib.ToolStripEx;
-using VELRODEX.Core.DataTransfer;
-using VELRODEX.Core.Serialize;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.Printer;
-using VELRODEX.Core.Printer.StaticMembers;
-using VELRODEX.Core.PublicLib;
-using VELRODEX.Core.ControlLib.SqlQuestEdit.DataGridView;
 
 
 namespace VELRODEX.Core.ControlLib.ToolStripEx

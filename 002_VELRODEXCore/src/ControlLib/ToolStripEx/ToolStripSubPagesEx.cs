@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.ObjectLib;
-using VELRODEX.Core.ControlLib.SqlQuestEdit.DataGridView;
 
 namespace VELRODEX.Core.ControlLib.ToolStripEx
 {

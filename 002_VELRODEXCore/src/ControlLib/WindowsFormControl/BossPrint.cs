@@ -3,8 +3,6 @@ using System.Drawing.Design;
 using mshtml;
 using VELRODEX.Core.Printer;
 using VELRODEX.Core.Printer.ObjectLib;
-using VELRODEX.Core.Printer.StaticMembers;
-using VELRODEX.Core.DataConvertor;
 using VELRODEX.Core.ObjectLib;
 
 namespace VELRODEX.Core.ControlLib.WindowsFormControl

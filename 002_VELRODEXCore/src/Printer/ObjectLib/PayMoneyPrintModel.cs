@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
-using VELRODEX.ADO;
-using VELRODEX.Common;
-using ChnCharInfo;
 namespace VELRODEX.Core.Printer.ObjectLib
 {
     /// <summary>

@@ -1,11 +1,8 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using VELRODEX.Core.Printer.StaticMembers;
-using VELRODEX.Core.Statics;
 
 
-using VELRODEX.Core.DataTransfer;
 
 namespace VELRODEX.Core.Printer.ObjectLib
 {

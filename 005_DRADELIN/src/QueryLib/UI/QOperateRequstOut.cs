@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using VELRODEX.BLL;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
 using VELRODEX.Core;
-using VELRODEX.Core.Utils;
 using VELRODEX.Core.ControlLib.TextBoxEx;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DRADELIN.Model;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib;
 using VELRODEX.BLL;

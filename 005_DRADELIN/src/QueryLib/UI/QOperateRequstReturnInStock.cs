@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using VELRODEX.Core;
 using VELRODEX.DAL.PelsaLioQuerys;
-using DRADELIN.BLL.QueryBLL;
 using VELRODEX.Model;
 using System.Data;
 using VELRODEX.BLL;

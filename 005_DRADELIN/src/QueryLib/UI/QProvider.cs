@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using VELRODEX.BLL;
 using VELRODEX.Core;
-using WMS.Configuration;
 using VELRODEX.Core.ControlLib;
-using DRADELIN.Core;
 using DRADELIN.ClassLib;
 
 

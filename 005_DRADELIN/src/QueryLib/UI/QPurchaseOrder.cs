@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
-using VELRODEX.Core.ControlLib.BaseControl;
 using VELRODEX.BLL;
 using DRADELIN.Properties;
 using VELRODEX.Model;
-using VELRODEX.ConfigLib;
-using VELRODEX.ConfigLib.XMLConfigFiles;
-using DRADELIN.ConfigLib.XMLConfigFiles;
 using DRADELIN;
 using DRADELIN.ControlLib;
-using DRADELIN.Model;
 
 namespace DRADELIN.QueryLib.UI
 {

@@ -11,7 +11,6 @@ using VELRODEX.Core.ControlLib.TextBoxEx;
 using VELRODEX.Model;
 using VELRODEX.BLL;
 using DRADELIN.ControlLib;
-using DRADELIN.Tools;
 namespace DRADELIN.QueryLib.UI
 {
     public class QPurchaseReturn : BaseUI

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using VELRODEX.BLL;
 using VELRODEX.Core.ControlLib.TextBoxEx;
-using VELRODEX.Core.CommonLib;
-using VELRODEX.Core.DateTimeEx;
 using VELRODEX.Core.ControlLib.ComboBoxEx;
 using System.Windows.Forms;
 using VELRODEX.Core.ControlLib;

@@ -1,0 +1,8 @@
+namespace VELRODEX.Core
+{
+    public enum AddOrMinus
+    {
+        Add,
+        Minus
+    }
+}

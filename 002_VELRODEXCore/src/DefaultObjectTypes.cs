@@ -1,0 +1,11 @@
+namespace VELRODEX.Core
+{
+    public enum DefaultObjectTypes
+    {
+        QualityType,
+        Stock,
+        Psn,
+        Employees,
+        Quality
+    }
+}

@@ -1,0 +1,8 @@
+namespace VELRODEX.Core
+{
+    public enum EnumIsDel
+    {
+        NotDel,
+        Del
+    }
+}

@@ -1,0 +1,9 @@
+namespace VELRODEX.Core
+{
+    public enum EnumUser
+    {
+        System,
+        Lock,
+        NotLock
+    }
+}

@@ -1,0 +1,9 @@
+namespace VELRODEX.Core
+{
+    public enum InOutStockProcesses
+    {
+        未处理,
+        已处理,
+        处理中
+    }
+}

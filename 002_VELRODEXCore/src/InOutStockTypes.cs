@@ -1,0 +1,32 @@
+namespace VELRODEX.Core
+{
+    public enum InOutStockTypes
+    {
+        ChangeOut,
+        ChangeIn,
+        PurchaseInStock,
+        SaleOutStock,
+        PurchaseReturnInStock,
+        DAIJCK,
+        IN,
+        INITSTOCK,
+        PurchaseIn,
+        PurchaseOut,
+        OutQualityChange,
+        InQualityChange,
+        BackStock,
+        OperateRequstOut,
+        RequstReturnInStock,
+        PurchaseReturnOutStock,
+        OutStock,
+        SaleReturnInStock,
+        采购进货,
+        PurchaseReturn,
+        SaleOut,
+        销售退货入库,
+        REJ,
+        OEM,
+        B,
+        PurchaseBackOut
+    }
+}

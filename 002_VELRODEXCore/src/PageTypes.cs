@@ -1,0 +1,7 @@
+namespace VELRODEX.Core
+{
+    public enum PageTypes
+    {
+        List
+    }
+}

@@ -1,0 +1,7 @@
+namespace VELRODEX.Core
+{
+    public enum PaymentProcesses
+    {
+        未处理
+    }
+}

@@ -1,0 +1,35 @@
+namespace VELRODEX.Core
+{
+    public enum Processes
+    {
+        Finish,
+        NoStart,
+        Finished,
+        Done,
+        NotYet,
+        Process0,
+        Process2,
+        Process1,
+        WithoutProcess,
+        Processed,
+        Processing,
+        HaveDone,
+        UnDo,
+        NoProcess,
+        NoBegin,
+        Going,
+        Ongoing,
+        Over,
+        Back,
+        Completed,
+        Terminated,
+        Complete,
+        InProcess,
+        NotStart,
+        FinishProcess,
+        Taked,
+        完成,
+        做完,
+        否
+    }
+}

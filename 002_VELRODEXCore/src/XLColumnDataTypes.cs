@@ -1,0 +1,13 @@
+namespace VELRODEX.Core
+{
+    public enum XLColumnDataTypes
+    {
+        String,
+        Number,
+        Int,
+        Date,
+        Time,
+        Rate,
+        DateTime
+    }
+}

@@ -1,0 +1,8 @@
+namespace VELRODEX.Core
+{
+    public enum YesNo
+    {
+        No,
+        Yes
+    }
+}

@@ -1,0 +1,8 @@
+namespace VELRODEX.Core
+{
+    public enum YesOrNoTypes
+    {
+        No,
+        Yes
+    }
+}
