@@ -186,6 +186,15 @@ namespace VELRODEX.Core
         V_User,
         ImportGoods,
         TB_PICTURE,
-        Sys_ShowColumn
+        Sys_ShowColumn,
+        V_InOutStock,
+        V_QualityChange,
+        V_PayPurchaseOrder,
+        V_PayPurchaseCost,
+        V_PurchaseCost,
+        V_PaySaleCost,
+        V_SaleCost,
+        V_ProviderAccount,
+        V_GoodsInOutStockDetail
     }
 }
