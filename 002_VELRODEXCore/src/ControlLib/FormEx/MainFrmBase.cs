@@ -4,4 +4,47 @@ using VELRODEX.Core.ControlLib.WindowsFormControl;
 
 namespace VELRODEX.Core.ControlLib.FormEx
 {
+    /// <summary>
+    /// MDI主窗体的基类。子窗体(BaseForm)和定位模块文本框(GoToModuleTextBox)通过它通知主窗体。
+    /// </summary>
+    public class MdiForm : System.Windows.Forms.Form
+    {
+        public MdiForm()
+        {
+            this.IsMdiContainer = true;
+        }
+
+        /// <summary>
+        /// 子窗体转来的热键(F2、F8、Home)
+        /// </summary>
+        public virtual void GetChildFormMsg(ref Message msg, Keys keyData)
+        {
+        }
+
+        /// <summary>
+        /// 关闭当前的子窗体
+        /// </summary>
+        public virtual void CloseCurrentChildWindow()
+        {
+            if (this.ActiveMdiChild != null)
+            {
+                this.ActiveMdiChild.Close();
+            }
+        }
+
+        /// <summary>
+        /// 根据模块代码打开模块
+        /// </summary>
+        /// <param name="moduleCode">模块代码(菜单编号)</param>
+        public virtual void GotoModule(string moduleCode)
+        {
+        }
+
+        /// <summary>
+        /// 根据快捷键快速打开窗体
+        /// </summary>
+        public virtual void QuickOpenWindow(ref Message msg, Keys keyData)
+        {
+        }
+    }
 }
