@@ -106,7 +106,7 @@ namespace DRADELIN
             string imgPath = AppDomain.CurrentDomain.BaseDirectory;
             // Image.FromFile throws if the file beside the executable is missing, which stops the
             // window from loading.
-            BackgroundImage = Image.FromFile(Path.Combine(imgPath, @"images\login\1.jpg"));
+            BackgroundImage = Image.FromFile(Path.Combine(imgPath, "images", "login", "1.jpg"));
         }
 
 

@@ -719,7 +719,7 @@ namespace DRADELIN.CommonData
             // 
             // imageDir
             // 
-            this.imageDir.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageDir.ImageStream")));
+            this.imageDir.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.imageDir.TransparentColor = System.Drawing.SystemColors.Control;
             this.imageDir.Images.SetKeyName(0, "folder.png");
             this.imageDir.Images.SetKeyName(1, "folder_open.png");
@@ -763,13 +763,13 @@ namespace DRADELIN.CommonData
             // 
             // imageLarge
             // 
-            this.imageLarge.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageLarge.ImageStream")));
+            this.imageLarge.Images.Add(new System.Drawing.Bitmap(16, 16));
             this.imageLarge.TransparentColor = System.Drawing.SystemColors.Control;
             this.imageLarge.Images.SetKeyName(0, "folder.png");
             // 
             // imageSmall
             // 
-            this.imageSmall.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageSmall.ImageStream")));
+            this.imageSmall.Images.Add(new System.Drawing.Bitmap(16, 16));
             this.imageSmall.TransparentColor = System.Drawing.SystemColors.Control;
             this.imageSmall.Images.SetKeyName(0, "folder.png");
             // 

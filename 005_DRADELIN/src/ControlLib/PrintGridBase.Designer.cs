@@ -169,7 +169,6 @@ namespace DRADELIN.ControlLib
             this.printView.ClientSize = new System.Drawing.Size(1680, 1003);
             this.printView.Document = this.printDoc;
             this.printView.Enabled = true;
-            this.printView.Icon = ((System.Drawing.Icon)(resources.GetObject("printView.Icon")));
             this.printView.Name = "printView";
             this.printView.ShowIcon = false;
             this.printView.Visible = false;

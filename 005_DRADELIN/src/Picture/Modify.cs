@@ -43,7 +43,7 @@ namespace DRADELIN.Picture
             labAddDate.Text = BossDateTime.Today;
             labAddPsn.Text = GlobalData.LoginUser.PsnName;
             //显示图片模式
-            if (picBox.PictureSizeMode == PictureSizeMode.ZoomSize)
+            if (picBox.PictureSizeMode == PictureSizeMode.Zoom)
             {
                 rabZoomSize.Checked = true;
             }
@@ -165,9 +165,9 @@ namespace DRADELIN.Picture
             {
                 // The record stores only a file name, and the folder comes from the current group.
                 picBox.ImageLocation = _defaultFolderPath + model.PicturePath;
-                if (model.SizeMode == PictureSizeMode.ZoomSize.ToString())
+                if (model.SizeMode == PictureSizeMode.Zoom.ToString())
                 {
-                    picBox.PictureSizeMode = PictureSizeMode.ZoomSize;
+                    picBox.PictureSizeMode = PictureSizeMode.Zoom;
                     rabZoomSize.Checked = true;
                 }
                 else if (model.SizeMode == PictureSizeMode.RealSize.ToString())
@@ -225,7 +225,7 @@ namespace DRADELIN.Picture
             model.PictureGroup = _pictureGroup.ToString();
             if (rabZoomSize.Checked)
             {
-                model.SizeMode = PictureSizeMode.ZoomSize.ToString();
+                model.SizeMode = PictureSizeMode.Zoom.ToString();
             }
             else if (rabRealSize.Checked)
             {
@@ -357,7 +357,7 @@ namespace DRADELIN.Picture
             {
                 rabRealSize.Checked = false;
                 radDoubleSize.Checked = false;
-                SetPictureSizeMode(PictureSizeMode.ZoomSize);
+                SetPictureSizeMode(PictureSizeMode.Zoom);
             }
             else
             {
@@ -705,7 +705,7 @@ namespace DRADELIN.Picture
             this.picBox.ImageLocation = "";
             this.picBox.Location = new System.Drawing.Point(10, 16);
             this.picBox.Name = "picBox";
-            this.picBox.PictureSizeMode = VELRODEX.Core.ControlLib.PictureBox.PictureSizeMode.ZoomSize;
+            this.picBox.PictureSizeMode = VELRODEX.Core.ControlLib.PictureBox.PictureSizeMode.Zoom;
             this.picBox.Size = new System.Drawing.Size(799, 441);
             this.picBox.TabIndex = 1;
             this.picBox.TabStop = false;

@@ -431,7 +431,6 @@ namespace DRADELIN.SaleOrder
             this.xlPrintView.ClientSize = new System.Drawing.Size(1920, 995);
             this.xlPrintView.Document = this.xlPrintDoc;
             this.xlPrintView.Enabled = true;
-            this.xlPrintView.Icon = ((System.Drawing.Icon)(resources.GetObject("xlPrintView.Icon")));
             this.xlPrintView.Name = "xlPrintView";
             this.xlPrintView.ShowIcon = false;
             this.xlPrintView.Visible = false;

@@ -49,7 +49,6 @@ namespace DRADELIN.SoftRegist
             this.tRegistText.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tRegistText.Size = new System.Drawing.Size(556, 402);
             this.tRegistText.TabIndex = 5;
-            this.tRegistText.Text = resources.GetString("tRegistText.Text");
             // 
             // label1
             // 
