@@ -7,12 +7,8 @@ namespace VELRODEX.Core
     ///<summary>
     ///数据处理类。
     ///</summary>
-    public class DataManager
+    public static class DataManager
     {
-        private DataManager()
-        {
-        }
-
         ///<summary>
         ///验证数据有效性。
         ///</summary>
@@ -472,7 +468,7 @@ namespace VELRODEX.Core
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static decimal Round(object value)
+        public static decimal Round(this object value)
         {
             return Convert.ToDecimal(GetRound(value));
         }
@@ -493,7 +489,7 @@ namespace VELRODEX.Core
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static double GetRound(object value)
+        public static double GetRound(this object value)
         {
             double dblValue = 0;
             double.TryParse(value.ToString(), out dblValue);
