@@ -109,7 +109,7 @@ namespace DRADELIN.InOutStock
         public override void GetMsg(EventMsgs msg, object obj)
         {
             // Any data change anywhere reloads the grid with the current filter.
-            if (msg == DRADELIN.Global.GlobalData.DataCRUD)
+            if (msg == EventMsgs.OperateRequstReturnInStockAdded || msg == EventMsgs.StockInDeleted)
             {
                //只要有数据发送变化，这里就要进行数据的更新操作，显示对应发生的变化
                 this.DgvListDataBind();
