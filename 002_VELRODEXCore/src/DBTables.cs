@@ -186,6 +186,7 @@ namespace VELRODEX.Core
         V_User,
         ImportGoods,
         TB_PICTURE,
-        Sys_ShowColumn
+        Sys_ShowColumn,
+        SaleReturnIn
     }
 }
