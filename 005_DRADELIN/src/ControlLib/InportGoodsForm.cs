@@ -59,7 +59,7 @@ namespace DRADELIN.ControlLib
                     titleName = bll.InventoryStockFields;
                     this.Text = "库存盘点物品导入";
                     break;
-                case InportGoodsTypes.PurchaseGoods:    //进货物品导入
+                case InportGoodsTypes.PurchaseOrder:    //进货物品导入
                     titleName = bll.PurchaseGoodsFields;
                     this.Text = "进货物品导入";
                     break;

@@ -83,7 +83,7 @@ namespace DRADELIN.ControlLib
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
             PrintForm printObj = new VELRODEX.Core.Printer.PrintForm(printDoc, panelTop, panelMid, panelBottom,
-                            labCurrentPage, labPageCount);
+                            labCurrentPage, labPageCount, null);
             // A true result asks for another page. Otherwise printing stops after this one.
             if (printObj.Print(e.Graphics))
             {

@@ -56,7 +56,7 @@ namespace DRADELIN.Global
         public static void PayPurchaseCostDlg(int id)
         {
             if (id <= 0) return;
-            GlobalData.MainForm.OpenWindow(new PayCostInfo(id) as BaseForm);
+            GlobalData.MainForm.OpenWindow(new DRADELIN.PurchaseOrder.PayCostInfo(id) as BaseForm);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace DRADELIN.Global
         {
             if (id <= 0) return;
 
-            GlobalData.MainForm.OpenWindow(new PayCostInfo(id) as BaseForm);
+            GlobalData.MainForm.OpenWindow(new DRADELIN.PurchaseOrder.PayCostInfo(id) as BaseForm);
         }
 
         public static void PurchaseInStockDlg(int id)

@@ -14,7 +14,6 @@ using VELRODEX.Model;
 using DRADELIN.ClassLib;
 using DRADELIN.ControlLib;
 using DRADELIN.Global;
-using DRADELIN.Global.OpenDialog;
 using DRADELIN.InOutStock;
 using DRADELIN.Properties;
 using DRADELIN.QueryLib;

@@ -275,7 +275,7 @@ namespace DRADELIN.InOutStock
             this.cActDate.InitTag = null;
             this.cActDate.InitValue = null;
             this.cActDate.IsSystemColumn = false;
-            this.cActDate.MaxInputLength = ((long)(255));
+            this.cActDate.MaxInputLength = 255;
             this.cActDate.Name = "cActDate";
             this.cActDate.ReadOnly = true;
             this.cActDate.TextType = VELRODEX.Core.TextType.DateTime;
@@ -291,7 +291,7 @@ namespace DRADELIN.InOutStock
             this.cActPsnName.InitTag = null;
             this.cActPsnName.InitValue = null;
             this.cActPsnName.IsSystemColumn = false;
-            this.cActPsnName.MaxInputLength = ((long)(255));
+            this.cActPsnName.MaxInputLength = 255;
             this.cActPsnName.Name = "cActPsnName";
             this.cActPsnName.ReadOnly = true;
             this.cActPsnName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -324,7 +324,7 @@ namespace DRADELIN.InOutStock
             this.cContactPsn.InitTag = null;
             this.cContactPsn.InitValue = null;
             this.cContactPsn.IsSystemColumn = false;
-            this.cContactPsn.MaxInputLength = ((long)(255));
+            this.cContactPsn.MaxInputLength = 255;
             this.cContactPsn.Name = "cContactPsn";
             this.cContactPsn.ReadOnly = true;
             this.cContactPsn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -341,7 +341,7 @@ namespace DRADELIN.InOutStock
             this.cContactType.InitTag = null;
             this.cContactType.InitValue = null;
             this.cContactType.IsSystemColumn = false;
-            this.cContactType.MaxInputLength = ((long)(255));
+            this.cContactType.MaxInputLength = 255;
             this.cContactType.Name = "cContactType";
             this.cContactType.ReadOnly = true;
             this.cContactType.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -358,7 +358,7 @@ namespace DRADELIN.InOutStock
             this.cIsBuyInAll.InitTag = null;
             this.cIsBuyInAll.InitValue = null;
             this.cIsBuyInAll.IsSystemColumn = false;
-            this.cIsBuyInAll.MaxInputLength = ((long)(255));
+            this.cIsBuyInAll.MaxInputLength = 255;
             this.cIsBuyInAll.Name = "cIsBuyInAll";
             this.cIsBuyInAll.ReadOnly = true;
             this.cIsBuyInAll.TextType = VELRODEX.Core.TextType.String;
@@ -374,7 +374,7 @@ namespace DRADELIN.InOutStock
             this.cRemark.InitTag = null;
             this.cRemark.InitValue = null;
             this.cRemark.IsSystemColumn = false;
-            this.cRemark.MaxInputLength = ((long)(255));
+            this.cRemark.MaxInputLength = 255;
             this.cRemark.Name = "cRemark";
             this.cRemark.ReadOnly = true;
             this.cRemark.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -391,7 +391,7 @@ namespace DRADELIN.InOutStock
             this.cUpdateUserName.InitTag = null;
             this.cUpdateUserName.InitValue = null;
             this.cUpdateUserName.IsSystemColumn = false;
-            this.cUpdateUserName.MaxInputLength = ((long)(255));
+            this.cUpdateUserName.MaxInputLength = 255;
             this.cUpdateUserName.Name = "cUpdateUserName";
             this.cUpdateUserName.ReadOnly = true;
             this.cUpdateUserName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -409,7 +409,7 @@ namespace DRADELIN.InOutStock
             this.cAddDate.InitTag = null;
             this.cAddDate.InitValue = null;
             this.cAddDate.IsSystemColumn = false;
-            this.cAddDate.MaxInputLength = ((long)(255));
+            this.cAddDate.MaxInputLength = 255;
             this.cAddDate.Name = "cAddDate";
             this.cAddDate.ReadOnly = true;
             this.cAddDate.TextType = VELRODEX.Core.TextType.DateTime;
@@ -425,7 +425,7 @@ namespace DRADELIN.InOutStock
             this.cID.InitTag = null;
             this.cID.InitValue = null;
             this.cID.IsSystemColumn = false;
-            this.cID.MaxInputLength = ((long)(255));
+            this.cID.MaxInputLength = 255;
             this.cID.Name = "cID";
             this.cID.ReadOnly = true;
             this.cID.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -443,7 +443,7 @@ namespace DRADELIN.InOutStock
             this.cProviderID.InitTag = null;
             this.cProviderID.InitValue = null;
             this.cProviderID.IsSystemColumn = false;
-            this.cProviderID.MaxInputLength = ((long)(255));
+            this.cProviderID.MaxInputLength = 255;
             this.cProviderID.Name = "cProviderID";
             this.cProviderID.ReadOnly = true;
             this.cProviderID.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -34,7 +34,7 @@ namespace DRADELIN.InOutStock
 
             qPurchaseReturn.DataBind();
             dgvList.PageChanger = tsPageSplit;
-            SelectDataSQL sds = new SelectDataSQL((VELRODEX.Core.DBTables)DBTable.PurchaseReturn);
+            SelectDataSQL sds = new SelectDataSQL(VELRODEX.Core.DBTables.PurchaseReturn);
             sds.GetWhere = GetWhere;
             // Newest return date first; FNo breaks ties so paging stays stable across equal dates.
             sds.OrderBy = "ActDate desc,FNo desc";

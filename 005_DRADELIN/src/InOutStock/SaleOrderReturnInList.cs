@@ -55,7 +55,7 @@ namespace DRADELIN.InOutStock
             qSaleReturnIn.DataBind();
 
             this.dgvList.PageChanger = tsPageSplit;
-            SelectDataSQL NodeSql = new SelectDataSQL(DRADELIN.ClassLib.XLDBTables.SaleReturnIn);
+            SelectDataSQL NodeSql = new SelectDataSQL(DBTables.SaleReturnIn);
             NodeSql.GetWhere = new GetWhereEvt(GetWhere);
             // Newest entry date first; receipt number breaks ties within a day so paging stays
             // stable.

@@ -6,7 +6,7 @@ using VELRODEX;
 using VELRODEX.BLL;
 using VELRODEX.Core;
 using VELRODEX.Core.ObjectLib;
-using VELRODEX.Core.SystemConfig;
+using static VELRODEX.Core.SystemConfig;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;

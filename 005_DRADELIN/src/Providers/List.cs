@@ -71,7 +71,10 @@ namespace DRADELIN.Providers
             this.dgvList.PageChanger = this.tsPageSplit;
             // Rows come from V_Providers ordered by RIndex, then FNo and FName, so the order set
             // through MoveDataIndex is the primary sort.
-            this.dgvList.SelectDataSQL = new SelectDataSQL(DBTables.V_Providers, this.GetWhere, null, null, this.tsPageSplit.GetStartPosition, this.tsPageSplit.PageSize, "RIndex,FNo,FName");
+            SelectDataSQL sql = new SelectDataSQL(DBTables.V_Providers);
+            sql.GetWhere = new GetWhereEvt(this.GetWhere);
+            sql.OrderBy = "RIndex,FNo,FName";
+            this.dgvList.SelectDataSQL = sql;
 
             dgvList.ExportExcelName = this.labtitle.Text;
 

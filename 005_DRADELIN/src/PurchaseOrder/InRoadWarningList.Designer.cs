@@ -879,7 +879,7 @@ namespace DRADELIN.PurchaseOrder
             this.tProvider.ReadOnly = false;
             this.tProvider.Size = new System.Drawing.Size(208, 20);
             this.tProvider.TabIndex = 7;
-            this.tProvider.Value = ((long)(-100));
+            this.tProvider.Value = -100;
             // 
             // label1
             // 

@@ -427,7 +427,7 @@ namespace DRADELIN.SaleOrder
             xlPrintDoc.DefaultPageSettings.Margins = new Margins(Convert.ToInt32(tTopMargin.Text), Convert.ToInt32(tLeftMargin.Text), 0, 0);
             // Renders the current preview panel as it is shown on screen, so unsaved edits in the
             // preview are printed too.
-            PrintDocMid printDocMid = new PrintDocMid(xlPrintDoc, this.panelContent, true);
+            PrintDocMid printDocMid = new PrintDocMid(xlPrintDoc, this.panelContent, true, null, null, null);
 
             //点击【下一页】按钮后，程序会调用PrintPage方法，并由printPageEventArgs获取{能否打印下一页}的标识
             if (printDocMid.Print(e.Graphics, 0))

@@ -8,6 +8,7 @@ using VELRODEX.BLL;
 using VELRODEX.Core;
 using DRADELIN.Global;
 using VELRODEX.UpdateManager;
+using LoginInfoConfig = VELRODEX.Core.LoginInfoConfig;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 

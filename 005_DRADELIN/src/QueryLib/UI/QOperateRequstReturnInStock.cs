@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using VELRODEX.Core;
-using VELRODEX.DAL.PelsaLioQuerys;
 using VELRODEX.Model;
 using System.Data;
 using VELRODEX.BLL;

@@ -228,7 +228,7 @@ namespace DRADELIN.QueryLib.UI
             this.tProvider.ReadOnly = false;
             this.tProvider.Size = new System.Drawing.Size(208, 20);
             this.tProvider.TabIndex = 3;
-            this.tProvider.Value = ((long)(-100));
+            this.tProvider.Value = -100;
             // 
             // QPurchaseOrder
             // 
