@@ -195,6 +195,7 @@ namespace VELRODEX.Core
         V_PaySaleCost,
         V_SaleCost,
         V_ProviderAccount,
-        V_GoodsInOutStockDetail
+        V_GoodsInOutStockDetail,
+        SaleReturnIn
     }
 }
