@@ -5,6 +5,7 @@ using System.Xml;
 using System.IO;
 using System.Diagnostics;
 using VELRODEX.UpdateManager;
+using VELRODEX.Core;
 
 namespace VELRODEX.UpdateManager
 {
@@ -29,7 +30,7 @@ namespace VELRODEX.UpdateManager
         {
             if (!Directory.Exists(_tempUpdateFloder))
             {
-                FileMananger.CreateFloder(_tempUpdateFloder);
+                FileOperation.CreateFloder(_tempUpdateFloder);
             }
             return _tempUpdateFloder;
         }
@@ -40,7 +41,7 @@ namespace VELRODEX.UpdateManager
         {
             try
             {
-                FileMananger.DelFloder(_tempUpdateFloder);
+                FileOperation.DelFloder(_tempUpdateFloder);
             }
             catch
             {
@@ -77,7 +78,7 @@ namespace VELRODEX.UpdateManager
                 //替换.old文件
                 fileName = fileName.Substring(0, fileName.Length - 4);
                 string filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
-                FileMananger.MoveFile(oldFilePath, filePath, true);
+                FileOperation.MoveFile(oldFilePath, filePath, true);
             }
             DelTempUpdateFloder();
         }
@@ -173,7 +174,7 @@ namespace VELRODEX.UpdateManager
             foreach (LocalFile file in preDeleteFile)
             {
                 string filePath = Path.Combine(basePath, file.Path);
-                FileMananger.DelFile(filePath);
+                FileOperation.DelFile(filePath);
                 _updateConfig.UpdateFileList.Remove(file);
             }
             _updateConfig.SaveConfig();

@@ -98,7 +98,7 @@ namespace DRADELIN
             }
             if (config.CreatePelsaLioLnk)
             {
-                CreateShortcut.Create(SystemConfig.ApplicationName
+                VELRODEX.UpdateManager.CreateShortcut.Create(SystemConfig.ApplicationName
                     , "示例店铺管理系统", "启动 示例店铺管理系统", "示例店铺管理系统");
             }
             //获取登录配置信息

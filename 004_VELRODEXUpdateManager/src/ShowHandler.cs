@@ -1,0 +1,7 @@
+namespace VELRODEX.UpdateManager
+{
+    /// <summary>
+    /// 更新下载显示事件
+    /// </summary>
+    public delegate void ShowHandler();
+}
