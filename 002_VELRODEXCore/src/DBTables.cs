@@ -1,5 +1,8 @@
 namespace VELRODEX.Core
 {
+    /// <summary>
+    /// 数据库的表和查询(视图)。SQL 中用成员的名称(ToString)作表名，所以成员名就是表名，值不可重复。
+    /// </summary>
     public enum DBTables
     {
         PurchaseOrder,
