@@ -51,7 +51,7 @@ namespace DRADELIN.Goods
             this.panel8 = new System.Windows.Forms.Panel();
             this.tsMoveIndex = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripMoveIndex(this.components);
             this.panel9 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.chkCheck = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cIsValueOnly = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cIsRN = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
@@ -401,7 +401,7 @@ namespace DRADELIN.Goods
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.Panel panel8;
         private System.Windows.Forms.Panel panel9;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn chkCheck;
         private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn cIsValueOnly;
         private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn cIsRN;

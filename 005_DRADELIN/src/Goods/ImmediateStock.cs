@@ -32,7 +32,7 @@ namespace DRADELIN.Goods
         private System.ComponentModel.IContainer components;
         private Panel panel1;
         private ToolScriptOperation toptoolStrip;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private Label labtitle;
         private Panel pantitle;
         private RefreshToolStripButton butRefresh;
@@ -337,7 +337,7 @@ namespace DRADELIN.Goods
             panelList = new Panel();
             panelContainer = new Panel();
             panel5 = new Panel();
-            dgvList = new DRADELIN.ControlLib.BossGridView();
+            dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             cGoodsTypeName = new BaseDataGridViewTextColumn();
             cNo = new BossLinkColumn();
             cName = new BossLinkColumn();
@@ -378,7 +378,7 @@ namespace DRADELIN.Goods
             panelList.SuspendLayout();
             panelContainer.SuspendLayout();
             panel5.SuspendLayout();
-            dgvList.BeginInit();
+            ((ISupportInitialize)dgvList).BeginInit();
             panel3.SuspendLayout();
             panelTop.SuspendLayout();
             panelQuery.SuspendLayout();
@@ -1093,7 +1093,7 @@ namespace DRADELIN.Goods
             panelList.ResumeLayout(false);
             panelContainer.ResumeLayout(false);
             panel5.ResumeLayout(false);
-            dgvList.EndInit();
+            ((ISupportInitialize)dgvList).EndInit();
             panel3.ResumeLayout(false);
             panel3.PerformLayout();
             panelTop.ResumeLayout(false);

@@ -75,7 +75,7 @@ namespace DRADELIN.Goods {
             this.panelList = new System.Windows.Forms.Panel();
             this.panelContainer = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cChecked = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -979,7 +979,7 @@ namespace DRADELIN.Goods {
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripMoveIndex tsMoveIndex;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Panel panel3;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
         private DRADELIN.QueryLib.UI.QGoods goodsInfoForQuery;
         private System.Windows.Forms.ToolStripDropDownButton butViewDetail;

@@ -57,7 +57,7 @@ namespace DRADELIN.Goods
             this.panelList = new System.Windows.Forms.Panel();
             this.panelContainer = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cGoodsTypeName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -777,7 +777,7 @@ namespace DRADELIN.Goods
         private System.Windows.Forms.Panel panelList;
         private System.Windows.Forms.Panel panelContainer;
         private System.Windows.Forms.Panel panel5;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.Panel panel3;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
         private System.Windows.Forms.Panel panelTop;

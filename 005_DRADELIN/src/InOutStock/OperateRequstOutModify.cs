@@ -32,7 +32,7 @@ namespace DRADELIN.InOutStock
         private Label label6;
         private Label label2;
         private Label label7;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private Panel panelNo;
         private Label labNo;
         private Label label10;
@@ -1003,7 +1003,7 @@ namespace DRADELIN.InOutStock
             this.label1 = new Label();
             this.labOperateRequstNo = new Label();
             this.panel2 = new Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cGoodsNo = new BaseDataGridViewTextColumn();
             this.cGoodsName = new BaseDataGridViewTextColumn();
             this.cBrandName = new BaseDataGridViewTextColumn();

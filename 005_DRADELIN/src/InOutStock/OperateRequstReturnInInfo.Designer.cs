@@ -91,7 +91,7 @@ namespace DRADELIN.InOutStock
             this.label6 = new System.Windows.Forms.Label();
             this.labStockName = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -1032,7 +1032,7 @@ namespace DRADELIN.InOutStock
         private System.Windows.Forms.Label labStockName;
         private System.Windows.Forms.Label labActDate;
         private System.Windows.Forms.Label labActPsn;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.LinkLabel likRequstNo;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label labRequstPsnName;

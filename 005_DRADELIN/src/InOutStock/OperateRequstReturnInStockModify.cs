@@ -760,7 +760,7 @@ namespace DRADELIN.InOutStock
             this.labRequstReturnNo = new Label();
             this.labRequstReturnDate = new Label();
             this.panel5 = new Panel();
-            this.dgvList = new BossGridViewForModify();
+            this.dgvList = new BossDataGridViewForModify();
             this.cGoodsNo = new BaseDataGridViewTextColumn();
             this.cGoodsName = new BaseDataGridViewTextColumn();
             this.cBrandName = new BaseDataGridViewTextColumn();
@@ -1596,7 +1596,7 @@ namespace DRADELIN.InOutStock
         private Label label6;
         private Label label2;
         private Label label7;
-        private BossGridViewForModify dgvList;
+        private BossDataGridViewForModify dgvList;
         private Panel panelNo;
         private Label labNo;
         private Label label10;

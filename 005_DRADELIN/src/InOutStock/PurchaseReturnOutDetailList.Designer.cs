@@ -66,7 +66,7 @@ namespace DRADELIN.InOutStock
             this.panel2 = new System.Windows.Forms.Panel();
             this.panelContainer = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.panel4 = new System.Windows.Forms.Panel();
             this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
             this.panelTop = new System.Windows.Forms.Panel();
@@ -994,7 +994,7 @@ namespace DRADELIN.InOutStock
         private System.Windows.Forms.Panel panel4;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
         private DRADELIN.QueryLib.UI.QGoods goodsInfoForQuery;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripForList toptoolStrip;
         private DRADELIN.QueryLib.UI.QPurchaseReturnOutStock qPurchaseReturnOutStock;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;

@@ -217,7 +217,7 @@ namespace DRADELIN.InOutStock
             this.panel2 = new System.Windows.Forms.Panel();
             this.panelContainer = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.panel4 = new System.Windows.Forms.Panel();
             this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
             this.panelTop = new System.Windows.Forms.Panel();
@@ -1209,7 +1209,7 @@ namespace DRADELIN.InOutStock
         private DRADELIN.QueryLib.UI.QSaleOut saleOutForQuery;
         private DRADELIN.QueryLib.UI.QGoods goodsInfoForQuery;
         private VELRODEX.Core.ControlLib.ComboBoxEx.ComboBoxYesNo cbLock;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private VELRODEX.Core.ControlLib.ButtonEx.ResetButton butReset;
         private VELRODEX.Core.ControlLib.ButtonEx.QueryButton butQuery;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;

@@ -876,7 +876,7 @@ namespace DRADELIN.InOutStock
             this.label1 = new System.Windows.Forms.Label();
             this.labSaleOrderNo = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -1775,7 +1775,7 @@ namespace DRADELIN.InOutStock
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label7;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private System.Windows.Forms.Panel panelNo;
         private System.Windows.Forms.Label labNo;
         private System.Windows.Forms.Label label10;

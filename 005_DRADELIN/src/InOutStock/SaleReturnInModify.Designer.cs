@@ -78,7 +78,7 @@ namespace DRADELIN.InOutStock
             this.cbStock = new VELRODEX.Core.ControlLib.ComboBoxEx.BossComboBox();
             this.labSaleReturnNo = new System.Windows.Forms.Label();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -1004,7 +1004,7 @@ namespace DRADELIN.InOutStock
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label7;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private System.Windows.Forms.Panel panelNo;
         private System.Windows.Forms.Label labNo;
         private System.Windows.Forms.Label label10;

@@ -55,7 +55,7 @@ namespace DRADELIN.Member
             this.label7 = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cChecked = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cMemberNo = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cMemberName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -727,7 +727,7 @@ namespace DRADELIN.Member
         private System.Windows.Forms.GroupBox groupBox1;
         private VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox tRemark;
         private System.Windows.Forms.Panel panel4;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private System.Windows.Forms.Button butDelMember;
         private VELRODEX.Core.ControlLib.ButtonEx.AddGoodsButton butAddMember;
         private System.Windows.Forms.Panel panel5;

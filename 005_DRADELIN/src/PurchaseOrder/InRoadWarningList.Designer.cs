@@ -33,7 +33,7 @@ namespace DRADELIN.PurchaseOrder
         private QueryButton butQuery;
         private System.Windows.Forms.Panel panelContainer;
         private System.Windows.Forms.Panel panel5;
-        private BossGridView dgvList;
+        private BossDataGridView dgvList;
         private System.Windows.Forms.Panel panel4;
         private ToolStripPageSplit tsPageSplit;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;
@@ -128,7 +128,7 @@ namespace DRADELIN.PurchaseOrder
             this.panel2 = new System.Windows.Forms.Panel();
             this.panelContainer = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.panel4 = new System.Windows.Forms.Panel();
             this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
             this.panelTop = new System.Windows.Forms.Panel();

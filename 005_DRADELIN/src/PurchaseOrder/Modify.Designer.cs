@@ -86,7 +86,7 @@ namespace DRADELIN.PurchaseOrder
             this.label13 = new System.Windows.Forms.Label();
             this.tProviderName = new VELRODEX.Core.ControlLib.TextBoxEx.FindControl();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cChecked = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
@@ -1217,7 +1217,7 @@ namespace DRADELIN.PurchaseOrder
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label8;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox tDeliveryAddress;
         private System.Windows.Forms.Panel panelTop;
         private System.Windows.Forms.Panel panel5;

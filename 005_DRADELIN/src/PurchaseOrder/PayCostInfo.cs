@@ -30,7 +30,7 @@ namespace DRADELIN.PurchaseOrder
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Panel panel3;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cPurchaseOrderNo;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cPurchaseActPsnName;
@@ -308,7 +308,7 @@ namespace DRADELIN.PurchaseOrder
             this.label1 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cPurchaseOrderNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cPurchaseActPsnName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();

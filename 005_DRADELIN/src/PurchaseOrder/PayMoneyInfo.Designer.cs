@@ -42,7 +42,7 @@ namespace DRADELIN.PurchaseOrder
             this.labAddPsn = new System.Windows.Forms.Label();
             this.labNo = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cPurchaseOrderNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cPurchaseDate = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cPurchaseOrderPrice = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
@@ -623,7 +623,7 @@ namespace DRADELIN.PurchaseOrder
         private System.Windows.Forms.Label labAddPsn;
         private System.Windows.Forms.Label labNo;
         private System.Windows.Forms.Label label5;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label1;

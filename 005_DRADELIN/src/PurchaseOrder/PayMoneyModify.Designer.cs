@@ -54,7 +54,7 @@ namespace DRADELIN.PurchaseOrder
             this.label7 = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.panel4 = new System.Windows.Forms.Panel();
             this.butDelPurchaseOrder = new System.Windows.Forms.Button();
             this.butAddPurchaseOrder = new VELRODEX.Core.ControlLib.ButtonEx.AddGoodsButton(this.components);
@@ -662,7 +662,7 @@ namespace DRADELIN.PurchaseOrder
         private System.Windows.Forms.Panel panelNo;
         private System.Windows.Forms.Label labNo;
         private System.Windows.Forms.Label label5;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem butDefaultActPsn;

@@ -973,7 +973,7 @@ namespace DRADELIN.PurchaseOrder
         private System.Windows.Forms.GroupBox groupBox1;
         private VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox tRemark;
         private System.Windows.Forms.Label label2;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private System.Windows.Forms.Panel panelTop;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
@@ -1098,7 +1098,7 @@ namespace DRADELIN.PurchaseOrder
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();

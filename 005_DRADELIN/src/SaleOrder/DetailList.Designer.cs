@@ -60,7 +60,7 @@ namespace DRADELIN.SaleOrder
             this.panel2 = new System.Windows.Forms.Panel();
             this.panelContainer = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.panel4 = new System.Windows.Forms.Panel();
             this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
             this.panelTop = new System.Windows.Forms.Panel();
@@ -957,7 +957,7 @@ namespace DRADELIN.SaleOrder
         private VELRODEX.Core.ControlLib.ButtonEx.QueryButton butQuery;
         private System.Windows.Forms.Panel panelContainer;
         private System.Windows.Forms.Panel panel5;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.Panel panel4;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
         private DRADELIN.QueryLib.UI.QGoods qGoods;

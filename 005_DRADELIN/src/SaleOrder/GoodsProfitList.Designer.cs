@@ -60,7 +60,7 @@ namespace DRADELIN.SaleOrder
             this.butGoodsDetail = new System.Windows.Forms.ToolStripMenuItem();
             this.butSaleOutStockDetail = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cGoodsTypeName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -749,7 +749,7 @@ namespace DRADELIN.SaleOrder
         private VELRODEX.Core.ControlLib.ButtonEx.QueryButton butQuery;
         private System.Windows.Forms.Panel panelContainer;
         private System.Windows.Forms.Panel panel5;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.Panel panel4;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
         private DRADELIN.QueryLib.UI.QGoods qGoods;

@@ -27,7 +27,7 @@ namespace DRADELIN.SaleOrder {
         private System.Windows.Forms.Label labActDate;
         private System.Windows.Forms.Label labActPsn;
         private System.Windows.Forms.Panel panel3;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cNo;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cSaleOrderNo;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cSaleActPsnName;
@@ -287,7 +287,7 @@ namespace DRADELIN.SaleOrder {
             this.label1 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cSaleOrderNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cSaleActPsnName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();

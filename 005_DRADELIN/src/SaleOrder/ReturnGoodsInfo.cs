@@ -416,7 +416,7 @@ namespace DRADELIN.SaleOrder
             this.labAddPsn = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -1701,7 +1701,7 @@ namespace DRADELIN.SaleOrder
         private System.Windows.Forms.Label labAddPsn;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Panel panel3;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.Label labNo;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.GroupBox groupReturnMoney;

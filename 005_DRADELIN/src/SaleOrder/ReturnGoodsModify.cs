@@ -39,7 +39,7 @@ namespace DRADELIN.SaleOrder
         private Label label18;
         private GroupBox groupBox1;
         private BossTextBox tRemark;
-        private BossGridViewForModify dgvList;
+        private BossDataGridViewForModify dgvList;
         private ToolStripDropDownButton toolStripDropDownButton1;
         private ToolStripMenuItem tsmDefActPsn;
         private Panel panel5;
@@ -1239,7 +1239,7 @@ namespace DRADELIN.SaleOrder
             this.labSaleDate = new Label();
             this.panel5 = new Panel();
             this.toolTip1 = new ToolTip(this.components);
-            this.dgvList = new BossGridViewForModify();
+            this.dgvList = new BossDataGridViewForModify();
             this.cGoodsNo = new BossDataGridViewTextColumn();
             this.cGoodsName = new BossDataGridViewTextColumn();
             this.cBrandName = new BaseDataGridViewTextColumn();

@@ -39,7 +39,7 @@ namespace DRADELIN.StockManage
         private VELRODEX.Core.ControlLib.DateTimeEx.BossDateTimePicker datActDate;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Panel panel2;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private VELRODEX.Core.ControlLib.ComboBoxEx.BossComboBox cbInStock;
         private System.Windows.Forms.Label label1;
         private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn cChecked;
@@ -805,7 +805,7 @@ namespace DRADELIN.StockManage
             this.datActDate = new VELRODEX.Core.ControlLib.DateTimeEx.BossDateTimePicker();
             this.label4 = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cChecked = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();

@@ -63,7 +63,7 @@ namespace DRADELIN.StockManage
             this.panelList = new System.Windows.Forms.Panel();
             this.panelContainer = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.panel3 = new System.Windows.Forms.Panel();
             this.tsPageSplit = new VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit(this.components);
             this.panelTop = new System.Windows.Forms.Panel();
@@ -789,7 +789,7 @@ namespace DRADELIN.StockManage
         private System.Windows.Forms.Panel panelList;
         private System.Windows.Forms.Panel panelContainer;
         private System.Windows.Forms.Panel panel5;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.Panel panel3;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit tsPageSplit;
         private System.Windows.Forms.Panel panelTop;

@@ -74,7 +74,7 @@ namespace DRADELIN.StockManage
             this.cbStock = new VELRODEX.Core.ControlLib.ComboBoxEx.BossComboBox();
             this.datActDate = new VELRODEX.Core.ControlLib.DateTimeEx.BossDateTimePicker();
             this.label4 = new System.Windows.Forms.Label();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cChecked = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
@@ -945,7 +945,7 @@ namespace DRADELIN.StockManage
         private VELRODEX.Core.ControlLib.LabelEx.DoubleLabel labTotalMoney;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label8;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private VELRODEX.Core.ControlLib.ToolStripEx.SubmitToolStripButton butOk;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label labNo;

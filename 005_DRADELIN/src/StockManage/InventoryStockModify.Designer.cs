@@ -718,7 +718,7 @@ namespace DRADELIN.StockManage
       this.datActDate = new VELRODEX.Core.ControlLib.DateTimeEx.BossDateTimePicker();
       this.label4 = new System.Windows.Forms.Label();
       this.panel2 = new System.Windows.Forms.Panel();
-      this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+      this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
       this.cChecked = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
       this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
       this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
@@ -1512,7 +1512,7 @@ namespace DRADELIN.StockManage
     private VELRODEX.Core.ControlLib.DateTimeEx.BossDateTimePicker datActDate;
     private System.Windows.Forms.Label label4;
     private System.Windows.Forms.Panel panel2;
-    private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+    private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
     private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn cChecked;
     private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn cGoodsNo;
     private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn cGoodsName;

@@ -655,7 +655,7 @@ namespace DRADELIN.StockManage
             this.label4 = new Label();
             this.labRequstPsnName = new Label();
             this.panel5 = new Panel();
-            this.dgvList = new BossGridViewForModify();
+            this.dgvList = new BossDataGridViewForModify();
             this.cGoodsNo = new BossDataGridViewTextColumn();
             this.cGoodsName = new BossDataGridViewTextColumn();
             this.cBrandName = new BaseDataGridViewTextColumn();
@@ -1346,7 +1346,7 @@ namespace DRADELIN.StockManage
         private BossDateTimePicker datActDate;
         private Label label6;
         private Label label7;
-        private BossGridViewForModify dgvList;
+        private BossDataGridViewForModify dgvList;
         private Panel panelTop;
         private Panel panel5;
         private Label label10;

@@ -78,7 +78,7 @@ namespace DRADELIN.StockManage
             this.tRemark = new VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox();
             this.label25 = new System.Windows.Forms.Label();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -916,7 +916,7 @@ namespace DRADELIN.StockManage
         private VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox tRemark;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Panel panel5;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private System.Windows.Forms.Label labNo;
         private System.Windows.Forms.Label label10;
         private VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton butModify;

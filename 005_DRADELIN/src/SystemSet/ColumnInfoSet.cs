@@ -498,7 +498,7 @@ namespace DRADELIN.SystemSet
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel4 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cIsHide = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn();
             this.cColText = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cColWidth = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
@@ -790,7 +790,7 @@ namespace DRADELIN.SystemSet
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel5;
         private VELRODEX.Core.ControlLib.ToolStripEx.ToolStripMoveIndex tsMoveIndex;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewCheckBoxColumn cIsHide;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cColText;
         private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn cColWidth;

@@ -49,7 +49,7 @@ namespace DRADELIN.SystemSet
             this.label1 = new System.Windows.Forms.Label();
             this.tabHotKeys = new System.Windows.Forms.TabPage();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cColPayTypeName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cActPrice = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn();
             this.cId = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -392,7 +392,7 @@ namespace DRADELIN.SystemSet
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button butChangePath;
         private System.Windows.Forms.Panel panel1;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cColPayTypeName;
         private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewTextColumn cActPrice;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cId;
