@@ -174,10 +174,9 @@ namespace DRADELIN.Goods
             
             if (cbStock.ValueIsEffect())//选择仓库查询
             {
-                // The clause is appended straight after "1=1" with no space before "and"; the
-                // stock ID comes from the combo value, and this clause is applied only when a
+                // The stock ID comes from the combo value, and this clause is applied only when a
                 // stock is chosen, so an empty stock queries all stocks.
-                strWhere += "and t.StockID=" + cbStock.Value;
+                strWhere += " and t.StockID=" + cbStock.Value;
             }
   
             

@@ -7,7 +7,6 @@ using VELRODEX.Core.ControlLib.ToolStripEx;
 using DRADELIN.Global;
 using VELRODEX.Core.ControlLib.ButtonEx;
 using DRADELIN.QueryLib;
-using BD = DRADELIN.Model.BD;
 using DRADELIN.QueryLib.UI;
 using DRADELIN.ClassLib;
 
