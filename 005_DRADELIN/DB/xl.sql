@@ -1191,15 +1191,16 @@ SELECT o.ID, o.SourceBillID, o.FNo, o.ActDate, o.ActPsnID, o.ActPsnName, o.Provi
        o.ContactType AS OutStockDate, o.DeliveryType AS RequstNo, o.DeliveryAddress AS RequstID
 FROM PurchaseOrder o;
 
--- lines of the PurchaseOrder table
+-- lines of the PurchaseOrder table; OrderID, ActDate, ProviderID, ProviderName (not in the Model) for the grid of PurchaseOrder.DetailList
 CREATE VIEW V_PurchaseOrderDetail AS
 SELECT d.ID, d.FNo, d.SourceBillDetailID, d.BillType, d.GoodsTypeID, d.GoodsTypeName, d.GoodsID, d.GoodsNo,
        d.GoodsName, d.FModel, d.Specifications, d.ItemNo, d.Barcode, d.SerialNumberID, d.SerialNumberName,
        d.Materials, d.FVersion, d.ColorID, d.ColorName, d.BrandID, d.BrandName, d.UnitID, d.UnitName, d.OriginID,
        d.OriginName, d.PurchaseGoodsTypeID, d.PurchaseGoodsTypeText, d.BuyInReferPrice, d.SinglePrice, d.Quantity,
        d.MoneyAmount, d.InStockQuantity, d.HighPrice, d.LowPrice, d.NewPrice, d.PlanArriveDate, d.Remark,
-       d.InStockProcess, d.InStockProcessText, d.IsDel
-FROM PurchaseOrderDetail d;
+       d.InStockProcess, d.InStockProcessText, d.IsDel, ifnull(o.ID, 0) AS OrderID, o.ActDate,
+       ifnull(o.ProviderID, 0) AS ProviderID, o.ProviderName
+FROM PurchaseOrderDetail d LEFT JOIN PurchaseOrder o ON o.FNo = d.FNo AND o.BillType = d.BillType;
 
 -- purchase lines
 CREATE VIEW VA_PurchaseReturnDetail AS
