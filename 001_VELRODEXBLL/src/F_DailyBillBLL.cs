@@ -6,6 +6,7 @@ using VELRODEX.Core.ControlLib;
 using VELRODEX.DAL;
 using VELRODEX.Model;
 using VELRODEX.Core;
+using DateTimeEx = VELRODEX.Core.ControlLib.DateTimeEx;
 
 namespace VELRODEX.BLL
 {

@@ -15,6 +15,16 @@ namespace VELRODEX.BLL
 	public class PurchaseCostBLL
 	{
 		/// <summary>
+		/// 字段名
+		/// </summary>
+		public static class FieldNames
+		{
+			public const string actMoney = PurchaseCostModel.F.ActMoney;
+			public const string havePayMoney = PurchaseCostModel.F.HavePayMoney;
+			public const string actDate = PurchaseCostModel.F.ActDate;
+		}
+
+		/// <summary>
 		/// 更新进货费用单
 		/// </summary>
 		public ExecuteInfo Update(PurchaseCostModel purchaseCostModel)

@@ -20,6 +20,16 @@ namespace VELRODEX.BLL
 		public PurchaseOrderBLL()
 		{}
 
+		/// <summary>
+		/// 字段名
+		/// </summary>
+		public static class FieldNames
+		{
+			public const string purchaseMoney = PurchaseOrderModel.F.TotalMoney;
+			public const string havePayMoney = PurchaseOrderModel.F.HavePayMoney;
+			public const string actDate = PurchaseOrderModel.F.ActDate;
+		}
+
 		#region  方法
 
 		/// <summary> 获取插入的OleDbCommand </summary>

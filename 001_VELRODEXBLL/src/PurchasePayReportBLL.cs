@@ -156,7 +156,7 @@ namespace VELRODEX.BLL
             {
                 // The dates are formatted straight into the SQL text unquoted, so sDate and eDate
                 // must already be in a form the database accepts as a date literal.
-                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}=={4} ";
+                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}={4} ";
                 sqlCmd = string.Format(sqlCmd, PurchaseOrderBLL.FieldNames.purchaseMoney, PurchaseOrderBLL.FieldNames.havePayMoney, DBTables.PurchaseOrder, PurchaseOrderBLL.FieldNames.actDate, sDate);
             }
             else
@@ -239,7 +239,7 @@ namespace VELRODEX.BLL
             }
             else if (sDate == eDate)
             {
-                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}=={4} ";
+                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}={4} ";
                 sqlCmd = string.Format(sqlCmd, PurchaseCostBLL.FieldNames.actMoney, PurchaseCostBLL.FieldNames.havePayMoney, DBTables.PurchaseCost, PurchaseCostBLL.FieldNames.actDate, sDate);
             }
             else
@@ -321,7 +321,7 @@ namespace VELRODEX.BLL
             }
             else if (sDate == eDate)
             {
-                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumReturnGoodsMoney,iif(sum({1}),sum({1}),0) as SumReturnMoney FROM {2} where IsDel=0 and {3}=={4} ";
+                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumReturnGoodsMoney,iif(sum({1}),sum({1}),0) as SumReturnMoney FROM {2} where IsDel=0 and {3}={4} ";
                 sqlCmd = string.Format(sqlCmd, PurchaseReturnBLL.FieldNames.finalMoney, PurchaseReturnBLL.FieldNames.havePayMoney, DBTables.PurchaseReturn, PurchaseReturnBLL.FieldNames.actDate, sDate);
             }
             else

@@ -345,7 +345,7 @@ namespace VELRODEX.BLL {
                 sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney FROM {1} ","ActMoney",DBTables.SaleCost);
             }
             else if (sDate == eDate) {
-                sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney FROM {1} where {2}=={3} ","ActMoney",DBTables.SaleCost,"ActDate",sDate);
+                sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney FROM {1} where {2}={3} ","ActMoney",DBTables.SaleCost,"ActDate",sDate);
             }
             else {
                 sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney FROM {1} where {2}>={3} and {2} <={4} ", "ActMoney", DBTables.SaleCost, "ActDate", sDate,eDate);
@@ -358,7 +358,7 @@ namespace VELRODEX.BLL {
                 sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumPayMoney FROM {1} ", "ActMoneyAmount", DBTables.PaySaleCostMoney);
             }
             else if (sDate == eDate) {
-                sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumPayMoney FROM {1} where {2}=={3} ","ActMoneyAmount",DBTables.PaySaleCostMoney,"ActDate",sDate);
+                sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumPayMoney FROM {1} where {2}={3} ","ActMoneyAmount",DBTables.PaySaleCostMoney,"ActDate",sDate);
             }
             else {
                 sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumPayMoney FROM {1} where {2}>={3} and {2} <={4} ","ActMoneyAmount",DBTables.PaySaleCostMoney,"ActDate",sDate,eDate);
@@ -431,7 +431,7 @@ namespace VELRODEX.BLL {
                 sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumReturnGoodsMoney,iif(sum({1}),sum({1}),0) as SumReturnMoney FROM {2} where IsDel=0 ", "ShouldReturnMoney","ReturnMoney", DBTables.SaleReturnDetail);
             }
             else if (sDate == eDate) {
-                sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumReturnGoodsMoney,iif(sum({1}),sum({1}),0) as SumReturnMoney FROM {2} where IsDel=0 and {3}=={4} ", "ShouldReturnMoney", "ReturnMoney", DBTables.SaleReturnDetail, "ActDate", sDate);
+                sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumReturnGoodsMoney,iif(sum({1}),sum({1}),0) as SumReturnMoney FROM {2} where IsDel=0 and {3}={4} ", "ShouldReturnMoney", "ReturnMoney", DBTables.SaleReturnDetail, "ActDate", sDate);
             }
             else {
                 sql = string.Format(@"SELECT iif(sum({0}),sum({0}),0) as SumReturnGoodsMoney,iif(sum({1}),sum({1}),0) as SumReturnMoney FROM {2} where IsDel=0 and {3}>={4} and {3} <={5} ", "ShouldReturnMoney", "ReturnMoney", DBTables.SaleReturnDetail, "ActDate", sDate, eDate);
