@@ -1,0 +1,12 @@
+// Stands in for the Jet OLE DB provider: the error it raises (missing file, wrong password, …).
+using System.Data.Common;
+
+namespace System.Data.OleDb
+{
+    public sealed class OleDbException : DbException
+    {
+        internal OleDbException(string message) : base(message)
+        {
+        }
+    }
+}
