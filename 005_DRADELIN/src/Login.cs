@@ -98,7 +98,7 @@ namespace DRADELIN
             }
             if (config.CreatePelsaLioLnk)
             {
-                CreateShortcut.Create(SystemConfig.ApplicationName
+                VELRODEX.UpdateManager.CreateShortcut.Create(SystemConfig.ApplicationName
                     , "示例店铺管理系统", "启动 示例店铺管理系统", "示例店铺管理系统");
             }
             //获取登录配置信息
@@ -106,7 +106,7 @@ namespace DRADELIN
             string imgPath = AppDomain.CurrentDomain.BaseDirectory;
             // Image.FromFile throws if the file beside the executable is missing, which stops the
             // window from loading.
-            BackgroundImage = Image.FromFile(Path.Combine(imgPath, @"images\login\1.jpg"));
+            BackgroundImage = Image.FromFile(Path.Combine(imgPath, "images", "login", "1.jpg"));
         }
 
 
