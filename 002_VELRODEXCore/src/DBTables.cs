@@ -197,6 +197,7 @@ namespace VELRODEX.Core
         V_ProviderAccount,
         V_GoodsInOutStockDetail,
         SaleReturnIn,
+        Sys_DefaultObject,
         CommonDataType
     }
 }
