@@ -282,9 +282,9 @@ namespace VELRODEX.Core.Printer
                 }
 
 
-                // For total type the totals held in ColumnRelation are written on every page;
+                // For PerPage the totals held in ColumnRelation are written on every page;
                 // otherwise they are summed here and written only on the last page.
-                if (_aMountGridInfo.TotType == AmountType.total)
+                if (_aMountGridInfo.TotType == TotType.PerPage)
                 {
                     if (_aMountGridInfo.ColumnRelation != null)
                     {
