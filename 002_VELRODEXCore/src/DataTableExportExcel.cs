@@ -344,33 +344,33 @@ namespace VELRODEX.Core{
 
                 //列头样式
                 _headStyle = workbook.CreateCellStyle();
-                _headStyle.BorderBottom = BorderStyle.THIN;
-                _headStyle.BorderLeft = BorderStyle.THIN;
-                _headStyle.BorderRight = BorderStyle.THIN;
-                _headStyle.BorderTop = BorderStyle.THIN;
-                _headStyle.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                _headStyle.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                _headStyle.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                _headStyle.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                _headStyle.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                _headStyle.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                _headStyle.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                _headStyle.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                _headStyle.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                _headStyle.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                _headStyle.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                _headStyle.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
 
-                _headStyle.Alignment = HorizontalAlignment.CENTER;
-                _headStyle.VerticalAlignment = VerticalAlignment.CENTER;
+                _headStyle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                _headStyle.VerticalAlignment = VerticalAlignment.Center;
                 _headStyle.WrapText = true;
-                _headStyle.FillPattern = FillPatternType.SOLID_FOREGROUND;
-                _headStyle.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.PALE_BLUE.index;
+                _headStyle.FillPattern = FillPattern.SolidForeground;
+                _headStyle.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.PaleBlue.Index;
 
                 //内容体样式
                 _contantStyle = new ICellStyle[ButtonColumns.Count];
                 for (int i = 0; i < ButtonColumns.Count; i++) {
                     _contantStyle[i] = workbook.CreateCellStyle();
-                    _contantStyle[i].BorderBottom = BorderStyle.THIN;
-                    _contantStyle[i].BorderLeft = BorderStyle.THIN;
-                    _contantStyle[i].BorderRight = BorderStyle.THIN;
-                    _contantStyle[i].BorderTop = BorderStyle.THIN;
-                    _contantStyle[i].BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                    _contantStyle[i].LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                    _contantStyle[i].RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                    _contantStyle[i].TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                    _contantStyle[i].BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                    _contantStyle[i].BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                    _contantStyle[i].BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                    _contantStyle[i].BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                    _contantStyle[i].BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                    _contantStyle[i].LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                    _contantStyle[i].RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                    _contantStyle[i].TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
                     //对齐方式应由界面控制
                     _contantStyle[i].WrapText = false;
                     switch (ButtonColumns.Columns(i).ColumnDataType) {
