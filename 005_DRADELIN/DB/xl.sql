@@ -1125,7 +1125,7 @@ SELECT c.ID, c.FNo, c.BillType, c.PurchaseOrderID, c.PurchaseOrderNo, c.Provider
        c.PaymentProcess, c.PaymentProcessText, c.Remark, c.AddTime, c.AddUserID, c.AddUserName, c.UpdateTime,
        c.UpdateUserID, c.UpdateUserName, c.IsDel
 FROM PurchaseCost c
-WHERE c.BillType IN ('PurchaseCost', 'paymentCost', 'PayCost', 'PurchaseCostRed');
+WHERE c.BillType IN ('PurchaseCost', 'paymentCost');
 
 -- login users with their person (login checks PsnIsLock)
 CREATE VIEW V_Sys_Users AS
@@ -1157,7 +1157,7 @@ SELECT o.ActDate, o.ActPsnID, o.ActPsnName, o.AddTime, o.AddUserID, o.AddUserNam
        o.PayTypeID, o.PayTypeText, o.ProviderName, o.ProviderID, o.Remark, o.SourceBillID, o.TotalMoney, o.UpdateTime,
        o.UpdateUserID, o.UpdateUserName
 FROM PurchaseOrder o
-WHERE o.BillType IN ('采购单', '进货单', 'Order', 'PurchaseOrder', 'Purchase', 'Buy');
+WHERE o.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- stock transfers: PayTypeID/Text hold the out warehouse, ProviderID/Name the in warehouse (ChangeStock.cs)
 CREATE VIEW V_ChangeStock AS
@@ -1268,7 +1268,7 @@ SELECT d.ID, d.FNo, d.SourceBillDetailID, d.BillType, d.GoodsTypeID, d.GoodsType
        d.MoneyAmount, d.InStockQuantity, d.HighPrice, d.LowPrice, d.NewPrice, d.PlanArriveDate, d.Remark,
        d.InStockProcess, d.InStockProcessText, d.IsDel, d.ID AS PurchaseOrderDetailID, d.Quantity AS PurchaseQuantity
 FROM PurchaseOrderDetail d
-WHERE d.BillType IN ('采购单', '进货单', 'Order', 'PurchaseOrder', 'Purchase', 'Buy');
+WHERE d.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- purchase-order lines with the in-stock line taken on them
 CREATE VIEW V_PurchaseInStockDetail AS
@@ -1281,7 +1281,7 @@ SELECT d.ID, d.FNo, d.SourceBillDetailID, d.BillType, d.GoodsTypeID, d.GoodsType
        ifnull(i.PriceCount, 0) AS InPriceCount, ifnull(i.StockID, 0) AS InStockID, i.StockName AS InStockName,
        ifnull(i.QualityID, 0) AS InQualityID, i.QualityName AS InQualityName
 FROM PurchaseOrderDetail d LEFT JOIN InOutStockDetail i ON i.SourceBillDetailID = d.ID AND i.BillType = d.BillType AND i.AddOrMinus = 1 AND i.IsDel = 0
-WHERE d.BillType IN ('采购单', '进货单', 'Order', 'PurchaseOrder', 'Purchase', 'Buy');
+WHERE d.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- in-stock lines of purchase orders with the ordered quantity
 CREATE VIEW VM_PurchaseInStockDetail AS
@@ -1292,7 +1292,7 @@ SELECT d.FNo AS PurchaseOrderDetailNo, d.GoodsID, d.GoodsNo, d.GoodsName, d.FMod
        i.Quantity, i.QualityID, i.Remark, i.FNo, d.PlanArriveDate, i.Quantity AS InStockQty, i.StockID,
        d.PurchaseGoodsTypeText
 FROM InOutStockDetail i INNER JOIN PurchaseOrderDetail d ON d.ID = i.SourceBillDetailID AND d.BillType = i.BillType
-WHERE i.IsDel = 0 AND i.AddOrMinus = 1 AND d.BillType IN ('采购单', '进货单', 'Order', 'PurchaseOrder', 'Purchase', 'Buy');
+WHERE i.IsDel = 0 AND i.AddOrMinus = 1 AND d.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- purchase-order lines with their order
 CREATE VIEW VV_PurchaseOrderDetail AS
@@ -1317,7 +1317,7 @@ SELECT s.ID, s.SourceBillID, s.BillType, s.FNo, s.ActDate, s.ActPsnID, s.ActPsnN
        s.OutStockProcess, s.OutStockProcessText, s.IsClose, s.IsCloseText, s.AddTime, s.AddUserID, s.AddUserName,
        s.UpdateTime, s.UpdateUserID, s.UpdateUserName, s.IsDel
 FROM SaleOrder s
-WHERE s.BillType IN ('SaleOrder', 'InStock', 'ManualSale', 'Sale', 'Sales');
+WHERE s.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- sale orders with the order amount
 CREATE VIEW V_MemberSale AS
@@ -1327,14 +1327,14 @@ SELECT s.FinalMoney AS SaleOrderMoney, s.ID, s.SourceBillID, s.BillType, s.FNo, 
        s.PaymentProcessText, s.OutStockProcess, s.OutStockProcessText, s.IsClose, s.IsCloseText, s.AddTime,
        s.AddUserID, s.AddUserName, s.UpdateTime, s.UpdateUserID, s.UpdateUserName, s.IsDel
 FROM SaleOrder s
-WHERE s.BillType IN ('SaleOrder', 'InStock', 'ManualSale', 'Sale', 'Sales');
+WHERE s.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- amounts of each sale order
 CREATE VIEW V_SaleOrderFinalPrice AS
 SELECT s.ID, s.FNo, s.PriceAmount, s.PriceAmount - s.FinalMoney AS DiscountPrice, s.FinalMoney AS FinalPrice,
        s.OutStockMoney AS OutStockPrice, s.HavePayMoney AS HavePayAmount
 FROM SaleOrder s
-WHERE s.IsDel = 0 AND s.BillType IN ('SaleOrder', 'InStock', 'ManualSale', 'Sale', 'Sales');
+WHERE s.IsDel = 0 AND s.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- requisitions: the requisitioner is ActPsn, the user is the member; PaymentProcess holds the return progress (SaleOrderBLL.UpdateRequstHaveReturnProcess)
 CREATE VIEW V_OperateRequst AS
@@ -1346,8 +1346,7 @@ SELECT s.ID, s.SourceBillID, s.BillType, s.FNo, s.ActDate, s.ActPsnID, s.ActPsnN
        s.IsClose AS RequstOrderIsClose, s.IsCloseText AS RequstOrderIsCloseText,
        s.PaymentProcess AS RequstReturnProcess, s.PaymentProcessText AS RequstReturnProcessText,
        s.IsCloseText AS ReturnCancel
-FROM SaleOrder s
-WHERE s.BillType IN ('RequstOrder', 'SaleOrder');
+FROM SaleOrder s;
 
 -- sale orders with what has been returned on them
 CREATE VIEW VA_SaleGoodsReturn AS
@@ -1358,7 +1357,7 @@ SELECT ifnull((SELECT sum(r.ReturnMoney) FROM SaleOrderReturn r WHERE r.SaleOrde
        s.PaymentProcess, s.OutStockProcess, s.IsClose, s.AddTime, s.AddUserID, s.AddUserName, s.UpdateTime,
        s.UpdateUserID, s.UpdateUserName, s.IsDel
 FROM SaleOrder s
-WHERE s.BillType IN ('SaleOrder', 'InStock', 'ManualSale', 'Sale', 'Sales');
+WHERE s.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- purchase returns: a SaleOrder row whose member is the supplier and whose SourceBillID is the purchase in-stock bill (PurchaseReturnModify.cs)
 CREATE VIEW V_PurchaseReturn AS
@@ -1373,7 +1372,7 @@ SELECT s.ID, s.SourceBillID, s.BillType, s.FNo, s.ActDate, s.ActPsnID, s.ActPsnN
        i.FNo AS PurchaseInStockNo, i.ActDate AS PurchaseInStockActDate,
        ifnull(i.ActPsnID, 0) AS PurchaseInStockActPsnID, i.ActPsnName AS PurchaseInStockActPsnName
 FROM SaleOrder s LEFT JOIN InOutStock i ON i.ID = s.SourceBillID LEFT JOIN PurchaseOrder o ON o.ID = i.SourceBillID
-WHERE s.BillType IN ('PurchaseReturn', 'SaleReturnEditPage');
+WHERE s.BillType IN ('PurchaseReturn', 'PurchaseReturnOutStock', 'SaleReturnOrder', 'SaleReturnEditPage');
 
 -- lines of the SaleOrder table
 CREATE VIEW V_SaleOrderDetail AS
@@ -1434,7 +1433,7 @@ SELECT d.ID, d.FNo, d.SourceBillDetailID, d.BillType, d.GoodsTypeID, d.GoodsType
        d.OriginName, d.SaleGoodsTypeID, d.SaleGoodsTypeText, d.SaleOutReferPrice, d.SinglePrice, d.Quantity,
        d.DiscountRate, d.FinalPrice, d.PriceCount, d.StockID, d.StockName, d.QualityID, d.QualityName,
        d.OutStockQuantity, d.OutStockProcess, d.OutStockProcessText, d.Remark, d.IsDel,
-       ifnull((SELECT sum(o.Quantity) FROM InOutStockDetail o WHERE o.SourceBillDetailID = d.ID AND o.AddOrMinus = -1 AND o.IsDel = 0 AND o.BillType IN ('PurchaseReturnOutStock', 'PurchaseReturn')), 0) AS HaveOutStockQuantity,
+       ifnull((SELECT sum(o.Quantity) FROM InOutStockDetail o WHERE o.SourceBillDetailID = d.ID AND o.AddOrMinus = -1 AND o.IsDel = 0 AND o.BillType IN ('PurchaseReturn', 'PurchaseReturnOutStock', 'SaleReturnOrder', 'SaleReturnEditPage')), 0) AS HaveOutStockQuantity,
        ifnull(i.Quantity, 0) AS InStockQuantity, ifnull(p.PurchaseGoodsTypeID, 0) AS PurchaseGoodsTypeID
 FROM SaleOrderDetail d LEFT JOIN InOutStockDetail i ON i.ID = d.SourceBillDetailID LEFT JOIN PurchaseOrderDetail p ON p.ID = i.SourceBillDetailID;
 
@@ -1471,20 +1470,20 @@ SELECT i.ID, i.FNo, i.SourceBillID, i.SourceBillNo, i.BillType, i.ItemID, i.Item
        ifnull(o.ActPsnID, 0) AS PurchaseActPsnID, o.ActPsnName AS PurchaseActPsnName,
        ifnull(o.TotalMoney, 0) AS PurchaseTotalMoney, ifnull(o.HavePayMoney, 0) AS PurchaseHavePayMoney
 FROM InOutStock i LEFT JOIN PurchaseOrder o ON o.ID = i.SourceBillID
-WHERE i.BillType IN ('采购单', '进货单', 'PurchaseIn', 'PurchaseInStock', 'PurchaseOrder', 'Order', 'Purchase');
+WHERE i.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- purchase in-stock amounts per supplier
 CREATE VIEW V_ProviderPurchaseInStock AS
 SELECT i.ID, i.FNo, i.ActDate, i.PriceAmount AS PurchaseInStockMoney, i.ItemID AS ProviderID
 FROM InOutStock i
-WHERE i.IsDel = 0 AND i.BillType IN ('采购单', '进货单', 'PurchaseIn', 'PurchaseInStock', 'PurchaseOrder', 'Order', 'Purchase');
+WHERE i.IsDel = 0 AND i.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- purchase orders per supplier (a closed order counts with what was taken in)
 CREATE VIEW V_ProviderPurchase AS
 SELECT o.ID, o.FNo, o.ActDate, o.ProviderID, o.ProviderName,
        iif(o.IsClose = 1, o.InStockMoney, o.TotalMoney) AS PurchaseMoney, o.HavePayMoney
 FROM PurchaseOrder o
-WHERE o.IsDel = 0 AND o.BillType IN ('采购单', '进货单', 'Order', 'PurchaseOrder', 'Purchase', 'Buy');
+WHERE o.IsDel = 0 AND o.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- sale out-stock bills with their sale order
 CREATE VIEW V_SaleOutStock AS
@@ -1498,13 +1497,13 @@ SELECT i.ID, i.FNo, i.SourceBillID, i.SourceBillNo, i.BillType, i.ItemID, i.Item
        ifnull(s.FinalMoney, 0) AS SaleOrderMoney, ifnull(s.HavePayMoney, 0) AS SaleOrderHavePayMoney,
        i.PriceAmount AS SaleOutStockMoney
 FROM InOutStock i LEFT JOIN SaleOrder s ON s.ID = i.SourceBillID
-WHERE i.BillType IN ('SaleOrder', 'OutStock', 'SaleOutStock', '出库', 'InStock', 'ManualSale');
+WHERE i.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- sale out-stock amounts per member
 CREATE VIEW V_MemberSaleOutStock AS
 SELECT i.ID, i.FNo, i.ActDate, i.PriceAmount, ifnull(s.MemberID, i.ItemID) AS MemberID
 FROM InOutStock i LEFT JOIN SaleOrder s ON s.ID = i.SourceBillID
-WHERE i.IsDel = 0 AND i.BillType IN ('SaleOrder', 'OutStock', 'SaleOutStock', '出库', 'InStock', 'ManualSale');
+WHERE i.IsDel = 0 AND i.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- purchase-return out-stock bills: SourceBillID is the purchase return (SaleOrder), whose SourceBillID is the purchase in-stock bill
 CREATE VIEW V_PurchaseReturnOutStock AS
@@ -1513,9 +1512,9 @@ SELECT i.ID, i.FNo, i.SourceBillID, i.SourceBillNo, i.BillType, i.ItemID, i.Item
        i.AddUserName, i.UpdateTime, i.UpdateUserID, i.UpdateUserName, i.IsRed, i.IsDel,
        r.ActDate AS PurchaseReturnActDate, ifnull(r.ActPsnID, 0) AS PurchaseReturnActPsnID,
        r.ActPsnName AS PurchaseReturnActPsnName, ifnull(o.ID, 0) AS PurchaseOrderID, o.FNo AS PurchaseOrderNo,
-       o.ActDate AS PurchaseDate, ifnull(o.ActPsnID, 0) AS PurchasePsnID
+       o.ActDate AS PurchaseDate, ifnull(o.ActPsnID, 0) AS PurchasePsnID, o.ActPsnName AS PurchasePsnName
 FROM InOutStock i LEFT JOIN SaleOrder r ON r.ID = i.SourceBillID LEFT JOIN InOutStock p ON p.ID = r.SourceBillID LEFT JOIN PurchaseOrder o ON o.ID = p.SourceBillID
-WHERE i.BillType IN ('PurchaseReturnOutStock', 'PurchaseReturn');
+WHERE i.BillType IN ('PurchaseReturn', 'PurchaseReturnOutStock', 'SaleReturnOrder', 'SaleReturnEditPage');
 
 -- requisition out-stock bills: ItemID/ItemNo hold the requisitioner, ItemName the user (OperateRequstOutModify.cs)
 CREATE VIEW V_OperateRequstOutStock AS
@@ -1529,7 +1528,7 @@ SELECT i.ID, i.FNo, i.SourceBillID, i.SourceBillNo, i.BillType, i.ItemID, i.Item
        ifnull(s.IsClose, 0) AS RequstOrderIsClose, s.IsCloseText AS RequstOrderIsCloseText,
        ifnull(s.PaymentProcess, 0) AS RequstReturnProcess, s.PaymentProcessText AS RequstReturnProcessText
 FROM InOutStock i LEFT JOIN SaleOrder s ON s.ID = i.SourceBillID
-WHERE i.BillType IN ('OperateRequstOut', '领用出库单', 'OperateRequstStock', 'RequstOrder');
+WHERE i.BillType IN ('RequstOrder', 'OperateRequstOut', 'OperateRequstStock', '领用出库单');
 
 -- lend-return in-stock bills with their lend return (PurchaseOrder row, see V_OperateRequstReturn)
 CREATE VIEW V_OperateRequstReturnInStock AS
@@ -1543,7 +1542,7 @@ SELECT i.ID, i.FNo, i.SourceBillID, i.SourceBillNo, i.BillType, i.ItemID, i.Item
        o.FNo AS RequstReturnNo, o.ActDate AS RequstReturnDate, ifnull(o.ActPsnID, 0) AS RequstReturnPsnID,
        o.ActPsnName AS RequstReturnPsnName, ifnull(o.SourceBillID, 0) AS OutStockID
 FROM InOutStock i LEFT JOIN PurchaseOrder o ON o.ID = i.SourceBillID
-WHERE i.BillType IN ('RequstReturn', 'OperateRequstReturn', '领用归还单', '领用归还申请', 'ReturnPurchase');
+WHERE i.BillType IN ('OperateRequstReturn', '领用归还申请', '领用归还单', 'PurchaseReturnRequest', 'RequstReturn', 'ReturnPurchase');
 
 -- sale-return in-stock bills with their sale return
 CREATE VIEW V_SaleReturnInStock AS
@@ -1554,7 +1553,7 @@ SELECT i.ID, i.FNo, i.SourceBillID, i.BillType, i.ItemID, i.StockID, i.StockName
        ifnull(r.MemberID, 0) AS MemberID, r.MemberNo, r.MemberName, ifnull(r.SaleOrderID, 0) AS SaleOrderID,
        r.SaleOrderNo, r.SaleOrderActDate, ifnull(r.SaleOrderActPsnID, 0) AS SaleOrderActPsnID, r.SaleOrderActPsnName
 FROM InOutStock i LEFT JOIN SaleOrderReturn r ON r.ID = i.SourceBillID
-WHERE i.BillType IN ('SaleReturnInStock', 'SaleReturn', 'SaleReturnOrder');
+WHERE i.BillType IN ('SaleReturn', 'SaleReturnInStock', 'Other');
 
 -- sale returns with their sale out-stock bill
 CREATE VIEW V_SaleReturn AS
@@ -1628,7 +1627,7 @@ SELECT v.ID, v.FNo, v.SourceBillDetailID, v.SourceBillDetailNo, v.InOutType, v.B
        ifnull(h.ID, 0) AS InOutStockID, ifnull(o.ID, 0) AS PurchaseOrderID, ifnull(o.ProviderID, 0) AS ProviderID,
        o.ProviderName, v.SourceBillDetailID AS PurchaseOrderDetailID
 FROM V_InStockDetail v LEFT JOIN InOutStock h ON h.FNo = v.FNo AND h.BillType = v.BillType LEFT JOIN PurchaseOrder o ON o.FNo = v.PurchaseOrderNo AND o.BillType = v.PurchaseOrderDetailBillType
-WHERE v.BillType IN ('采购单', '进货单', 'PurchaseIn', 'PurchaseInStock', 'PurchaseOrder', 'Order', 'Purchase');
+WHERE v.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- sale out-stock lines with their sale-order line
 CREATE VIEW V_SaleOutStockDetail AS
@@ -1647,7 +1646,7 @@ SELECT i.ID, i.FNo, i.SourceBillDetailID, i.SourceBillDetailNo, i.InOutType, i.B
        d.FinalPrice AS SaleOutFinalPrice, d.FinalPrice * i.Quantity AS SaleMoneyAmount,
        d.FinalPrice * i.Quantity - i.PriceCount AS GoodsProfit
 FROM InOutStockDetail i INNER JOIN SaleOrderDetail d ON d.ID = i.SourceBillDetailID LEFT JOIN SaleOrder s ON s.FNo = d.FNo AND s.BillType = d.BillType
-WHERE i.BillType IN ('SaleOrder', 'OutStock', 'SaleOutStock', '出库', 'InStock', 'ManualSale');
+WHERE i.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- sale out-stock lines with their bill and sale order
 CREATE VIEW VV_SaleOutStockDetail AS
@@ -1666,7 +1665,7 @@ SELECT i.ID, i.FNo, i.SourceBillDetailID, i.SourceBillDetailNo, i.InOutType, i.B
        d.FinalPrice AS SaleOutFinalPrice, d.FinalPrice * i.Quantity AS SaleOutPriceCount,
        ifnull(h.ID, 0) AS InOutStockID, ifnull(s.ID, 0) AS SaleOrderID
 FROM InOutStockDetail i INNER JOIN SaleOrderDetail d ON d.ID = i.SourceBillDetailID LEFT JOIN SaleOrder s ON s.FNo = d.FNo AND s.BillType = d.BillType LEFT JOIN InOutStock h ON h.FNo = i.FNo AND h.BillType = i.BillType
-WHERE i.BillType IN ('SaleOrder', 'OutStock', 'SaleOutStock', '出库', 'InStock', 'ManualSale');
+WHERE i.BillType IN ('SaleOrder', 'Sales', 'Sale', 'ManualSale', 'InStock', 'OutStock', 'SaleOutStock', '出库');
 
 -- requisition out-stock lines with their requisition line
 CREATE VIEW V_OperateRequstOutStockDetail AS
@@ -1682,7 +1681,7 @@ SELECT i.ID, i.FNo, i.SourceBillDetailID, i.SourceBillDetailNo, i.InOutType, i.B
        d.OutStockProcessText, d.OutStockQuantity,
        (SELECT min(t.Remark) FROM InOutStockType t WHERE t.FName = i.InOutType) AS InOutStockTypeText
 FROM InOutStockDetail i INNER JOIN SaleOrderDetail d ON d.ID = i.SourceBillDetailID
-WHERE i.BillType IN ('OperateRequstOut', '领用出库单', 'OperateRequstStock', 'RequstOrder');
+WHERE i.BillType IN ('RequstOrder', 'OperateRequstOut', 'OperateRequstStock', '领用出库单');
 
 -- purchase-return out-stock lines with their purchase-return line (SaleOrderDetail)
 CREATE VIEW V_PurchaseReturnOutStockDetail AS
@@ -1695,7 +1694,7 @@ SELECT i.ID, i.FNo, i.SourceBillDetailID, i.SourceBillDetailNo, i.InOutType, i.B
        d.SaleGoodsTypeID AS PurchaseGoodsTypeID, d.SaleGoodsTypeText AS PurchaseGoodsTypeText,
        d.Quantity AS PurchaseReturnQuantity
 FROM InOutStockDetail i INNER JOIN SaleOrderDetail d ON d.ID = i.SourceBillDetailID
-WHERE i.BillType IN ('PurchaseReturnOutStock', 'PurchaseReturn');
+WHERE i.BillType IN ('PurchaseReturn', 'PurchaseReturnOutStock', 'SaleReturnOrder', 'SaleReturnEditPage');
 
 -- purchase-return out-stock lines with their bill, purchase return, purchase in-stock bill and purchase order
 CREATE VIEW VV_PurchaseReturnOutStockDetail AS
@@ -1739,33 +1738,33 @@ SELECT i.ID, i.FNo, i.SourceBillDetailID, i.SourceBillDetailNo, i.InOutType, i.B
        d.SaleGoodsTypeID, d.SaleGoodsTypeText, ifnull(d.FinalPrice, 0) AS SaleFinalPrice,
        ifnull(d.Quantity, 0) AS SaleQuantity, r.FNo AS SaleReturnNo
 FROM InOutStockDetail i INNER JOIN SaleOrderReturnDetail r ON r.ID = i.SourceBillDetailID LEFT JOIN InOutStockDetail o ON o.ID = r.SaleOutStockDetailID LEFT JOIN SaleOrderDetail d ON d.ID = o.SourceBillDetailID
-WHERE i.BillType IN ('SaleReturnInStock', 'SaleReturn', 'SaleReturnOrder');
+WHERE i.BillType IN ('SaleReturn', 'SaleReturnInStock', 'Other');
 
 -- highest and lowest purchase-in price of each goods (of the purchase goods type and quality chosen in SetHightLowPrice, when chosen)
 CREATE VIEW V_PurchaseInLowHightPrice AS
 SELECT i.GoodsID, max(i.SinglePrice) AS HighPrice, min(i.SinglePrice) AS LowPrice
 FROM InOutStockDetail i LEFT JOIN PurchaseOrderDetail d ON d.ID = i.SourceBillDetailID LEFT JOIN Sys_Setting st ON st.DataType = 'InStockHightLowPrice' AND st.FKey = 'PurchseGoodsTypeID' LEFT JOIN Sys_Setting sq ON sq.DataType = 'InStockHightLowPrice' AND sq.FKey = 'QualityID'
-WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'PurchaseIn', 'IN') AND (ifnull(st.FValue, '') = '' OR d.PurchaseGoodsTypeID = st.FValue) AND (ifnull(sq.FValue, '') = '' OR i.QualityID = sq.FValue)
+WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'IN') AND (ifnull(st.FValue, '') = '' OR d.PurchaseGoodsTypeID = st.FValue) AND (ifnull(sq.FValue, '') = '' OR i.QualityID = sq.FValue)
 GROUP BY i.GoodsID;
 
 -- latest purchase-in price of each goods (same choice as V_PurchaseInLowHightPrice)
 CREATE VIEW V_PurchaseInNewPrice AS
 SELECT i.GoodsID, i.SinglePrice AS NewPrice
 FROM InOutStockDetail i LEFT JOIN PurchaseOrderDetail d ON d.ID = i.SourceBillDetailID LEFT JOIN Sys_Setting st ON st.DataType = 'InStockHightLowPrice' AND st.FKey = 'PurchseGoodsTypeID' LEFT JOIN Sys_Setting sq ON sq.DataType = 'InStockHightLowPrice' AND sq.FKey = 'QualityID'
-WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'PurchaseIn', 'IN') AND (ifnull(st.FValue, '') = '' OR d.PurchaseGoodsTypeID = st.FValue) AND (ifnull(sq.FValue, '') = '' OR i.QualityID = sq.FValue) AND i.ID = (SELECT j.ID FROM InOutStockDetail j WHERE j.GoodsID = i.GoodsID AND j.IsDel = 0 AND j.InOutType = i.InOutType ORDER BY j.ActDate DESC, j.ID DESC LIMIT 1);
+WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'IN') AND (ifnull(st.FValue, '') = '' OR d.PurchaseGoodsTypeID = st.FValue) AND (ifnull(sq.FValue, '') = '' OR i.QualityID = sq.FValue) AND i.ID = (SELECT j.ID FROM InOutStockDetail j WHERE j.GoodsID = i.GoodsID AND j.IsDel = 0 AND j.InOutType = i.InOutType ORDER BY j.ActDate DESC, j.ID DESC LIMIT 1);
 
 -- highest and lowest purchase-in price per goods, warehouse and quality
 CREATE VIEW V_InStockLowHightPrice AS
 SELECT i.GoodsID, i.StockID, i.QualityID, max(i.SinglePrice) AS HighPrice, min(i.SinglePrice) AS LowPrice
 FROM InOutStockDetail i
-WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'PurchaseIn', 'IN')
+WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'IN')
 GROUP BY i.GoodsID, i.StockID, i.QualityID;
 
 -- latest purchase-in price per goods, warehouse and quality
 CREATE VIEW V_InStockNewPrice AS
 SELECT i.GoodsID, i.StockID, i.QualityID, i.SinglePrice AS NewPrice, i.ActDate
 FROM InOutStockDetail i
-WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'PurchaseIn', 'IN') AND i.ID = (SELECT j.ID FROM InOutStockDetail j WHERE j.GoodsID = i.GoodsID AND j.StockID = i.StockID AND j.QualityID = i.QualityID AND j.IsDel = 0 AND j.InOutType IN ('采购进货', 'PurchaseInStock', 'PurchaseIn', 'IN') ORDER BY j.ActDate DESC, j.ID DESC LIMIT 1);
+WHERE i.IsDel = 0 AND i.InOutType IN ('采购进货', 'PurchaseInStock', 'IN') AND i.ID = (SELECT j.ID FROM InOutStockDetail j WHERE j.GoodsID = i.GoodsID AND j.StockID = i.StockID AND j.QualityID = i.QualityID AND j.IsDel = 0 AND j.InOutType IN ('采购进货', 'PurchaseInStock', 'IN') ORDER BY j.ActDate DESC, j.ID DESC LIMIT 1);
 
 -- goods with their purchase prices
 CREATE VIEW V_GoodsWithPrice AS
@@ -1832,7 +1831,7 @@ SELECT p.ID, p.FNo, p.ProviderID, p.ProviderName, p.ActPsnID, p.ActPsnName, p.Ac
        p.InStockMoneyAmount, p.HavePayMoneyAmount, p.BillType, p.Remark, p.AddTime, p.AddUserID, p.AddUserName,
        p.UpdateTime, p.UpdateUserID, p.UpdateUserName, p.IsDel
 FROM PayPurchaseOrder p
-WHERE p.BillType IN ('Entering', 'PayPurchase', 'Purchase');
+WHERE p.BillType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- payments of purchase costs
 CREATE VIEW V_PayPurchaseCost AS
@@ -1840,7 +1839,7 @@ SELECT p.ID, p.FNo, p.ProviderID, p.ProviderName, p.ActPsnID, p.ActPsnName, p.Ac
        p.InStockMoneyAmount, p.HavePayMoneyAmount, p.BillType, p.Remark, p.AddTime, p.AddUserID, p.AddUserName,
        p.UpdateTime, p.UpdateUserID, p.UpdateUserName, p.IsDel
 FROM PayPurchaseOrder p
-WHERE p.BillType IN ('PurchaseCost', 'paymentCost', 'PayCost', 'PurchaseCostRed');
+WHERE p.BillType IN ('PurchaseCost', 'paymentCost');
 
 -- payments of sale costs
 CREATE VIEW V_PaySaleCost AS
@@ -1848,7 +1847,7 @@ SELECT p.ID, p.FNo, p.ProviderID, p.ProviderName, p.ActPsnID, p.ActPsnName, p.Ac
        p.InStockMoneyAmount, p.HavePayMoneyAmount, p.BillType, p.Remark, p.AddTime, p.AddUserID, p.AddUserName,
        p.UpdateTime, p.UpdateUserID, p.UpdateUserName, p.IsDel
 FROM PayPurchaseOrder p
-WHERE p.BillType IN ('SaleCost', 'SaleOtherExpenses');
+WHERE p.BillType IN ('SaleCost', 'PayCost', 'SaleOtherExpenses');
 
 -- payment lines of purchase orders with the order
 CREATE VIEW V_PayPurchaseOrderDetail AS
@@ -1862,7 +1861,7 @@ SELECT d.ID, d.FNo, d.SourceBillID, d.DataType, d.BillType, d.PayTypeID, d.PayTy
        ifnull(o.PaymentProcess, 0) AS PaymentProcess, o.PaymentProcessText, ifnull(o.IsClose, 0) AS IsClose,
        o.IsCloseText
 FROM PayPurchaseOrderDetail d LEFT JOIN PurchaseOrder o ON o.ID = d.SourceBillID
-WHERE d.DataType IN ('Entering', 'PayPurchase', 'Purchase');
+WHERE d.DataType IN ('PurchaseOrder', '采购单', '进货单', 'Order', 'Purchase', 'Buy', 'PurchaseInStock', 'PurchaseIn', 'Entering', 'PayPurchase');
 
 -- payment lines of purchase costs with the cost
 CREATE VIEW V_PayPurchaseCostDetail AS
@@ -1876,7 +1875,7 @@ SELECT d.ID, d.FNo, d.SourceBillID, d.DataType, d.BillType, d.PayTypeID, d.PayTy
        ifnull(c.PaymentProcess, 0) AS PurchaseCostPaymentProcess,
        c.PaymentProcessText AS PurchaseCostPaymentProcessText
 FROM PayPurchaseOrderDetail d LEFT JOIN PurchaseCost c ON c.ID = d.SourceBillID
-WHERE d.DataType IN ('PurchaseCost', 'paymentCost', 'PayCost', 'PurchaseCostRed');
+WHERE d.DataType IN ('PurchaseCost', 'paymentCost');
 
 -- payment lines of sale costs with the cost (its PurchaseOrderID/No are the sale order)
 CREATE VIEW V_PaySaleCostDetail AS
@@ -1888,7 +1887,7 @@ SELECT d.ID, d.FNo, d.SourceBillID, d.DataType, d.BillType, d.PayTypeID, d.PayTy
        ifnull(c.ActMoney, 0) AS SaleCostActMoney, ifnull(c.HavePayMoney, 0) AS SaleCostHavePayMoney,
        ifnull(c.PaymentProcess, 0) AS SaleCostPaymentProcess, c.PaymentProcessText AS SaleCostPaymentProcessText
 FROM PayPurchaseOrderDetail d LEFT JOIN PurchaseCost c ON c.ID = d.SourceBillID
-WHERE d.DataType IN ('SaleCost', 'SaleOtherExpenses');
+WHERE d.DataType IN ('SaleCost', 'PayCost', 'SaleOtherExpenses');
 
 -- purchase-cost payment lines with their payment
 CREATE VIEW VV_PayPurchaseCostDetail AS
@@ -1934,7 +1933,7 @@ SELECT c.ID, c.FNo, c.BillType, c.PurchaseOrderID, c.PurchaseOrderNo, c.Provider
        ifnull(s.MemberID, 0) AS MemberID, s.MemberNo, s.MemberName, ifnull(s.MemberTypeID, 0) AS MemberTypeID,
        s.MemberTypeName
 FROM PurchaseCost c LEFT JOIN SaleOrder s ON s.ID = c.PurchaseOrderID
-WHERE c.BillType IN ('SaleCost', 'SaleOtherExpenses');
+WHERE c.BillType IN ('SaleCost', 'PayCost', 'SaleOtherExpenses');
 
 -- member account movements with the member
 CREATE VIEW V_MemberAccount AS
@@ -2015,7 +2014,7 @@ WHERE IsDel = 0 AND DataType IN ('Color', 'CommonDataType_Color');
 CREATE VIEW CommonDataType_Citys AS
 SELECT ID, FValue, FNo, FName AS CitysName, DataType, IsLock, IsDel
 FROM CommonData
-WHERE IsDel = 0 AND DataType IN ('Citys', 'Cities', 'CommonDataType_Citys');
+WHERE IsDel = 0 AND DataType IN ('Citys', 'Cities', 'Origin', 'CommonDataType_Citys');
 
 -- CommonData of one kind
 CREATE VIEW CommonDataType_Provinces AS
@@ -2931,6 +2930,285 @@ CREATE TABLE ItemSelectType (ID INTEGER PRIMARY KEY AUTOINCREMENT, ActPsnID INT 
 CREATE TABLE Pendency (ID INTEGER PRIMARY KEY AUTOINCREMENT, ActPsnID INT DEFAULT 0, ActPsnName TEXT, AddUserID INT DEFAULT 0, AddUserName TEXT, UpdateUserID INT DEFAULT 0, UpdateUserName TEXT, IsDel INT DEFAULT 0);
 
 CREATE TABLE InAccessHandPhoto (ID INTEGER PRIMARY KEY AUTOINCREMENT, ActPsnID INT DEFAULT 0, ActPsnName TEXT, AddUserID INT DEFAULT 0, AddUserName TEXT, UpdateUserID INT DEFAULT 0, UpdateUserName TEXT, IsDel INT DEFAULT 0);
+
+-- ==================================================================== rows the program needs before first use
+
+-- ---- login: the administrator (LoginName = the person's FNo, as PsnBLL makes accounts; the password is the
+-- program's default password SystemConfig.DefaultPwd "888888", stored as the MD5 hex of PwdManager.MD5ForWord)
+INSERT INTO Psn (ID, FNo, FName, NamePinYin, Sex, SexText, Birthday, RegisteDate, MaturityDate, IsLock, IsLockText, IsSystem,
+                 PictureID, Remark, AddTime, AddUserID, AddUserName, UpdateTime, UpdateUserID, UpdateUserName, IsDel)
+VALUES (1, 'admin', '管理员', 'GLY', 1, '男', '2000-01-01 00:00:00', datetime('now', 'localtime'), '2099-12-31 00:00:00', 0, '否', 1,
+        0, '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0);
+INSERT INTO Sys_Users (ID, PsnID, PsnNo, PsnName, LoginName, Pwd, IsLock, IsLockText, IsSystem, LoginCount, Remark,
+                       AddTime, AddUserID, AddUserName, UpdateTime, UpdateUserID, UpdateUserName, IsDel)
+VALUES (1, 1, 'admin', '管理员', 'admin', '21218cca77804d2ba1922c33e0151105', 0, '否', 1, 0, '',
+        datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0);
+
+-- ---- a warehouse: every stock bill names one
+INSERT INTO Stock (FName, NamePinYin, ManagerID, ManagerName, Tel, Address, Remark, IsLock, IsLockText, RIndex, IsDef,
+                   AddTime, AddUserID, AddUserName, UpdateTime, UpdateUserID, UpdateUserName, IsDel)
+VALUES ('默认仓库', 'MRCK', 1, '管理员', '', '', '', 0, '否', 1, 1,
+        datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0);
+
+-- ---- the shop
+INSERT INTO Sys_ShopInfo (FName, BossName, Address, BankName, BankNo, IDCard, AddDate, Remark, AddTime, AddUserID, AddUserName)
+VALUES ('我的店铺', '', '', '', '', '', date('now', 'localtime') || ' 00:00:00', '', datetime('now', 'localtime'), 1, '管理员');
+
+-- ---- settings (Sys_SettingBLL.GetValue(DataType, FKey)): the values the readers take when a key is missing
+INSERT INTO Sys_Setting (DataType, FKey, FValue) VALUES
+  ('AddSaleOrderDefaultData', 'DiscountRate', '100'),
+  ('AddSaleOrderDefaultData', 'QuantityAdd1WhenGoodsInList', '1'),
+  ('AddSaleOrderDefaultData', 'AutoUpdateAccountMinus', '0'),
+  ('AddSaleOrderDefaultData', 'VoicePayMoney', '0'),
+  ('AddSaleOrderDefaultData', 'VoiceChangeMoney', '0'),
+  ('QuickSaleOrderPay', 'QuickPay', '0'),
+  ('QuickSaleOrderPay', 'PrintBill', '0'),
+  ('AddMoneyAddPoints', 'AddMoney', '1'),      -- 充值/消费积分比率：默认 1 元 1 分 (SysSettingDataType.AddMoneyAddPoints)
+  ('AddMoneyAddPoints', 'AddPoints', '1'),
+  ('AddMoneyAddPoints', 'MinusMoney', '0'),
+  ('AddMoneyAddPoints', 'MinusPoints', '0'),
+  ('SluggishStockConfig', 'Days', '180'),
+  ('SluggishStockConfig', 'Quantity', '0');
+
+
+-- ---- kinds of stock movement: stock lines take InOutType = FName and AddOrMinus (+1 in, -1 out) from here
+-- (InOutStockTypeBLL.GetInOutType); ID and FValue = the VELRODEX.Core.InOutStockTypes value, FName = its stored name
+INSERT INTO InOutStockType (ID, FValue, FName, AddOrMinus, Remark) VALUES
+  (1, 1, '采购进货', 1, '进货入库'),
+  (2, 2, 'SaleOut', -1, '销售出库'),
+  (3, 3, 'PurchaseReturnOutStock', -1, '进货退货出库'),
+  (4, 4, 'OperateRequstOut', -1, '领用出库'),
+  (5, 5, 'RequstReturnInStock', 1, '领用归还入库'),
+  (6, 6, 'SaleReturnInStock', 1, '销售退货入库'),
+  (7, 7, 'ChangeOut', -1, '转仓出库'),
+  (8, 8, 'ChangeIn', 1, '转仓入库'),
+  (9, 9, 'PurchaseIn', 1, '期初入库、盘盈'),
+  (10, 10, 'PurchaseOut', -1, '盘亏'),
+  (11, 11, 'OutQualityChange', -1, '质量变更出库'),
+  (12, 12, 'InQualityChange', 1, '质量变更入库'),
+  (13, 13, 'DAIJCK', -1, '待检出库'),
+  (14, 14, 'REJ', -1, '不良品出库'),
+  (15, 15, 'B', -1, '其他出库'),
+  (16, 16, 'OEM', 1, 'OEM入库');
+
+
+-- ---- kinds of stock bill (V_InOutStock.BillTypeText; the in-stock kinds of InStockList): FName = the stored
+-- VELRODEX.Core.BillTypes name, FValue = its value
+INSERT INTO InOutStockBillType (FValue, FName, Remark, FIn, FOut) VALUES
+  (1, 'PurchaseOrder', '进货', 1, 0),
+  (2, 'SaleOrder', '销售', 0, 1),
+  (3, 'PurchaseReturn', '进货退货', 0, 1),
+  (4, 'SaleReturn', '销售退货', 1, 0),
+  (5, 'RequstOrder', '领用', 0, 1),
+  (6, 'OperateRequstReturn', '领用归还', 1, 0),
+  (7, 'Change', '转仓', 1, 1),
+  (8, 'Init', '期初库存', 1, 0),
+  (9, 'PurchaseQualityChange', '质量变更', 1, 1);
+
+
+-- kinds of member account movement (BillTypeText of MemberAccount): every name of a VELRODEX.Core.MemberAccountBillTypes value
+INSERT INTO MemberAccountDataType (FValue, BillTypeText, AddOrMinus, HideInMoidfy) VALUES
+  ('Init', '期初金额', 1, 1),
+  ('None', '期初金额', 1, 1),
+  ('InitMoney', '期初金额', 1, 1),
+  ('Sale', '销售扣款', -1, 1),
+  ('PaySaleOrder', '销售扣款', -1, 1),
+  ('In', '会员充值', 1, 0),
+  ('会员充值', '会员充值', 1, 0),
+  ('Give', '余额赠送', 1, 0),
+  ('余额赠送', '余额赠送', 1, 0),
+  ('销售退货单', '销售退货', 1, 1),
+  ('SaleOrderReturn', '销售退货', 1, 1);
+
+
+-- kinds of member point movement: every name of a VELRODEX.Core.MemberPointTypes value
+INSERT INTO MemberPointType (FValue, BillTypeText, AddOrMinus, HideInMoidfy) VALUES
+  ('Init', '期初积分', 1, 1),
+  ('None', '期初积分', 1, 1),
+  ('Ini', '期初积分', 1, 1),
+  ('SaleOrder', '销售积分', 1, 1),
+  ('销售退货单', '销售退货', -1, 1),
+  ('SaleReturn', '销售退货', -1, 1);
+
+
+-- kinds of supplier account movement: every name of a VELRODEX.Core.ProviderAccountBillTypes value
+INSERT INTO ProviderAccountDataType (FValue, BillTypeText, AddOrMinus, HideInMoidfy) VALUES
+  ('BeforeAmount', '期初欠款', 1, 1),
+  ('None', '期初欠款', 1, 1),
+  ('InitMoney', '期初欠款', 1, 1),
+  ('PurchaseReturn', '进货退货', -1, 1),
+  ('退回货款', '退回货款', 1, 1);
+
+
+-- ---- kinds of common data: FName = the stored VELRODEX.Core.CommonDataTypes name, FValue = its value, Remark = the
+-- caption (window titles, CommonDataTypeBLL.GetRemark), HaveNo = 1 where the entries carry a number prefix (ModifyWithNo)
+INSERT INTO CommonDataType (FValue, FName, Remark, HaveNo) VALUES
+  (1, 'GoodsType', '商品类别', 1),
+  (2, 'Brand', '品牌', 0),
+  (3, 'Color', '颜色', 0),
+  (4, 'SerialNumber', '系列', 0),
+  (5, 'Unit', '单位', 0),
+  (6, 'Citys', '城市', 0),
+  (7, 'Provinces', '省份', 0),
+  (8, 'Quality', '商品质量', 0),
+  (9, 'PurchaseGoodsType', '进货类型', 0),
+  (10, 'SaleGoodsType', '销售类型', 0),
+  (11, 'MemberType', '会员类型', 0),
+  (12, 'ProviderType', '供应商类型', 1),
+  (13, 'Bank', '银行', 0),
+  (14, 'PayType', '付款方式', 0),
+  (15, 'CostType', '费用类型', 0);
+
+
+-- ---- common data that entering goods, bills and payments needs: DataType = stored kind name, FValue = the code the
+-- bills store (PayType 1 = cash, 2 = card as UCPaySaleOrderMoney takes them), FNo = number prefix (goods, suppliers)
+INSERT INTO CommonData (DataType, FValue, FNo, FName, NamePinYin, RIndex, IsDef, IsSystem, IsSystemText, IsLock, IsLockText, Remark,
+                        AddTime, AddUserID, AddUserName, UpdateTime, UpdateUserID, UpdateUserName, IsDel) VALUES
+  ('GoodsType', 1, '01', '默认类别', 'MRLB', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('Unit', 1, '', '个', 'G', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('Unit', 2, '', '件', 'J', 2, 0, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('Unit', 3, '', '箱', 'X', 3, 0, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('Quality', 1, '', '正品', 'ZP', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('Quality', 2, '', '次品', 'CP', 2, 0, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('PurchaseGoodsType', 1, '', '正常进货', 'ZCJH', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('SaleGoodsType', 1, '', '正常销售', 'ZCXS', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('MemberType', 1, '', '普通会员', 'PTHY', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('ProviderType', 1, '01', '默认类型', 'MRLX', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('PayType', 1, '', '现金', 'XJ', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('PayType', 2, '', '刷卡', 'SK', 2, 0, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('CostType', 1, '', '运费', 'YF', 1, 1, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0),
+  ('CostType', 2, '', '其他费用', 'QTFY', 2, 0, 0, '否', 0, '否', '', datetime('now', 'localtime'), 1, '管理员', datetime('now', 'localtime'), 1, '管理员', 0);
+
+
+-- ---- bill numbers (Sys_ItemsBLL.GetNewNo): a prefix for each table name and bill type the code numbers bills with, so that
+-- bills of different kinds in one table never share a number (bills and their lines are joined by FNo); FNo is the last
+-- number given (prefix + zeros: none yet), numbers are prefix + YYMMDD + 3 digits
+INSERT INTO Sys_Items (TableName, BillType, Prefix, YYYYMMDD, NumberLength, FNo, Remark) VALUES
+  ('DT_PurchaseOrder', 'PurchaseOrder', 'JH', 'YYMMDD', 3, 'JH000000000', '进货单'),
+  ('PurchaseOrder', 'PurchaseOrder', 'PD', 'YYMMDD', 3, 'PD000000000', '盘点单'),
+  ('PurchaseOrder', 'Change', 'ZC', 'YYMMDD', 3, 'ZC000000000', '转仓单'),
+  ('PurchaseOrder', 'Init', 'QC', 'YYMMDD', 3, 'QC000000000', '期初库存单'),
+  ('PurchaseOrder', 'PurchaseQualityChange', 'ZL', 'YYMMDD', 3, 'ZL000000000', '质量变更单'),
+  ('领用归还单', 'OperateRequstReturn', 'GS', 'YYMMDD', 3, 'GS000000000', '领用归还单'),
+  ('dt_InOutStock', 'PurchaseOrder', 'RK', 'YYMMDD', 3, 'RK000000000', '进货入库单'),
+  ('InOutStock', 'PurchaseOrder', 'JR', 'YYMMDD', 3, 'JR000000000', '进货入库单'),
+  ('Bill_OutStock', 'SaleOrder', 'CK', 'YYMMDD', 3, 'CK000000000', '销售出库单'),
+  ('InOutStock', 'SaleOrder', 'XC', 'YYMMDD', 3, 'XC000000000', '销售出库单'),
+  ('InOutStock', 'RequstOrder', 'LC', 'YYMMDD', 3, 'LC000000000', '领用出库单'),
+  ('InOutStock', 'PurchaseReturn', 'TC', 'YYMMDD', 3, 'TC000000000', '进货退货出库单'),
+  ('NGUStorageOutStockBill', 'PurchaseReturn', 'JC', 'YYMMDD', 3, 'JC000000000', '进货退货出库单'),
+  ('InOutStock', 'SaleReturn', 'TR', 'YYMMDD', 3, 'TR000000000', '销售退货入库单'),
+  ('InOutStockMain', 'OperateRequstReturn', 'GR', 'YYMMDD', 3, 'GR000000000', '领用归还入库单'),
+  ('InOutStock', 'OperateRequstReturn', 'GK', 'YYMMDD', 3, 'GK000000000', '领用归还入库单'),
+  ('SaleOrder', 'SaleOrder', 'XS', 'YYMMDD', 3, 'XS000000000', '销售单'),
+  ('NGUPurchasePurchaseOrderMaster', 'PurchaseReturn', 'JT', 'YYMMDD', 3, 'JT000000000', '进货退货单'),
+  ('SaleOrder', 'PurchaseReturn', 'TH', 'YYMMDD', 3, 'TH000000000', '进货退货单'),
+  ('SaleReturnOrder', NULL, 'XT', 'YYMMDD', 3, 'XT000000000', '销售退货单'),
+  ('SaleOrderReturn', NULL, 'ST', 'YYMMDD', 3, 'ST000000000', '销售退货单'),
+  ('MemberAccount', NULL, 'ZH', 'YYMMDD', 3, 'ZH000000000', '会员账款'),
+  ('T_MemberAccount', NULL, 'CZ', 'YYMMDD', 3, 'CZ000000000', '会员充值'),
+  ('Bztw_Membersaccount', NULL, 'PC', 'YYMMDD', 3, 'PC000000000', '批量充值'),
+  ('MemberPoint', NULL, 'JF', 'YYMMDD', 3, 'JF000000000', '会员积分'),
+  ('MemberPointSource', NULL, 'KF', 'YYMMDD', 3, 'KF000000000', '退货扣积分'),
+  ('PayPurchaseOrder', NULL, 'FY', 'YYMMDD', 3, 'FY000000000', '进货费用付款'),
+  ('T_PayPurchaseOrder', NULL, 'FK', 'YYMMDD', 3, 'FK000000000', '进货付款'),
+  ('十_付款', NULL, 'XK', 'YYMMDD', 3, 'XK000000000', '销售费用付款'),
+  ('PayablePurchase', NULL, 'PK', 'YYMMDD', 3, 'PK000000000', '付款单'),
+  ('PaySaleOrder', NULL, 'SK', 'YYMMDD', 3, 'SK000000000', '销售收款'),
+  ('ProviderAccount', NULL, 'GZ', 'YYMMDD', 3, 'GZ000000000', '供应商账款'),
+  ('NGUPurchaseProvidersAccount', NULL, 'GT', 'YYMMDD', 3, 'GT000000000', '进货退货账款'),
+  ('财务_供应商账款', NULL, 'TK', 'YYMMDD', 3, 'TK000000000', '退回货款'),
+  ('PurchaseCost', NULL, 'CF', 'YYMMDD', 3, 'CF000000000', '进货费用'),
+  ('十_销售费用', NULL, 'XF', 'YYMMDD', 3, 'XF000000000', '销售费用');
+
+
+-- ---- the menu (MainForm: left = FNo of 2 digits, middle = 4, right = 6; each row with a ClassName opens that form,
+-- Params is its constructor argument). The screens no other screen opens. Function_Type 2 = folder, 1 = window; IsMenu = the
+-- parent row's ID; IsShowDailog 0 = opened as a dialog, 1 = as a child window. ResolName = SystemConfig.ApplicationName and
+-- FullName 'Group>...>Screen' let ControlStyle find a form's own row (ModuleCode, ParentPathName).
+INSERT INTO Sys_MenuAndPermission (ID, FNo, FName, FullName, ClassName, Params, ResolName, HelpContant, Function_Type, IsMenu, IsShowDailog,
+                                   IsLock, IsDel, DebugOnly, RIndex) VALUES
+  (1, '01', '基础资料', '基础资料', '', '', 'PelsaLio', '', 2, 0, 1, 0, 0, 0, 1),
+  (2, '0101', '商品', '基础资料>商品', '', '', 'PelsaLio', '', 2, 1, 1, 0, 0, 0, 1),
+  (3, '010101', '商品资料', '基础资料>商品>商品资料', 'DRADELIN.Goods.List', '', 'PelsaLio', '', 1, 2, 1, 0, 0, 0, 1),
+  (4, '010102', '条码打印', '基础资料>商品>条码打印', 'DRADELIN.Barcode.List', '', 'PelsaLio', '', 1, 2, 1, 0, 0, 0, 2),
+  (5, '0102', '往来单位', '基础资料>往来单位', '', '', 'PelsaLio', '', 2, 1, 1, 0, 0, 0, 2),
+  (6, '010201', '供应商', '基础资料>往来单位>供应商', 'DRADELIN.Providers.List', '', 'PelsaLio', '', 1, 5, 1, 0, 0, 0, 1),
+  (7, '010202', '会员', '基础资料>往来单位>会员', 'DRADELIN.Member.List', '', 'PelsaLio', '', 1, 5, 1, 0, 0, 0, 2),
+  (8, '0103', '基础数据', '基础资料>基础数据', '', '', 'PelsaLio', '', 2, 1, 1, 0, 0, 0, 3),
+  (9, '010301', '商品类别', '基础资料>基础数据>商品类别', 'DRADELIN.CommonData.ModifyWithNo', 'GoodsType', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 1),
+  (10, '010302', '品牌', '基础资料>基础数据>品牌', 'DRADELIN.CommonData.Modify', 'Brand', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 2),
+  (11, '010303', '颜色', '基础资料>基础数据>颜色', 'DRADELIN.CommonData.Modify', 'Color', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 3),
+  (12, '010304', '系列', '基础资料>基础数据>系列', 'DRADELIN.CommonData.Modify', 'SerialNumber', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 4),
+  (13, '010305', '单位', '基础资料>基础数据>单位', 'DRADELIN.CommonData.Modify', 'Unit', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 5),
+  (14, '010306', '城市', '基础资料>基础数据>城市', 'DRADELIN.CommonData.Modify', 'Citys', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 6),
+  (15, '010307', '省份', '基础资料>基础数据>省份', 'DRADELIN.CommonData.Modify', 'Provinces', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 7),
+  (16, '010308', '商品质量', '基础资料>基础数据>商品质量', 'DRADELIN.CommonData.Modify', 'Quality', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 8),
+  (17, '010309', '进货类型', '基础资料>基础数据>进货类型', 'DRADELIN.CommonData.Modify', 'PurchaseGoodsType', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 9),
+  (18, '010310', '销售类型', '基础资料>基础数据>销售类型', 'DRADELIN.CommonData.Modify', 'SaleGoodsType', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 10),
+  (19, '010311', '会员类型', '基础资料>基础数据>会员类型', 'DRADELIN.CommonData.Modify', 'MemberType', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 11),
+  (20, '010312', '供应商类型', '基础资料>基础数据>供应商类型', 'DRADELIN.CommonData.ModifyWithNo', 'ProviderType', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 12),
+  (21, '010313', '银行', '基础资料>基础数据>银行', 'DRADELIN.CommonData.Modify', 'Bank', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 13),
+  (22, '010314', '付款方式', '基础资料>基础数据>付款方式', 'DRADELIN.CommonData.Modify', 'PayType', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 14),
+  (23, '010315', '费用类型', '基础资料>基础数据>费用类型', 'DRADELIN.CommonData.Modify', 'CostType', 'PelsaLio', '', 1, 8, 0, 0, 0, 0, 15),
+  (24, '0104', '人员', '基础资料>人员', '', '', 'PelsaLio', '', 2, 1, 1, 0, 0, 0, 4),
+  (25, '010401', '员工', '基础资料>人员>员工', 'DRADELIN.Person.List', '', 'PelsaLio', '', 1, 24, 1, 0, 0, 0, 1),
+  (26, '010402', '登录用户', '基础资料>人员>登录用户', 'DRADELIN.UserManager.List', '', 'PelsaLio', '', 1, 24, 1, 0, 0, 0, 2),
+  (27, '02', '进货管理', '进货管理', '', '', 'PelsaLio', '', 2, 0, 1, 0, 0, 0, 2),
+  (28, '0201', '进货', '进货管理>进货', '', '', 'PelsaLio', '', 2, 27, 1, 0, 0, 0, 1),
+  (29, '020101', '新建进货单', '进货管理>进货>新建进货单', 'DRADELIN.PurchaseOrder.Modify', '', 'PelsaLio', '', 1, 28, 1, 0, 0, 0, 1),
+  (30, '020102', '进货单', '进货管理>进货>进货单', 'DRADELIN.PurchaseOrder.List', '', 'PelsaLio', '', 1, 28, 1, 0, 0, 0, 2),
+  (31, '020103', '进货明细', '进货管理>进货>进货明细', 'DRADELIN.PurchaseOrder.DetailList', '', 'PelsaLio', '', 1, 28, 1, 0, 0, 0, 3),
+  (32, '020104', '在途预警', '进货管理>进货>在途预警', 'DRADELIN.PurchaseOrder.InRoadWarningList', '', 'PelsaLio', '', 1, 28, 1, 0, 0, 0, 4),
+  (33, '0202', '入库与退货', '进货管理>入库与退货', '', '', 'PelsaLio', '', 2, 27, 1, 0, 0, 0, 2),
+  (34, '020201', '入库单查询', '进货管理>入库与退货>入库单查询', 'DRADELIN.InOutStock.InStockList', '', 'PelsaLio', '', 1, 33, 1, 0, 0, 0, 1),
+  (35, '020202', '退货出库明细', '进货管理>入库与退货>退货出库明细', 'DRADELIN.InOutStock.PurchaseReturnOutDetailList', '', 'PelsaLio', '', 1, 33, 1, 0, 0, 0, 2),
+  (36, '0203', '供应商账款', '进货管理>供应商账款', '', '', 'PelsaLio', '', 2, 27, 1, 0, 0, 0, 3),
+  (37, '020301', '供应商账款', '进货管理>供应商账款>供应商账款', 'DRADELIN.Providers.AccountList', '', 'PelsaLio', '', 1, 36, 1, 0, 0, 0, 1),
+  (38, '03', '销售管理', '销售管理', '', '', 'PelsaLio', '', 2, 0, 1, 0, 0, 0, 3),
+  (39, '0301', '销售', '销售管理>销售', '', '', 'PelsaLio', '', 2, 38, 1, 0, 0, 0, 1),
+  (40, '030101', '销售开单', '销售管理>销售>销售开单', 'DRADELIN.SaleOrder.Modify', '', 'PelsaLio', '', 1, 39, 1, 0, 0, 0, 1),
+  (41, '030102', '销售单', '销售管理>销售>销售单', 'DRADELIN.SaleOrder.List', '', 'PelsaLio', '', 1, 39, 1, 0, 0, 0, 2),
+  (42, '030103', '销售明细', '销售管理>销售>销售明细', 'DRADELIN.SaleOrder.DetailList', '', 'PelsaLio', '', 1, 39, 1, 0, 0, 0, 3),
+  (43, '030104', '待结账销售单', '销售管理>销售>待结账销售单', 'DRADELIN.SaleOrder.SaleOrderForPayList', '', 'PelsaLio', '', 1, 39, 1, 0, 0, 0, 4),
+  (44, '0302', '会员账户', '销售管理>会员账户', '', '', 'PelsaLio', '', 2, 38, 1, 0, 0, 0, 2),
+  (45, '030201', '会员账户', '销售管理>会员账户>会员账户', 'DRADELIN.Member.AccountList', '', 'PelsaLio', '', 1, 44, 1, 0, 0, 0, 1),
+  (46, '030202', '批量充值', '销售管理>会员账户>批量充值', 'DRADELIN.Member.InMoneyBatchModify', '', 'PelsaLio', '', 1, 44, 1, 0, 0, 0, 2),
+  (47, '030203', '会员期初账款', '销售管理>会员账户>会员期初账款', 'DRADELIN.Member.InitAccountList', '', 'PelsaLio', '', 1, 44, 1, 0, 0, 0, 3),
+  (48, '030204', '会员积分', '销售管理>会员账户>会员积分', 'DRADELIN.Member.PointList', '', 'PelsaLio', '', 1, 44, 1, 0, 0, 0, 4),
+  (49, '030205', '积分规则', '销售管理>会员账户>积分规则', 'DRADELIN.Member.PointRule', '', 'PelsaLio', '', 1, 44, 0, 0, 0, 0, 5),
+  (50, '030206', '导入期初积分', '销售管理>会员账户>导入期初积分', 'DRADELIN.Member.InportInitPoint', '', 'PelsaLio', '', 1, 44, 0, 0, 0, 0, 6),
+  (51, '04', '库存管理', '库存管理', '', '', 'PelsaLio', '', 2, 0, 1, 0, 0, 0, 4),
+  (52, '0401', '领用', '库存管理>领用', '', '', 'PelsaLio', '', 2, 51, 1, 0, 0, 0, 1),
+  (53, '040101', '领用单', '库存管理>领用>领用单', 'DRADELIN.StockManage.OperateRequstList', '', 'PelsaLio', '', 1, 52, 1, 0, 0, 0, 1),
+  (54, '040102', '待出库领用单', '库存管理>领用>待出库领用单', 'DRADELIN.StockManage.OperateRequstList', '1', 'PelsaLio', '', 1, 52, 1, 0, 0, 0, 2),
+  (55, '040103', '领用出库单', '库存管理>领用>领用出库单', 'DRADELIN.InOutStock.OperateRequstOutList', '', 'PelsaLio', '', 1, 52, 1, 0, 0, 0, 3),
+  (56, '040104', '领用归还', '库存管理>领用>领用归还', 'DRADELIN.InOutStock.OperateRequstOutList', '1', 'PelsaLio', '', 1, 52, 1, 0, 0, 0, 4),
+  (57, '040105', '领用归还单', '库存管理>领用>领用归还单', 'DRADELIN.StockManage.OperateRequstReturnList', '', 'PelsaLio', '', 1, 52, 1, 0, 0, 0, 5),
+  (58, '040106', '待入库归还单', '库存管理>领用>待入库归还单', 'DRADELIN.StockManage.OperateRequstReturnList', '1', 'PelsaLio', '', 1, 52, 1, 0, 0, 0, 6),
+  (59, '0402', '库存查询', '库存管理>库存查询', '', '', 'PelsaLio', '', 2, 51, 1, 0, 0, 0, 2),
+  (60, '040201', '即时库存', '库存管理>库存查询>即时库存', 'DRADELIN.Goods.ImmediateStock', '', 'PelsaLio', '', 1, 59, 1, 0, 0, 0, 1),
+  (61, '040202', '历史库存', '库存管理>库存查询>历史库存', 'DRADELIN.Goods.StockQuery', '', 'PelsaLio', '', 1, 59, 1, 0, 0, 0, 2),
+  (62, '040203', '滞销商品', '库存管理>库存查询>滞销商品', 'DRADELIN.Goods.SluggishStockQuery', '', 'PelsaLio', '', 1, 59, 1, 0, 0, 0, 3),
+  (63, '040204', '库存上限预警', '库存管理>库存查询>库存上限预警', 'DRADELIN.StockManage.HighStockWarning', '', 'PelsaLio', '', 1, 59, 1, 0, 0, 0, 4),
+  (64, '040205', '库存下限预警', '库存管理>库存查询>库存下限预警', 'DRADELIN.StockManage.LowStockWarning', '', 'PelsaLio', '', 1, 59, 1, 0, 0, 0, 5),
+  (65, '05', '统计报表', '统计报表', '', '', 'PelsaLio', '', 2, 0, 1, 0, 0, 0, 5),
+  (66, '0501', '销售报表', '统计报表>销售报表', '', '', 'PelsaLio', '', 2, 65, 1, 0, 0, 0, 1),
+  (67, '050101', '销售收入', '统计报表>销售报表>销售收入', 'DRADELIN.SaleOrder.SaleIncomeReport', '', 'PelsaLio', '', 1, 66, 1, 0, 0, 0, 1),
+  (68, '050102', '商品利润', '统计报表>销售报表>商品利润', 'DRADELIN.SaleOrder.GoodsProfitReport', '', 'PelsaLio', '', 1, 66, 1, 0, 0, 0, 2),
+  (69, '050103', '商品利润明细', '统计报表>销售报表>商品利润明细', 'DRADELIN.SaleOrder.GoodsProfitList', '', 'PelsaLio', '', 1, 66, 1, 0, 0, 0, 3),
+  (70, '050104', '销售员业绩', '统计报表>销售报表>销售员业绩', 'DRADELIN.SaleOrder.SalerReport', '', 'PelsaLio', '', 1, 66, 1, 0, 0, 0, 4),
+  (71, '0502', '会员报表', '统计报表>会员报表', '', '', 'PelsaLio', '', 2, 65, 1, 0, 0, 0, 2),
+  (72, '050201', '会员消费', '统计报表>会员报表>会员消费', 'DRADELIN.Member.CostReport', '', 'PelsaLio', '', 1, 71, 1, 0, 0, 0, 1),
+  (73, '050202', '会员数量', '统计报表>会员报表>会员数量', 'DRADELIN.Member.CountReport', '', 'PelsaLio', '', 1, 71, 1, 0, 0, 0, 2),
+  (74, '0503', '进货报表', '统计报表>进货报表', '', '', 'PelsaLio', '', 2, 65, 1, 0, 0, 0, 3),
+  (75, '050301', '进货支出', '统计报表>进货报表>进货支出', 'DRADELIN.PurchaseOrder.PayMoneyReport', '', 'PelsaLio', '', 1, 74, 1, 0, 0, 0, 1),
+  (76, '06', '系统设置', '系统设置', '', '', 'PelsaLio', '', 2, 0, 1, 0, 0, 0, 6),
+  (77, '0601', '系统', '系统设置>系统', '', '', 'PelsaLio', '', 2, 76, 1, 0, 0, 0, 1),
+  (78, '060101', '数据库设置', '系统设置>系统>数据库设置', 'DRADELIN.SystemSet.DataBaseSetting', '', 'PelsaLio', '', 1, 77, 0, 0, 0, 0, 1),
+  (79, '060102', '清除单据', '系统设置>系统>清除单据', 'DRADELIN.SystemSet.ClearBills', '', 'PelsaLio', '', 1, 77, 0, 0, 0, 0, 2),
+  (80, '060103', '设置中心', '系统设置>系统>设置中心', 'DRADELIN.SystemSet.HotKeySetting', '', 'PelsaLio', '', 1, 77, 0, 0, 0, 0, 3),
+  (81, '060104', '联系我们', '系统设置>系统>联系我们', 'DRADELIN.SystemSet.ContactUs', '', 'PelsaLio', '', 1, 77, 0, 0, 0, 0, 4);
 
 
 COMMIT;
