@@ -9,7 +9,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbCommand : IDisposable
+    public sealed class OleDbCommand
     {
         public OleDbCommand() : this("", null)
         {
@@ -78,10 +78,6 @@ namespace System.Data.OleDb
             DataTable dt = new DataTable();
             Fill(dt);
             return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
-        }
-
-        public void Dispose()
-        {
         }
 
         /// <summary>Runs the query and adds its columns and rows to the table.</summary>

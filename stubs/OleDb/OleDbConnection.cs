@@ -10,18 +10,12 @@ namespace System.Data.OleDb
     public sealed class OleDbConnection : IDisposable
     {
         private const string PasswordTable = "MSysDatabasePassword";
-        private string _connectionString;
+        private readonly string _connectionString;
         internal SqliteConnection Sqlite;
 
         public OleDbConnection(string connectionString)
         {
             _connectionString = connectionString;
-        }
-
-        public string ConnectionString
-        {
-            get { return _connectionString; }
-            set { _connectionString = value; }
         }
 
         public ConnectionState State

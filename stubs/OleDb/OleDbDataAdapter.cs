@@ -6,19 +6,19 @@ namespace System.Data.OleDb
     {
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
         {
-            SelectCommand = new OleDbCommand(selectCommandText, selectConnection);
+            _selectCommand = new OleDbCommand(selectCommandText, selectConnection);
         }
 
-        public OleDbCommand SelectCommand { get; set; }
+        private readonly OleDbCommand _selectCommand;
 
         public int Fill(DataTable dataTable)
         {
-            OleDbConnection conn = SelectCommand.Connection;
+            OleDbConnection conn = _selectCommand.Connection;
             bool open = conn.State == ConnectionState.Open;
             if (!open) conn.Open();
             try
             {
-                return SelectCommand.Fill(dataTable);
+                return _selectCommand.Fill(dataTable);
             }
             finally
             {

@@ -3,7 +3,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbTransaction : IDisposable
+    public sealed class OleDbTransaction
     {
         internal readonly SqliteTransaction Sqlite;
 
@@ -20,11 +20,6 @@ namespace System.Data.OleDb
         public void Rollback()
         {
             Sqlite.Rollback();
-        }
-
-        public void Dispose()
-        {
-            Sqlite.Dispose();
         }
     }
 }
