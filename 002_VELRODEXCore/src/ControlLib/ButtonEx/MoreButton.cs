@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace VELRODEX.Core.ControlLib.ButtonEx
 {
-    public class MoreButton : PictureBox
+    public class MoreButton : System.Windows.Forms.PictureBox
     {
         public MoreButton()
         {

@@ -1359,6 +1359,7 @@ namespace VELRODEX.Core.ControlLib.DgvEx
         /// </summary>
         public SelectDataSQL SelectDataSQL
         {
+            get { return _selectDataSQL; }
             set
             {               
                 _selectDataSQL = value;

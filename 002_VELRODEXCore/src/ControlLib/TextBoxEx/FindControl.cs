@@ -334,7 +334,7 @@ namespace VELRODEX.Core.ControlLib.TextBoxEx
             this.tFind.AllowNull = true;
             this.tFind.BackColor = System.Drawing.Color.White;
             this.tFind.ChageEnterToTab = false;
-            this.tFind.DataType = VELRODEX.Core.ControlLib.TextBoxEx.TextType.All;
+            this.tFind.DataType = VELRODEX.Core.TextType.All;
             this.tFind.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tFind.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tFind.ForeColor = System.Drawing.Color.Black;

@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+
+namespace VELRODEX.Core.ControlLib.DgvEx
+{
+    /// <summary>
+    /// CalendarColumn的单元格，用CalendarEditingControl编辑
+    /// </summary>
+    public class CalendarCell : DataGridViewTextBoxCell
+    {
+        public CalendarCell()
+            : base()
+        {
+        }
+
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            CalendarEditingControl ctl = this.DataGridView.EditingControl as CalendarEditingControl;
+            // 空值或不是日期时从今天开始选
+            ctl.Value = DataManager.ShortDate(Convert.ToString(this.Value));
+        }
+
+        public override Type EditType
+        {
+            get { return typeof(CalendarEditingControl); }
+        }
+
+        public override Type ValueType
+        {
+            get { return typeof(string); }
+        }
+
+        public override object DefaultNewRowValue
+        {
+            get { return ""; }
+        }
+    }
+}
