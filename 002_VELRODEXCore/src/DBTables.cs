@@ -196,6 +196,8 @@ namespace VELRODEX.Core
         V_SaleCost,
         V_ProviderAccount,
         V_GoodsInOutStockDetail,
-        SaleReturnIn
+        SaleReturnIn,
+        Sys_DefaultObject,
+        CommonDataType
     }
 }
