@@ -27,6 +27,11 @@ namespace DRADELIN.SaleOrder
 
         protected override void InitUI()
         {
+            if (_saleOrderModel == null)
+            {
+                NoDataAndClose();
+                return;
+            }
             labAddDate.Text = BossDateTime.Today;
             labAddPsn.Text = GlobalData.LoginUser.PsnName;
             cbPayType.DataBindWithValueAndFNameNoDefault(new CommonDataBLL(CommonDataTypes.PayMoneyType).GetDataWithOutLock());
@@ -42,21 +47,12 @@ namespace DRADELIN.SaleOrder
 
         private void PayMoneyModify_Load(object sender, EventArgs e)
         {
-            if (_saleOrderModel == null)
-            {
-                NoDataAndClose();
-                return;
-            }
             ControlStyle cs = new ControlStyle(this);
             cs.SetStyle();
         }
 
         protected override void ShowInfo()
         {
-            if (_saleOrderModel == null)
-            {
-                return;
-            }
             labSaleOrderNo.Text = _saleOrderModel.FNo;
             labMember.Text = _saleOrderModel.MemberNo + " " + _saleOrderModel.MemberName;
             labFinalMoney.Text = _saleOrderModel.FinalMoney.ToString();
