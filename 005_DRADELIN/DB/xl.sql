@@ -1612,7 +1612,8 @@ SELECT i.ID, i.FNo, i.SourceBillDetailID, i.SourceBillDetailNo, i.InOutType, i.B
        d.Materials, d.FVersion, d.ColorID, d.ColorName, d.BrandID, d.BrandName, d.UnitID, d.UnitName, d.OriginID,
        d.OriginName, d.PurchaseGoodsTypeID, d.PurchaseGoodsTypeText, d.Quantity AS PurchaseOrderDetailQuantity,
        d.MoneyAmount AS PurchaseOrderDetailMoneyAmount, d.PlanArriveDate
-FROM InOutStockDetail i INNER JOIN PurchaseOrderDetail d ON d.ID = i.SourceBillDetailID;
+FROM InOutStockDetail i INNER JOIN PurchaseOrderDetail d ON d.ID = i.SourceBillDetailID
+WHERE i.AddOrMinus = 1;
 
 -- purchase in-stock lines with their bill and purchase order
 CREATE VIEW VV_PurchaseInStockDetail AS
@@ -3120,6 +3121,26 @@ INSERT INTO Sys_Items (TableName, BillType, Prefix, YYYYMMDD, NumberLength, FNo,
   ('财务_供应商账款', NULL, 'TK', 'YYMMDD', 3, 'TK000000000', '退回货款'),
   ('PurchaseCost', NULL, 'CF', 'YYMMDD', 3, 'CF000000000', '进货费用'),
   ('十_销售费用', NULL, 'XF', 'YYMMDD', 3, 'XF000000000', '销售费用');
+
+
+-- ---- names the bills copy, renewed when a member, supplier or warehouse is changed (Sys_RedundancyFieldBLL.RedundancyDataUpdate runs
+-- update <PurposeTable>,<SourceTable> set <SetFields> where <SourceTable>.ID=<id> and <JoinOn>; {0} = SourceTable, {1} = PurposeTable).
+-- SaleOrder keeps purchase returns with the supplier as member, PurchaseOrder other bills with other things in ProviderID.
+INSERT INTO Sys_RedundancyField (SourceTable, PurposeTable, SetFields, JoinOn, PurposeTableHaveIsDel) VALUES
+  ('Members', 'MemberAccount', '{1}.MemberNo={0}.FNo,{1}.MemberName={0}.FName,{1}.MemberTypeID={0}.MemberTypeID,{1}.MemberTypeName={0}.MemberTypeName', '{1}.MemberID={0}.ID', 1),
+  ('Members', 'MemberPoint', '{1}.MemberNo={0}.FNo,{1}.MemberName={0}.FName,{1}.MemberTypeID={0}.MemberTypeID,{1}.MemberTypeName={0}.MemberTypeName', '{1}.MemberID={0}.ID', 1),
+  ('Members', 'SaleOrder', '{1}.MemberNo={0}.FNo,{1}.MemberName={0}.FName,{1}.MemberTypeID={0}.MemberTypeID,{1}.MemberTypeName={0}.MemberTypeName', '{1}.MemberID={0}.ID and {1}.BillType<>''PurchaseReturn''', 1),
+  ('Members', 'PaySaleOrder', '{1}.MemberNo={0}.FNo,{1}.MemberName={0}.FName,{1}.MemberTypeID={0}.MemberTypeID,{1}.MemberTypeName={0}.MemberTypeName', '{1}.MemberID={0}.ID', 1),
+  ('Members', 'SaleOrderReturn', '{1}.MemberNo={0}.FNo,{1}.MemberName={0}.FName', '{1}.MemberID={0}.ID', 1),
+  ('Provider', 'ProviderAccount', '{1}.ProviderNo={0}.FNo,{1}.ProviderName={0}.FName,{1}.ProviderTypeID={0}.ProviderTypeID,{1}.ProviderTypeText={0}.ProviderTypeName', '{1}.ProviderID={0}.ID', 1),
+  ('Provider', 'PurchaseOrder', '{1}.ProviderName={0}.FName', '{1}.ProviderID={0}.ID and {1}.BillType=''PurchaseOrder''', 1),
+  ('Provider', 'PurchaseCost', '{1}.ProviderName={0}.FName', '{1}.ProviderID={0}.ID', 1),
+  ('Provider', 'PayPurchaseOrder', '{1}.ProviderName={0}.FName', '{1}.ProviderID={0}.ID', 1),
+  ('Provider', 'SaleOrder', '{1}.MemberNo={0}.FNo,{1}.MemberName={0}.FName', '{1}.MemberID={0}.ID and {1}.BillType=''PurchaseReturn''', 1),
+  ('Stock', 'InOutStock', '{1}.StockName={0}.FName', '{1}.StockID={0}.ID', 1),
+  ('Stock', 'InOutStockDetail', '{1}.StockName={0}.FName', '{1}.StockID={0}.ID', 1),
+  ('Stock', 'ImmediateStock', '{1}.StockName={0}.FName', '{1}.StockID={0}.ID', 0),
+  ('Stock', 'SaleOrderDetail', '{1}.StockName={0}.FName', '{1}.StockID={0}.ID', 1);
 
 
 -- ---- the menu (MainForm: left = FNo of 2 digits, middle = 4, right = 6; each row with a ClassName opens that form,
