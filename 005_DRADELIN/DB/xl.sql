@@ -1191,7 +1191,7 @@ SELECT o.ID, o.SourceBillID, o.FNo, o.ActDate, o.ActPsnID, o.ActPsnName, o.Provi
        o.ContactType AS OutStockDate, o.DeliveryType AS RequstNo, o.DeliveryAddress AS RequstID
 FROM PurchaseOrder o;
 
--- lines of the PurchaseOrder table; OrderID, ActDate, ProviderID, ProviderName (not in the Model) for the grid of PurchaseOrder.DetailList
+-- lines of the PurchaseOrder table; with the order columns (not in the Model) that the grid and query panel of PurchaseOrder.DetailList use
 CREATE VIEW V_PurchaseOrderDetail AS
 SELECT d.ID, d.FNo, d.SourceBillDetailID, d.BillType, d.GoodsTypeID, d.GoodsTypeName, d.GoodsID, d.GoodsNo,
        d.GoodsName, d.FModel, d.Specifications, d.ItemNo, d.Barcode, d.SerialNumberID, d.SerialNumberName,
@@ -1199,7 +1199,8 @@ SELECT d.ID, d.FNo, d.SourceBillDetailID, d.BillType, d.GoodsTypeID, d.GoodsType
        d.OriginName, d.PurchaseGoodsTypeID, d.PurchaseGoodsTypeText, d.BuyInReferPrice, d.SinglePrice, d.Quantity,
        d.MoneyAmount, d.InStockQuantity, d.HighPrice, d.LowPrice, d.NewPrice, d.PlanArriveDate, d.Remark,
        d.InStockProcess, d.InStockProcessText, d.IsDel, ifnull(o.ID, 0) AS OrderID, o.ActDate,
-       ifnull(o.ProviderID, 0) AS ProviderID, o.ProviderName
+       ifnull(o.ProviderID, 0) AS ProviderID, o.ProviderName, ifnull(o.ActPsnID, 0) AS ActPsnID,
+       ifnull(o.PayTypeID, 0) AS PayTypeID, o.AddTime, ifnull(o.InStockProcess, 0) AS OrderInStockProcess
 FROM PurchaseOrderDetail d LEFT JOIN PurchaseOrder o ON o.FNo = d.FNo AND o.BillType = d.BillType;
 
 -- purchase lines
@@ -2814,8 +2815,6 @@ CREATE VIEW [B_SaleOutView] AS SELECT * FROM V_SaleOutStock;
 
 CREATE VIEW [BOSS_XL_DTL_Sale] AS SELECT * FROM VV_SaleOrderDetail;
 
-CREATE VIEW [ChangeStock] AS SELECT * FROM V_ChangeStock;
-
 CREATE VIEW [Member_VW_CPoints] AS SELECT * FROM V_Members;
 
 CREATE VIEW [OperateRequst] AS SELECT * FROM V_OperateRequst;
@@ -2873,6 +2872,9 @@ CREATE VIEW [vSaleOrder] AS SELECT * FROM V_SaleOrder;
 CREATE VIEW [XL_VIEW_SALECOST_PAY] AS SELECT * FROM VV_PaySaleCostDetail;
 
 CREATE VIEW [领用归还单] AS SELECT * FROM V_OperateRequstReturn;
+
+-- transfers (ChangeStockList also filters on AddDate)
+CREATE VIEW ChangeStock AS SELECT *, AddTime AS AddDate FROM V_ChangeStock;
 
 -- sale out-stock lines with their bill id (SaleOutDetailList opens the bill of a line)
 CREATE VIEW [销售出库明细表] AS
