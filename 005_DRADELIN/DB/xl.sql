@@ -3,7 +3,7 @@
 --
 -- Tables: one per Model class of 003_VELRODEXModel, columns from the Model. ID is the AutoNumber key
 -- (the three *DataType/*Type account tables are keyed on FValue). int -> INT, decimal/double -> DOUBLE
--- (callers cast sums to double), string -> TEXT, BossDateTime -> TEXT 'yyyy-MM-dd HH:mm:ss'. Numbers
+-- (callers cast sums to double), string -> TEXT, BossDateTime -> DATETIME (stored as text 'yyyy-MM-dd HH:mm:ss', read back as DateTime). Numbers
 -- default to 0: the INSERT builders leave unset numbers out and the readers convert them without DBNull
 -- checks; IsDel is the soft delete (0/1).
 -- Views: one per view Model (V_, VV_, VA_, VM_) with that Model's columns, then the other names the
@@ -17,7 +17,7 @@ BEGIN TRANSACTION;
 
 CREATE TABLE BarcodeSet (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   Backcolor TEXT,
@@ -39,14 +39,14 @@ CREATE TABLE BarcodeSet (
   RowCount INT DEFAULT 0,
   SaveDefName TEXT,
   TopMargin INT DEFAULT 0,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
 
 CREATE TABLE CommonData (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   DataType TEXT,
@@ -62,7 +62,7 @@ CREATE TABLE CommonData (
   NamePinYin TEXT,
   Remark TEXT,
   RIndex INT DEFAULT 0,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -77,7 +77,7 @@ CREATE TABLE CommonDataType (
 
 CREATE TABLE F_Communion (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BankOrCash INT DEFAULT 0,
@@ -89,17 +89,17 @@ CREATE TABLE F_Communion (
   IsLockText TEXT,
   IsSystem INT DEFAULT 0,
   Remark TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
 
 CREATE TABLE F_DailyBill (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActMoney DOUBLE DEFAULT 0,
   AddOrMinus INT DEFAULT 0,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BillID INT DEFAULT 0,
@@ -108,7 +108,7 @@ CREATE TABLE F_DailyBill (
   IsDel INT DEFAULT 0,
   IsInit INT DEFAULT 0,
   Remark TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -116,22 +116,22 @@ CREATE TABLE F_DailyBill (
 CREATE TABLE F_GoodsDiscount (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   ActMoney DOUBLE DEFAULT 0,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
-  EDate TEXT,
+  EDate DATETIME,
   GoodsID INT DEFAULT 0,
   IsDel INT DEFAULT 0,
   Remark TEXT,
-  SDate TEXT,
-  UpdateTime TEXT,
+  SDate DATETIME,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
 
 CREATE TABLE Goods (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   Barcode TEXT,
@@ -175,7 +175,7 @@ CREATE TABLE Goods (
   Unit2Name TEXT,
   UnitID INT DEFAULT 0,
   UnitName TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -185,7 +185,7 @@ CREATE TABLE ImmediateStock (
   BalancePrice DOUBLE DEFAULT 0,
   GoodsID INT DEFAULT 0,
   HighPrice DOUBLE DEFAULT 0,
-  InitStockDate TEXT,
+  InitStockDate DATETIME,
   LowPrice DOUBLE DEFAULT 0,
   NewPrice DOUBLE DEFAULT 0,
   PriceAmount DOUBLE DEFAULT 0,
@@ -198,10 +198,10 @@ CREATE TABLE ImmediateStock (
 
 CREATE TABLE InOutStock (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BillType TEXT,
@@ -217,7 +217,7 @@ CREATE TABLE InOutStock (
   SourceBillNo TEXT,
   StockID INT DEFAULT 0,
   StockName TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -233,11 +233,11 @@ CREATE TABLE InOutStockBillType (
 
 CREATE TABLE InOutStockDetail (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
   AddOrMinus INT DEFAULT 0,
-  AddTime TEXT,
+  AddTime DATETIME,
   BillType TEXT,
   FNo TEXT,
   GoodsID INT DEFAULT 0,
@@ -322,7 +322,7 @@ CREATE TABLE InportGoodsTempTable (
 CREATE TABLE InportMembersTempTable (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   Address TEXT,
-  Birthday TEXT,
+  Birthday DATETIME,
   CAccountMoney DOUBLE DEFAULT 0,
   CPoints DOUBLE DEFAULT 0,
   DriverCard TEXT,
@@ -331,13 +331,13 @@ CREATE TABLE InportMembersTempTable (
   IDCard TEXT,
   IsLock INT DEFAULT 0,
   IsLockText TEXT,
-  MaturityDate TEXT,
+  MaturityDate DATETIME,
   MemberID INT DEFAULT 0,
   MemberTypeID INT DEFAULT 0,
   MemberTypeName TEXT,
   Phone TEXT,
   PicturePath TEXT,
-  RegisteDate TEXT,
+  RegisteDate DATETIME,
   Remark TEXT,
   Sex INT DEFAULT 0,
   SexText TEXT,
@@ -358,7 +358,7 @@ CREATE TABLE InportProvidersTempTable (
   FName TEXT,
   FNo TEXT,
   InitMoney DOUBLE DEFAULT 0,
-  InitMoneyDate TEXT,
+  InitMoneyDate DATETIME,
   IsLock INT DEFAULT 0,
   IsLockText TEXT,
   Phone TEXT,
@@ -386,11 +386,11 @@ CREATE TABLE MemberAccount (
   MoneyAmount DOUBLE DEFAULT 0,
   AddMoney DOUBLE DEFAULT 0,
   MinusMoney DOUBLE DEFAULT 0,
-  ActDate TEXT,
-  AddTime TEXT,
+  ActDate DATETIME,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT,
   IsDel INT DEFAULT 0,
@@ -421,11 +421,11 @@ CREATE TABLE MemberPoint (
   ActPoints DOUBLE DEFAULT 0,
   AddPoints DOUBLE DEFAULT 0,
   MinusPoints DOUBLE DEFAULT 0,
-  ActDate TEXT,
-  AddTime TEXT,
+  ActDate DATETIME,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT,
   IsDel INT DEFAULT 0,
@@ -451,13 +451,13 @@ CREATE TABLE Members (
   DriverCard TEXT,
   Sex INT DEFAULT 0,
   SexText TEXT,
-  Birthday TEXT,
+  Birthday DATETIME,
   IDCard TEXT,
   Phone TEXT,
   Tel TEXT,
   Address TEXT,
-  RegisteDate TEXT,
-  MaturityDate TEXT,
+  RegisteDate DATETIME,
+  MaturityDate DATETIME,
   PictureID INT DEFAULT 0,
   PicturePath TEXT,
   CAccountMoney DOUBLE DEFAULT 0,
@@ -474,10 +474,10 @@ CREATE TABLE Members (
   OtherOutAccountMoneyAmount DOUBLE DEFAULT 0,
   BackInStockMoneyAmount DOUBLE DEFAULT 0,
   OutStockMoneyAmount DOUBLE DEFAULT 0,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT,
   IsDel INT DEFAULT 0,
@@ -486,11 +486,11 @@ CREATE TABLE Members (
 
 CREATE TABLE PayPurchaseOrder (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActMoneyAmount DOUBLE DEFAULT 0,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BillType TEXT,
@@ -501,7 +501,7 @@ CREATE TABLE PayPurchaseOrder (
   ProviderID INT DEFAULT 0,
   ProviderName TEXT,
   Remark TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -524,11 +524,11 @@ CREATE TABLE PaySaleOrder (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   AccountMinus DOUBLE DEFAULT 0,
   AccountMoney DOUBLE DEFAULT 0,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActPoints DOUBLE DEFAULT 0,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   ColMoney DOUBLE DEFAULT 0,
@@ -545,7 +545,7 @@ CREATE TABLE PaySaleOrder (
   PointsAmount DOUBLE DEFAULT 0,
   Remark TEXT,
   SourceBillID INT DEFAULT 0,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -562,7 +562,7 @@ CREATE TABLE PaySaleOrderDetail (
 
 CREATE TABLE Picture (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   IsDel INT DEFAULT 0,
@@ -570,19 +570,19 @@ CREATE TABLE Picture (
   PicturePath TEXT,
   Remark TEXT,
   SizeMode TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
 
 CREATE TABLE ProviderAccount (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActMoney DOUBLE DEFAULT 0,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
   AddMoney DOUBLE DEFAULT 0,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BankAccount TEXT,
@@ -603,7 +603,7 @@ CREATE TABLE ProviderAccount (
   Remark TEXT,
   SourceBillID INT DEFAULT 0,
   SourceBillNo TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -619,7 +619,7 @@ CREATE TABLE Providers (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   AccountMoney DOUBLE DEFAULT 0,
   Address TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BankAccount TEXT,
@@ -654,7 +654,7 @@ CREATE TABLE Providers (
   RIndex INT DEFAULT 0,
   SaleCostMoneyAmount DOUBLE DEFAULT 0,
   Tel TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -663,10 +663,10 @@ CREATE TABLE Psn (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   RIndex INT DEFAULT 0,  -- not in PsnModel: Person.List orders employees through it (SeedMember, PublicMethods.MoveDataIndex)
   Address TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
-  Birthday TEXT,
+  Birthday DATETIME,
   DriverCard TEXT,
   FName TEXT,
   FNo TEXT,
@@ -675,27 +675,27 @@ CREATE TABLE Psn (
   IsLock INT DEFAULT 0,
   IsLockText TEXT,
   IsSystem INT DEFAULT 0,
-  MaturityDate TEXT,
+  MaturityDate DATETIME,
   NamePinYin TEXT,
   Phone TEXT,
   PictureID INT DEFAULT 0,
-  RegisteDate TEXT,
+  RegisteDate DATETIME,
   Remark TEXT,
   Sex INT DEFAULT 0,
   SexText TEXT,
   Tel TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
 
 CREATE TABLE PurchaseCost (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActMoney DOUBLE DEFAULT 0,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BillType TEXT,
@@ -711,17 +711,17 @@ CREATE TABLE PurchaseCost (
   PurchaseOrderID INT DEFAULT 0,
   PurchaseOrderNo TEXT,
   Remark TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
 
 CREATE TABLE PurchaseOrder (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BillType TEXT,
@@ -747,7 +747,7 @@ CREATE TABLE PurchaseOrder (
   Remark TEXT,
   SourceBillID INT DEFAULT 0,
   TotalMoney DOUBLE DEFAULT 0,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -781,7 +781,7 @@ CREATE TABLE PurchaseOrderDetail (
   NewPrice DOUBLE DEFAULT 0,
   OriginID INT DEFAULT 0,
   OriginName TEXT,
-  PlanArriveDate TEXT,
+  PlanArriveDate DATETIME,
   PurchaseGoodsTypeID INT DEFAULT 0,
   PurchaseGoodsTypeText TEXT,
   Quantity DOUBLE DEFAULT 0,
@@ -797,10 +797,10 @@ CREATE TABLE PurchaseOrderDetail (
 
 CREATE TABLE SaleOrder (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BillType TEXT,
@@ -826,7 +826,7 @@ CREATE TABLE SaleOrder (
   Remark TEXT,
   SaleCostMoney DOUBLE DEFAULT 0,
   SourceBillID INT DEFAULT 0,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -878,10 +878,10 @@ CREATE TABLE SaleOrderDetail (
 
 CREATE TABLE SaleOrderReturn (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  ActDate TEXT,
+  ActDate DATETIME,
   ActPsnID INT DEFAULT 0,
   ActPsnName TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   FNo TEXT,
@@ -899,7 +899,7 @@ CREATE TABLE SaleOrderReturn (
   ReturnCash DOUBLE DEFAULT 0,
   ReturnInAccountMoney DOUBLE DEFAULT 0,
   ReturnMoney DOUBLE DEFAULT 0,
-  SaleOrderActDate TEXT,
+  SaleOrderActDate DATETIME,
   SaleOrderActPoints DOUBLE DEFAULT 0,
   SaleOrderActPsnID INT DEFAULT 0,
   SaleOrderActPsnName TEXT,
@@ -908,7 +908,7 @@ CREATE TABLE SaleOrderReturn (
   SaleOutStockID INT DEFAULT 0,
   SaleOutStockNo TEXT,
   ShouldReturnMoney DOUBLE DEFAULT 0,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -932,7 +932,7 @@ CREATE TABLE SaleOrderReturnDetail (
 CREATE TABLE Stock (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   Address TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   FName TEXT,
@@ -946,7 +946,7 @@ CREATE TABLE Stock (
   Remark TEXT,
   RIndex INT DEFAULT 0,
   Tel TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -1011,9 +1011,9 @@ CREATE TABLE Sys_Setting (
 
 CREATE TABLE Sys_ShopInfo (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddDate TEXT,
+  AddDate DATETIME,
   Address TEXT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BankName TEXT,
@@ -1026,7 +1026,7 @@ CREATE TABLE Sys_ShopInfo (
 
 CREATE TABLE Sys_ShowColumn (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   ClassFullName TEXT,
@@ -1039,14 +1039,14 @@ CREATE TABLE Sys_ShowColumn (
 
 CREATE TABLE Sys_Users (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime TEXT,
+  AddTime DATETIME,
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   IsDel INT DEFAULT 0,
   IsLock INT DEFAULT 0,
   IsLockText TEXT,
   IsSystem INT DEFAULT 0,
-  LastLoginTime TEXT,
+  LastLoginTime DATETIME,
   LoginCount INT DEFAULT 0,
   LoginName TEXT,
   PsnID INT DEFAULT 0,
@@ -1054,7 +1054,7 @@ CREATE TABLE Sys_Users (
   PsnNo TEXT,
   Pwd TEXT,
   Remark TEXT,
-  UpdateTime TEXT,
+  UpdateTime DATETIME,
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
