@@ -29,8 +29,7 @@ namespace VELRODEX.Core
             if (_waitForm == null || _waitForm.IsDisposed)
             {
                 _waitForm = new Form();
-                _waitForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-                _waitForm.ControlBox = false;
+                _waitForm.FormBorderStyle = FormBorderStyle.None;
                 _waitForm.ShowInTaskbar = false;
                 _waitForm.TopMost = true;
                 _waitForm.StartPosition = FormStartPosition.CenterScreen;
@@ -38,12 +37,15 @@ namespace VELRODEX.Core
                 _labText = new Label();
                 _labText.Dock = DockStyle.Fill;
                 _labText.TextAlign = ContentAlignment.MiddleCenter;
+                _labText.BorderStyle = BorderStyle.FixedSingle;
+                _labText.BackColor = SystemColors.Info;
                 _waitForm.Controls.Add(_labText);
             }
             _labText.Text = text;
             _waitForm.Show();
             _waitForm.BringToFront();
-            _waitForm.Refresh();
+            // 调用者随即在界面线程上做耗时的事，先让窗口显示出来
+            Application.DoEvents();
             Cursor.Current = Cursors.WaitCursor;
         }
 

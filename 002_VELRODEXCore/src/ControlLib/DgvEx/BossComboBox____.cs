@@ -19,7 +19,12 @@ namespace VELRODEX.Core.ControlLib.DgvEx
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell would replace the editing control with its own text
+            // box; there the grid has already put this cell's editing control in place.
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            }
 
             // The column's combo box holds the list of choices; the editing control is shared by
             // the grid, so it is refilled each time editing starts.
