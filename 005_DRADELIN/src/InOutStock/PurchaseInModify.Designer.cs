@@ -63,7 +63,7 @@ namespace DRADELIN.InOutStock
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.tRemark = new VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridViewForModify();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -861,7 +861,7 @@ namespace DRADELIN.InOutStock
         private System.Windows.Forms.GroupBox groupBox1;
         private VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox tRemark;
         private System.Windows.Forms.Panel panel2;
-        private DRADELIN.ControlLib.BossGridViewForModify dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridViewForModify dgvList;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cGoodsNo;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cGoodsName;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cBrandName;

@@ -76,7 +76,7 @@ namespace DRADELIN.PurchaseOrder
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.tRemark = new VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.dgvList = new DRADELIN.ControlLib.BossGridView();
+            this.dgvList = new VELRODEX.Core.ControlLib.DgvEx.BossDataGridView();
             this.cGoodsNo = new VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn();
             this.cGoodsName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
             this.cBrandName = new VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn();
@@ -1061,7 +1061,7 @@ namespace DRADELIN.PurchaseOrder
         private System.Windows.Forms.GroupBox groupBox1;
         private VELRODEX.Core.ControlLib.TextBoxEx.BossTextBox tRemark;
         private System.Windows.Forms.Panel panel5;
-        private DRADELIN.ControlLib.BossGridView dgvList;
+        private VELRODEX.Core.ControlLib.DgvEx.BossDataGridView dgvList;
         private VELRODEX.Core.ControlLib.DgvEx.BossLinkColumn cGoodsNo;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cGoodsName;
         private VELRODEX.Core.ControlLib.DgvEx.BaseDataGridViewTextColumn cBrandName;
