@@ -43,6 +43,7 @@ namespace VELRODEX.UpdateManager
             this.tContent.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tContent.Size = new System.Drawing.Size(460, 60);
             this.tContent.TabIndex = 0;
+            this.tContent.TabStop = false;
             // 
             // lvFiles
             // 
