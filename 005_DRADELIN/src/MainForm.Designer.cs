@@ -183,7 +183,7 @@ namespace DRADELIN
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1024, 668);
+            this.ClientSize = new System.Drawing.Size(1180, 720);
             this.Controls.Add(this.panHome);
             this.Controls.Add(this.toptoolStrip);
             this.Controls.Add(this.menuMain);
@@ -193,7 +193,6 @@ namespace DRADELIN
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "示例店铺管理系统";
-            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.MdiChildActivate += new System.EventHandler(this.MainForm_MdiChildActivate);
             this.toptoolStrip.ResumeLayout(false);
