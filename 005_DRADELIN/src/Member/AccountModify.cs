@@ -145,9 +145,9 @@ namespace DRADELIN.Member
                 model.MemberName = member.FName;
                 model.MemberTypeID = member.MemberTypeID;
                 model.MemberTypeName = member.MemberTypeName;
-                // 加款记为充值，扣款不属于任何单据类型
-                model.BillType = IsMinus() ? MemberAccountBillTypes.None.ToString() : MemberAccountBillTypes.In.ToString();
-                model.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
+                // 加款记为充值，扣款不属于任何单据类型（None 与期初金额 Init 同值，不能用）
+                model.BillType = IsMinus() ? string.Empty : MemberAccountBillTypes.In.ToString();
+                model.BillTypeText = IsMinus() ? cbAddOrMinus.Text + "金额" : new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
                 model.FNo = PublicMethods.GetNewNo(DBTables.T_MemberAccount);
                 model.SourceBillID = 0;
                 model.SourceBillNo = "";

@@ -145,9 +145,9 @@ namespace DRADELIN.Member
                 model.MemberName = member.FName;
                 model.MemberTypeID = member.MemberTypeID;
                 model.MemberTypeName = member.MemberTypeName;
-                // 手工增减的积分不属于任何单据类型
-                model.BillType = MemberPointTypes.None.ToString();
-                model.BillTypeText = new MemberPointTypeBLL().GetTextByValue(model.BillType);
+                // 手工增减的积分不属于任何单据类型（None 与期初积分 Init 同值，不能用）
+                model.BillType = string.Empty;
+                model.BillTypeText = cbAddOrMinus.Text + "积分";
                 model.FNo = PublicMethods.GetNewNo(DBTables.MemberPoint);
                 model.SourceBillID = 0;
                 model.SourceBillNo = "";
