@@ -2117,8 +2117,8 @@ CREATE VIEW [NGUStorageOutStockBill] AS SELECT * FROM InOutStock;
 -- PurchaseOrder bills (PurchaseOrder.Modify)
 CREATE VIEW [DT_PurchaseOrder] AS SELECT * FROM PurchaseOrder;
 
--- PurchaseOrder bills (InventoryStockModify)
-CREATE VIEW [InventoryStock] AS SELECT * FROM PurchaseOrder;
+-- stock bills (InventoryStockModify: its ShowInfo and InventoryStockInfo read V_InOutStock by this ID)
+CREATE VIEW [InventoryStock] AS SELECT * FROM InOutStock;
 
 -- PurchaseOrder bills (ChangeStockModify)
 CREATE VIEW [TBL_ChangeStock] AS SELECT * FROM PurchaseOrder;

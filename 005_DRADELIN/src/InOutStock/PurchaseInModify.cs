@@ -182,7 +182,7 @@ namespace DRADELIN.InOutStock
             labProviderName.Text = model.ProviderName;
             labProviderName.Tag = model.ProviderID;
             cbStock.SelectItemAtModifyInfo(model.StockID, model.StockName);
-            datActDate.Text = model.ActDate.ShortDate();
+            datActDate.Value = model.ActDate.Value;
             cbActPsn.SelectItemAtModifyInfo(model.ActPsnID, model.ActPsnName);
             tRemark.Text = model.Remark;
 

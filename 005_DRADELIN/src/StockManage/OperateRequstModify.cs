@@ -105,12 +105,12 @@ namespace DRADELIN.StockManage
             string title = this.Text + "-" + model.FNo;
             SetWindowTitle(title);
 
-            datActDate.Text = model.ActDate.ShortDate();
+            datActDate.Value = model.ActDate.Value;
             cbActPsn.SelectItemAtModifyInfo(model.ActPsnID, model.ActPsnName);
             cbUsePsn.SelectItemAtModifyInfo(model.MemberID, model.MemberName);
             if (DataManager.IsDateTime(model.MemberNo))
             {
-                datBackDate.Text = model.MemberNo;
+                datBackDate.Value = new BossDateTime(model.MemberNo).Value;
             }
             tRemark.Text = model.Remark;
 
