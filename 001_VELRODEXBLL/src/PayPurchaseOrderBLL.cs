@@ -545,6 +545,11 @@ namespace VELRODEX.BLL
                         //采购费用
                         exi = pcBLL.UpdatePayProcess(Convert.ToInt32(dataTable.Rows[i]["SourceBillID"].ToString()), BillTypes.PurchaseCost);
                     }
+                    else if (dataTable.Rows[i]["BillType"].ToString() == BillTypes.SaleCost.ToString())
+                    {
+                        //销售费用
+                        exi = pcBLL.UpdatePayProcess(Convert.ToInt32(dataTable.Rows[i]["SourceBillID"].ToString()), BillTypes.SaleCost);
+                    }
                     else if (dataTable.Rows[i]["BillType"].ToString() == BillTypes.PurchaseReturn.ToString())
                     {
                         //采购退货
