@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace VELRODEX.Core.ControlLib.DateTimeEx
@@ -6,6 +8,23 @@ namespace VELRODEX.Core.ControlLib.DateTimeEx
     {
         public BossDateTimePicker() : base()
         {
+        }
+
+        /// <summary>
+        /// 设置文本时按当前区域的日期格式解析(如 ShortDate() 的 yyyy-MM-dd)
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                {
+                    base.Text = value;
+                    return;
+                }
+                this.Value = DateTime.Parse(value, CultureInfo.CurrentCulture);
+            }
         }
 
         /// <summary>
