@@ -1775,7 +1775,7 @@ SELECT g.ID, g.FNo, g.FName, g.GoodsTypeID, g.GoodsTypeName, g.BrandID, g.BrandN
        g.ColorID, g.ColorName, g.BuyInReferPrice, g.SaleOutReferPrice, g.PictureID, g.InRoadDay, g.StockDay,
        g.LowStockNum, g.HighStockNum, g.LowStockWarning, g.HighStockWarning, g.InRoadDayWarning, g.OriginID,
        g.OriginText, g.DefaultPlace, g.Remark, g.RIndex, g.IsLock, g.IsLockText, g.AddTime, g.AddUserID,
-       g.AddUserName, g.UpdateTime, g.UpdateUserID, g.UpdateUserName, g.IsDel, ifnull(h.HighPrice, 0) AS HighPrice,
+       g.AddUserName, g.UpdateTime, g.UpdateUserID, g.UpdateUserName, g.IsDel, g.NamePinYin, ifnull(h.HighPrice, 0) AS HighPrice,
        ifnull(h.LowPrice, 0) AS LowPrice, ifnull(n.NewPrice, 0) AS NewPrice
 FROM Goods g LEFT JOIN V_PurchaseInLowHightPrice h ON h.GoodsID = g.ID LEFT JOIN V_PurchaseInNewPrice n ON n.GoodsID = g.ID;
 
