@@ -1082,6 +1082,12 @@ namespace VELRODEX.Core.ControlLib.DgvEx
 
         protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
         {
+            // Mono发出CellClick时还没有选中按下的行（它在CellClick之后才选）：先选中，CellClick里取到的才是这一行
+            if (Type.GetType("Mono.Runtime") != null && e.Button == MouseButtons.Left && e.RowIndex >= 0 && SelectionMode == DataGridViewSelectionMode.FullRowSelect && ModifierKeys == Keys.None)
+            {
+                ClearSelection();
+                Rows[e.RowIndex].Selected = true;
+            }
             base.OnCellMouseDown(e);
             // The context menu opens only on data cells, never on headers.
             if (_showDgvMenu && e.Button == MouseButtons.Right && e.ColumnIndex >= 0 && e.RowIndex >= 0)
