@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,7 +11,7 @@ namespace DRADELIN.Tests
     public class MasterDataJobTests
     {
         // 列表里点某行的编号链接打开的是这一行（CellClick里按选中行取ID）
-        [Fact]
+        [DisplayFact]
         public void ACellClickSeesTheClickedRowAsTheSelectedRow()
         {
             using (Form form = new Form())
@@ -34,6 +35,18 @@ namespace DRADELIN.Tests
                 typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { down });
 
                 Assert.Equal(1, clicked);
+            }
+        }
+    }
+
+    /// <summary>A test that shows a window: it runs where there is an X display (the README's command runs under xvfb-run).</summary>
+    public class DisplayFactAttribute : FactAttribute
+    {
+        public DisplayFactAttribute()
+        {
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+            {
+                Skip = "no X display";
             }
         }
     }
