@@ -2,14 +2,55 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using VELRODEX.BLL;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.Model;
 using Xunit;
 
 namespace DRADELIN.Tests
 {
     /// <summary>The master-data jobs: goods, lookup data, suppliers, members, staff and login users.</summary>
-    public class MasterDataJobTests
+    [Collection(TestDb.Collection)]
+    public class MasterDataJobTests : IClassFixture<TestDb>
     {
+        public MasterDataJobTests(TestDb db)
+        {
+            db.Use("");
+        }
+
+        private static int NewGoods(string fNo, string fName)
+        {
+            GoodsModel goods = new GoodsModel();
+            goods.FNo = fNo; goods.FName = fName; goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
+            goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
+            Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Goods);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        // 删除的物品（IsDel=1）不再出现在物品列表里
+        [DisplayFact]
+        public void GoodsDeletedFromTheirFormLeaveTheGoodsList()
+        {
+            NewGoods("L-01", "留下");
+            int gone = NewGoods("L-02", "删掉");
+            Assert.True(new GoodsBLL().Delete(gone, 1, "管理员").IsSuccessed);
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("L-01", grid.Rows[0].Cells["cNo"].Value);
+            }
+        }
+
         // 列表里点某行的编号链接打开的是这一行（CellClick里按选中行取ID）
         [DisplayFact]
         public void ACellClickSeesTheClickedRowAsTheSelectedRow()

@@ -159,12 +159,12 @@ namespace DRADELIN.Goods
         }
 
         /// <summary>
-        /// The where clause starts as "1=1" so every later part can be appended with a leading "
-        /// and " without checking whether it is first.
+        /// The where clause starts as "IsDel=0" (deleted goods are not listed) so every later part
+        /// can be appended with a leading " and " without checking whether it is first.
         /// </summary>
         protected override string GetWhere()
         {
-            string where = "1=1";
+            string where = "IsDel=0";
 
             if (string.IsNullOrEmpty(this._idStr) == false)
             {
