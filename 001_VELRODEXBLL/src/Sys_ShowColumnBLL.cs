@@ -429,6 +429,7 @@ namespace VELRODEX.BLL
             key = string.Format("Sys_ShowColumn_{0}_{1}_{2}", classFullName, addUserID, "");
             DataCashe.Remove(key);
 
+            DataCashe.Remove(string.Format("Sys_ShowColumn_{0}", classFullName));
         }
         #endregion
 

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.BLL;
 using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.ComboBoxEx;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Model;
@@ -48,6 +49,37 @@ namespace DRADELIN.Tests
                 Assert.True(grid.DataBind().IsSuccessed);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("L-01", grid.Rows[0].Cells["cNo"].Value);
+            }
+        }
+
+        // “列隐藏”里隐藏的物品列，在物品列表里不再显示（保存后同一次运行里就生效）
+        [DisplayFact]
+        public void AGoodsColumnHiddenInItsDialogIsHiddenInTheGoodsList()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Goods.HideGoodsColumn dialog = new DRADELIN.Goods.HideGoodsColumn())
+            {
+                ListBox show = Field<ListBox>(dialog, "liShow");
+                ListBox hide = Field<ListBox>(dialog, "liHide");
+                foreach (ComboBoxItem item in show.Items)
+                {
+                    if (item.ID == "cOriginName")
+                    {
+                        show.Items.Remove(item);
+                        hide.Items.Add(item);
+                        break;
+                    }
+                }
+                dialog.SubmitData(null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                list.Show();
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.False(grid.Columns["cOriginName"].Visible);
+                Assert.True(grid.Columns["cUnitName"].Visible);
             }
         }
 

@@ -160,7 +160,9 @@ namespace DRADELIN.ClassLib
                     {
                         VELRODEX.Core.ControlLib.DgvEx.BossDataGridView bd = (VELRODEX.Core.ControlLib.DgvEx.BossDataGridView)c;
                         // Column setup happens before ListForm receives the grid, so the grid it
-                        // gets is already configured.
+                        // gets is already configured. The saved column settings (Sys_ShowColumn:
+                        // the user's columns, the hidden goods columns) apply after the grid's own.
+                        bd.InitColumnInfo += new ShowGridViewColumnManager(bd).InitColumnsInfo;
                         bd.InitColumnInfo();
                         if (_from is VELRODEX.Core.ControlLib.FormEx.ListForm)
                         {
