@@ -319,7 +319,8 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 return;
             }
 
-            if (Columns[e.ColumnIndex] is BossComboBoxColumn)
+            // A check box holds no text to clean; RefreshEdit on it keeps Mono's grid on that cell.
+            if (Columns[e.ColumnIndex] is BossComboBoxColumn || Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 return;
             }
