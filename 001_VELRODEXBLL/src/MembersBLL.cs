@@ -936,7 +936,7 @@ namespace VELRODEX.BLL
             sql = string.Format("update Members set {2}={0} where ID={1}", num, memberID, "SaleOutAccountMoneyAmount");
             sqlList.Add(sql);
 
-            ExecuteInfo ei = DBManager.ExecuteNonQuerySql(sql);
+            ExecuteInfo ei = DBManager.ExecuteNonQuerySql(sqlList);
             if (ei.IsSuccessed)
             {
                 UpdateCAccountMoney(memberID);
@@ -947,7 +947,7 @@ namespace VELRODEX.BLL
         public ExecuteInfo UpdateOutStockMoneyAmount(int memberID)
         {
             string sql = string.Format("select iif(isnull({1}Amount),0,{1}Amount) as {1} from (select sum({1}) as {1}Amount from InOutStockDetail where ItemID={0} and InOutType='{2}' and IsDel=0)t "
-                , memberID, "PriceCount", BillTypes.出库.ToString());
+                , memberID, "PriceCount", InOutStockTypes.SaleOut.ToString());
             double num = (double)DBManager.ExecuteScalar(sql);
             sql = string.Format("update Members set {2}={0} where ID={1}", num, memberID, "OutStockMoneyAmount");
             ExecuteInfo ei = DBManager.ExecuteNonQuerySql(sql);

@@ -132,10 +132,10 @@ namespace VELRODEX.BLL
                 BossDateTime actDate = new BossDateTime(dt.Rows[0]["ActDate"].ToString());
                 // All four soft deletes go into one command list and run in one ExecuteNonQueryCmd
                 // call. Point and account rows are matched by this slip's ID together with the
-                // PaySaleOrder bill type.
+                // bill type each was stored under.
                 cmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.PaySaleOrder, id, delUserID, delUserName));
                 cmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.PaySaleOrderGoods, "FNo='" + EscapeSqlText(fNo) + "'"));
-                cmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.MemberPoint, "SourceBillID=" + id + " and BillType='" + MemberAccountBillTypes.PaySaleOrder + "' and IsDel=0 ", delUserID, delUserName));
+                cmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.MemberPoint, "SourceBillID=" + id + " and BillType='" + MemberPointTypes.SaleOrder + "' and IsDel=0 ", delUserID, delUserName));
                 cmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.MemberAccount, "SourceBillID=" + id + " and BillType='" + MemberAccountBillTypes.PaySaleOrder + "' and IsDel=0 ", delUserID, delUserName));
                 info = PublicMethods.ExecuteNonQueryCmd(cmdList);
                 if (info.IsSuccessed)

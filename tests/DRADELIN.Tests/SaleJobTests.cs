@@ -1,0 +1,179 @@
+using System;
+using VELRODEX.BLL;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DateTimeEx;
+using VELRODEX.DAL;
+using VELRODEX.Model;
+using Xunit;
+
+namespace DRADELIN.Tests
+{
+    /// <summary>
+    /// The sale jobs (J10 recharge and account, J11 points, J18 sale order and quick pay, J19 out-stock,
+    /// J20 settlement, J21 sale costs, J22 returns) through the BLL calls their forms make.
+    /// </summary>
+    [Collection(TestDb.Collection)]
+    public class SaleJobTests : IClassFixture<TestDb>
+    {
+        public SaleJobTests(TestDb db)
+        {
+            db.Use("");
+        }
+
+        private static double Scalar(string sql)
+        {
+            return Convert.ToDouble(DBManager.ExecuteScalar(sql));
+        }
+
+        /// <summary>A member as Member.Modify saves it (with its opening account and point rows).</summary>
+        private static V_MembersModel NewMember(string fNo)
+        {
+            MembersModel member = new MembersModel();
+            member.FNo = fNo; member.FName = "会员" + fNo; member.MemberTypeID = 1; member.MemberTypeName = "普通会员";
+            member.IsDel = 0; member.IsLock = 0; member.AddTime = BossDateTime.Now; member.UpdateTime = BossDateTime.Now;
+            member.AddUserID = 1; member.AddUserName = "管理员"; member.UpdateUserID = 1; member.UpdateUserName = "管理员";
+            Assert.True(new MembersBLL().Insert(member).IsSuccessed);
+            return new V_MembersBLL().GetModelByID(PublicMethods.GetMaxID(DBTables.Members));
+        }
+
+        /// <summary>A sale order of one line (quantity at price), saved as SaleOrder.Modify saves a new one.</summary>
+        private static SaleOrderModel NewSaleOrder(V_MembersModel member, int goodsID, decimal quantity, decimal price)
+        {
+            SaleOrderModel order = new SaleOrderModel();
+            order.FNo = PublicMethods.GetNewNo(DBTables.SaleOrder, BillTypes.SaleOrder);
+            order.ActDate = BossDateTime.NowDate; order.ActPsnID = 1; order.ActPsnName = "admin 管理员";
+            order.BillType = BillTypes.SaleOrder.ToString();
+            order.MemberID = member.ID; order.MemberNo = member.FNo; order.MemberName = member.FName;
+            order.MemberTypeID = member.MemberTypeID; order.MemberTypeName = member.MemberTypeName;
+            order.PriceAmount = quantity * price; order.DiscountRate = 100; order.PremiumMoney = 0; order.FinalMoney = quantity * price;
+            order.OutStockMoney = 0; order.HavePayMoney = 0; order.Remark = "";
+            order.OutStockProcess = (int)Processes.NotStart; order.OutStockProcessText = EnumManager.GetProcessesText(order.OutStockProcess);
+            order.PaymentProcess = (int)Processes.NotStart; order.PaymentProcessText = EnumManager.GetProcessesText(order.PaymentProcess);
+            order.IsClose = 0; order.IsCloseText = EnumManager.GetText(Is.No); order.IsDel = 0;
+            order.AddUserID = 1; order.AddUserName = "管理员"; order.AddTime = BossDateTime.Now;
+            order.UpdateUserID = 1; order.UpdateUserName = "管理员"; order.UpdateTime = BossDateTime.Now;
+
+            SaleOrderDetailModel line = new SaleOrderDetailModel();
+            line.FNo = order.FNo; line.ID = 0; line.BillType = order.BillType; line.GoodsID = goodsID; line.GoodsNo = "G" + goodsID; line.GoodsName = "物品";
+            line.SaleGoodsTypeID = 1; line.SaleGoodsTypeText = "正常销售"; line.DiscountRate = 100;
+            line.Quantity = quantity; line.SinglePrice = price; line.PriceCount = quantity * price; line.FinalPrice = price;
+            line.QualityID = 1; line.QualityName = "正品"; line.Remark = ""; line.IsDel = 0;
+            line.OutStockProcess = (int)Processes.NotStart; line.OutStockProcessText = EnumManager.GetProcessesText(line.OutStockProcess);
+            line.OutStockQuantity = 0; line.SourceBillDetailID = 0; line.StockID = 0; line.StockName = "";
+
+            SaleOrderBLL bll = new SaleOrderBLL();
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(bll.GetInsertCommand(order));
+            cmds.Add(new SaleOrderDetailBLL().GetInsertCommand(line));
+            int id;
+            Assert.True(bll.Insert(cmds, order.FNo, BillTypes.SaleOrder, out id).IsSuccessed);
+            order.ID = id;
+            return order;
+        }
+
+        /// <summary>A payment of the order as UCPaySaleOrderMoney.AutoPayMoney / PayMoneyModify save it; returns its ID.</summary>
+        private static int Pay(SaleOrderModel order, decimal cash, decimal accountMinus, decimal points)
+        {
+            PaySaleOrderModel pay = new PaySaleOrderModel();
+            pay.FNo = PublicMethods.GetNewNo(DBTables.PaySaleOrder);
+            pay.SourceBillID = order.ID; pay.MemberID = order.MemberID; pay.MemberNo = order.MemberNo; pay.MemberName = order.MemberName;
+            pay.MemberTypeID = order.MemberTypeID; pay.MemberTypeName = order.MemberTypeName;
+            pay.ActDate = order.ActDate; pay.ActPsnID = 1; pay.ActPsnName = "admin 管理员"; pay.Remark = "";
+            pay.AccountMinus = accountMinus; pay.AccountMoney = 0; pay.ColMoney = order.FinalMoney; pay.HavePayMoney = 0;
+            pay.OutStockMoney = 0; pay.PayMoneyAmount = Math.Min(cash + accountMinus, order.FinalMoney); pay.PointsAmount = cash + accountMinus;
+            pay.ActPoints = points; pay.IsDel = 0;
+            pay.AddUserID = 1; pay.AddUserName = "管理员"; pay.AddTime = BossDateTime.Now;
+            pay.UpdateUserID = 1; pay.UpdateUserName = "管理员"; pay.UpdateTime = BossDateTime.Now;
+            PaySaleOrderBLL bll = new PaySaleOrderBLL();
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(bll.GetInsertCommand(pay));
+            if (cash > 0)
+            {
+                PaySaleOrderDetailModel detail = new PaySaleOrderDetailModel();
+                detail.ID = 0; detail.FNo = pay.FNo; detail.SaleOrderID = order.ID; detail.ActMoney = cash;
+                detail.PayTypeID = 1; detail.PayTypeText = "现金"; detail.IsDel = 0;
+                cmds.Add(new PaySaleOrderDetailBLL().GetInsertCommand(detail));
+            }
+            int id;
+            Assert.True(bll.Inser(cmds, pay.FNo, out id).IsSuccessed);
+            Assert.True(new MembersBLL().UpdatePaySaleMoneyAmount(order.MemberID).IsSuccessed);
+            return id;
+        }
+
+        /// <summary>Stock lines of one bill (InOutStockDetailBLL as the stock forms fill them); returns the bill's commands.</summary>
+        private static OleDbCommandList StockLines(string fNo, string billType, InOutStockTypes type, int goodsID, decimal quantity, decimal price, int itemID, int sourceDetailID)
+        {
+            InOutStockDetailBLL bll = new InOutStockDetailBLL();
+            string inOutTypeName;
+            int addOrMinus;
+            bll.GetInOutType(type, out inOutTypeName, out addOrMinus);
+            InOutStockDetailModel line = new InOutStockDetailModel();
+            line.FNo = fNo; line.BillType = billType; line.InOutType = inOutTypeName; line.AddOrMinus = addOrMinus;
+            line.GoodsID = goodsID; line.StockID = 1; line.StockName = "默认仓库"; line.QualityID = 1; line.QualityName = "正品";
+            line.Quantity = quantity; line.SinglePrice = price; line.PriceCount = quantity * price;
+            line.ItemID = itemID; line.SourceBillDetailID = sourceDetailID; line.Remark = "";
+            line.ActDate = BossDateTime.NowDate; line.AddTime = BossDateTime.Now; line.InOutStockDetailID = 0; line.IsDel = 0;
+            OleDbCommandList list = new OleDbCommandList();
+            list.Add(bll.GetInsertCommand(line));
+            return list;
+        }
+
+        private static double Stock(int goodsID)
+        {
+            return Scalar("select QuantityAmount from ImmediateStock where StockID=1 and QualityID=1 and GoodsID=" + goodsID);
+        }
+
+        [Fact]
+        public void ASaleOutStockOfPartOfAnOrderTakesItFromStockAndCountsForTheMember()
+        {
+            Assert.True(new InOutStockBLL().PurchaseInStockInsert(StockLines("RK-S19", BillTypes.PurchaseInStock.ToString(), InOutStockTypes.采购进货, 19, 10, 3, 0, 0), "RK-S19", 0, 0).IsSuccessed);
+            V_MembersModel member = NewMember("S-OUT");
+            SaleOrderModel order = NewSaleOrder(member, 19, 3, 5);
+            int detailID = PublicMethods.GetMaxID(DBTables.SaleOrderDetail);
+
+            Assert.True(new InOutStockBLL().SaleOutStockInsert(StockLines("CK-S19", BillTypes.OutStock.ToString(), InOutStockTypes.OutStock, 19, 2, 3, member.ID, detailID), order.ID, "CK-S19").IsSuccessed);
+            Assert.True(new MembersBLL().UpdateOutStockMoneyAmount(member.ID).IsSuccessed);
+
+            Assert.Equal(8, Stock(19));
+            SaleOrderModel after = new SaleOrderBLL().GetModelByID(order.ID);
+            Assert.Equal((int)Processes.Processing, after.OutStockProcess);
+            Assert.Equal(10m, after.OutStockMoney);
+            Assert.Equal(6, new V_MembersBLL().GetModelByID(member.ID).OutStockMoneyAmount);
+        }
+
+        [Fact]
+        public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
+        {
+            V_MembersModel member = NewMember("S-PAY");
+            SaleOrderModel order = NewSaleOrder(member, 1, 3, 5);
+            Pay(order, 20, 0, 15);
+
+            SaleOrderModel paid = new SaleOrderBLL().GetModelByID(order.ID);
+            Assert.Equal(15m, paid.HavePayMoney);
+            Assert.Equal((int)Processes.Finish, paid.PaymentProcess);
+            V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
+            Assert.Equal(15, after.CPoints);
+            Assert.Equal(15, after.PaySaleMoneyAmount);
+        }
+
+        [Fact]
+        public void DeletingASalePaymentTakesBackItsPointsAndReopensTheOrder()
+        {
+            V_MembersModel member = NewMember("S-DEL");
+            SaleOrderModel order = NewSaleOrder(member, 1, 2, 10);
+            int payID = Pay(order, 20, 0, 20);
+            Assert.Equal(20, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+
+            Assert.True(new PaySaleOrderBLL().Delete(payID, 1, "管理员").IsSuccessed);
+            Assert.True(new MembersBLL().UpdatePaySaleMoneyAmount(member.ID).IsSuccessed);
+
+            Assert.Equal(0, Scalar("select count(*) from MemberPoint where IsDel=0 and SourceBillID=" + payID));
+            V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
+            Assert.Equal(0, after.CPoints);
+            Assert.Equal(0, after.PaySaleMoneyAmount);
+            SaleOrderModel reopened = new SaleOrderBLL().GetModelByID(order.ID);
+            Assert.Equal(0m, reopened.HavePayMoney);
+            Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
+        }
+    }
+}
