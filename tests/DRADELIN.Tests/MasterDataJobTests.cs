@@ -1,0 +1,94 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using VELRODEX.BLL;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DateTimeEx;
+using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.Model;
+using Xunit;
+
+namespace DRADELIN.Tests
+{
+    /// <summary>The master-data jobs: goods, lookup data, suppliers, members, staff and login users.</summary>
+    [Collection(TestDb.Collection)]
+    public class MasterDataJobTests : IClassFixture<TestDb>
+    {
+        public MasterDataJobTests(TestDb db)
+        {
+            db.Use("");
+        }
+
+        private static int NewGoods(string fNo, string fName)
+        {
+            GoodsModel goods = new GoodsModel();
+            goods.FNo = fNo; goods.FName = fName; goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
+            goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
+            Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Goods);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        // 删除的物品（IsDel=1）不再出现在物品列表里
+        [DisplayFact]
+        public void GoodsDeletedFromTheirFormLeaveTheGoodsList()
+        {
+            NewGoods("L-01", "留下");
+            int gone = NewGoods("L-02", "删掉");
+            Assert.True(new GoodsBLL().Delete(gone, 1, "管理员").IsSuccessed);
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("L-01", grid.Rows[0].Cells["cNo"].Value);
+            }
+        }
+
+        // 列表里点某行的编号链接打开的是这一行（CellClick里按选中行取ID）
+        [DisplayFact]
+        public void ACellClickSeesTheClickedRowAsTheSelectedRow()
+        {
+            using (Form form = new Form())
+            {
+                BossDataGridView grid = new BossDataGridView();
+                grid.Dock = DockStyle.Fill;
+                grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                grid.AllowUserToAddRows = false;
+                grid.Columns.Add("cNo", "编号");
+                grid.Rows.Add("01001");
+                grid.Rows.Add("01002");
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows[0].Selected = true;
+                int clicked = -2;
+                grid.CellClick += (s, e) => clicked = grid.GetSelectedRowIndex();
+
+                Rectangle cell = grid.GetCellDisplayRectangle(0, 1, false);
+                MouseEventArgs down = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { down });
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { down });
+
+                Assert.Equal(1, clicked);
+            }
+        }
+    }
+
+    /// <summary>A test that shows a window: it runs where there is an X display (the README's command runs under xvfb-run).</summary>
+    public class DisplayFactAttribute : FactAttribute
+    {
+        public DisplayFactAttribute()
+        {
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+            {
+                Skip = "no X display";
+            }
+        }
+    }
+}
