@@ -8,7 +8,7 @@ namespace DRADELIN.Tests
     public class PurchaseGridTests
     {
         // 进货单等明细表：新行的当前格是勾选框；点到数量格要能离开勾选框去编辑数量
-        [Fact]
+        [DisplayFact]
         public void ABillGridLeavesTheCheckBoxCellForTheClickedCell()
         {
             using (Form form = new Form())
