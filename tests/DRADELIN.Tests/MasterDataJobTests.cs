@@ -24,7 +24,7 @@ namespace DRADELIN.Tests
         private static int NewGoods(string fNo, string fName)
         {
             GoodsModel goods = new GoodsModel();
-            goods.FNo = fNo; goods.FName = fName; goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
+            goods.FNo = fNo; goods.FName = fName; goods.NamePinYin = new Hanzi2Pinyin().GetPinYin(fName); goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
             goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
             Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
             return PublicMethods.GetMaxID(DBTables.Goods);
@@ -45,10 +45,29 @@ namespace DRADELIN.Tests
 
             using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
             {
+                Field<Control>(Field<Control>(list, "goodsInfoForQuery"), "tNo").Text = "L-0";
                 BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
                 Assert.True(grid.DataBind().IsSuccessed);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("L-01", grid.Rows[0].Cells["cNo"].Value);
+            }
+        }
+
+        // 物品列表按名称查询时也按名称的拼音首字母找（物品保存时写入NamePinYin）
+        [DisplayFact]
+        public void TheGoodsListFindsGoodsByThePinyinInitialsOfTheirName()
+        {
+            NewGoods("P-01", "红铅笔");
+            NewGoods("P-02", "橡皮");
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                Control query = Field<Control>(list, "goodsInfoForQuery");
+                Field<Control>(query, "tName").Text = "hqb";
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("红铅笔", grid.Rows[0].Cells["cName"].Value);
             }
         }
 

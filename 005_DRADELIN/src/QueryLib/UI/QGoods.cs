@@ -65,7 +65,8 @@ namespace DRADELIN.QueryLib.UI
             }
             if (tName.IsNotEmpty())
             {
-                str.Append(" and FName like '%" + tName.Text.Replace("'", "''") + "%' ");
+                // 名称或其拼音首字母（NamePinYin），如QProvider、QMember
+                str.Append(string.Format(" and ({1} like '%{0}%' or {2} like '%{0}%')", tName.Text.Replace("'", "''"), "FName", "NamePinYin"));
             }
             if (_isShowLock && cbLock.ValueIsEffect()) { str.Append(" and IsLock=" + cbLock.Value + " "); }
             str.Append(this.GetOtherWhere());
