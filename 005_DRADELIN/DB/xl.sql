@@ -2823,7 +2823,7 @@ CREATE VIEW [OperateRequstOut] AS SELECT * FROM V_OperateRequstOutStock;
 
 CREATE VIEW [PIN] AS SELECT * FROM VV_PurchaseInStockDetail;
 
-CREATE VIEW [PrimaryTable] AS SELECT * FROM V_PaySaleOrder;
+CREATE VIEW [PrimaryTable] AS SELECT * FROM V_PaySaleOrder WHERE IsDel = 0;
 
 CREATE VIEW [PurchaseIn] AS SELECT * FROM V_PurchaseInStock;
 

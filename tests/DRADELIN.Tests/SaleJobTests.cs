@@ -168,6 +168,11 @@ namespace DRADELIN.Tests
             Assert.True(new MembersBLL().UpdatePaySaleMoneyAmount(member.ID).IsSuccessed);
 
             Assert.Equal(0, Scalar("select count(*) from MemberPoint where IsDel=0 and SourceBillID=" + payID));
+            // 销售结账单列表(PayMoneyList)不再列出它
+            SelectDataSQL list = new SelectDataSQL(DBTables.PrimaryTable);
+            list.Where = "1=1";
+            int pages, rows;
+            Assert.Equal(0, new SplitPage().GetData(1, 50, list, out pages, out rows).Select("ID=" + payID).Length);
             V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
             Assert.Equal(0, after.CPoints);
             Assert.Equal(0, after.PaySaleMoneyAmount);
