@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Windows.Forms;
 using VELRODEX.BLL;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.DateTimeEx;
@@ -139,6 +141,37 @@ namespace DRADELIN.Tests
             Assert.Equal((int)Processes.Processing, after.OutStockProcess);
             Assert.Equal(10m, after.OutStockMoney);
             Assert.Equal(6, new V_MembersBLL().GetModelByID(member.ID).OutStockMoneyAmount);
+        }
+
+        /// <summary>A recharge as InMoneyModify.SubmitData saves it: the form's own model, then MemberAccountBLL.Insert.</summary>
+        private static MemberAccountModel Recharge(int memberID, decimal money)
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Member.InMoneyModify form = new DRADELIN.Member.InMoneyModify(memberID))
+            {
+                ((Control)form.GetType().GetField("tActMoney", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = money.ToString();
+                MemberAccountModel model = (MemberAccountModel)form.GetType().GetMethod("GetInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.True(new MemberAccountBLL().Insert(model).IsSuccessed);
+                Assert.True(new MembersBLL().UpdateInAcountMoneyAmount(memberID).IsSuccessed);
+                return model;
+            }
+        }
+
+        // 充值单号与会员账户的其它记录同一编号序列，余额按单号顺序逐笔累计
+        [DisplayFact]
+        public void RechargesRaiseTheBalanceOneAfterAnotherUnderTheirOwnNumbers()
+        {
+            V_MembersModel member = NewMember("S-IN");
+            MemberAccountModel first = Recharge(member.ID, 100);
+            MemberAccountModel second = Recharge(member.ID, 50);
+            MemberAccountModel third = Recharge(member.ID, 20);
+
+            Assert.Equal(3, new System.Collections.Generic.HashSet<string>(new[] { first.FNo, second.FNo, third.FNo }).Count);
+            Assert.Equal(100, Scalar("select MoneyAmount from MemberAccount where FNo='" + first.FNo + "'"));
+            Assert.Equal(170, Scalar("select MoneyAmount from MemberAccount where FNo='" + third.FNo + "'"));
+            V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
+            Assert.Equal(170, after.CAccountMoney);
+            Assert.Equal(170, after.InAcountMoneyAmount);
         }
 
         [Fact]

@@ -148,7 +148,7 @@ namespace DRADELIN.Member
                 // 加款记为充值，扣款不属于任何单据类型（None 与期初金额 Init 同值，不能用）
                 model.BillType = IsMinus() ? string.Empty : MemberAccountBillTypes.In.ToString();
                 model.BillTypeText = IsMinus() ? cbAddOrMinus.Text + "金额" : new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
-                model.FNo = PublicMethods.GetNewNo(DBTables.T_MemberAccount);
+                model.FNo = PublicMethods.GetNewNo(DBTables.MemberAccount);
                 model.SourceBillID = 0;
                 model.SourceBillNo = "";
                 model.IsDel = 0;

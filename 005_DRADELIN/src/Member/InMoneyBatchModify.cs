@@ -356,7 +356,7 @@ namespace DRADELIN.Member
             else
             {
                 model = new MemberAccountModel();
-                model.FNo = PublicMethods.GetNewNo(DBTables.Bztw_Membersaccount);
+                model.FNo = PublicMethods.GetNewNo(DBTables.MemberAccount);
                 model.SourceBillID = 0;
                 model.SourceBillNo = "";
                 model.AddUserID = GlobalData.LoginUser.UserID;

@@ -162,7 +162,7 @@ namespace DRADELIN.Member
             membersAccountModel.BillType = MemberAccountBillTypes.In.ToString();
             membersAccountModel.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(membersAccountModel.BillType);
             // A fresh number is taken each time this runs, so every call reserves a new FNo.
-            membersAccountModel.FNo = PublicMethods.GetNewNo(VELRODEX.Core.DBTables.T_MemberAccount);
+            membersAccountModel.FNo = PublicMethods.GetNewNo(VELRODEX.Core.DBTables.MemberAccount);
             membersAccountModel.Remark = tRemark.Text;
 
             return membersAccountModel;
@@ -272,7 +272,7 @@ namespace DRADELIN.Member
                     
                     // The bonus gets its own number. Without this, it would repeat the deposit's
                     // FNo.
-                    membersAccountModel.FNo = PublicMethods.GetNewNo(VELRODEX.Core.DBTables.T_MemberAccount);
+                    membersAccountModel.FNo = PublicMethods.GetNewNo(VELRODEX.Core.DBTables.MemberAccount);
                     membersAccountModel.BillType = MemberAccountBillTypes.Give.ToString();
                     membersAccountModel.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(membersAccountModel.BillType);
 
