@@ -8,7 +8,8 @@ using System.Text.RegularExpressions;
 namespace System.Data.OleDb
 {
     /// <summary>
-    /// Jet SQL → SQLite SQL, only for the constructs the program issues: #date# literals, TOP n
+    /// Jet SQL → SQLite SQL, only for the constructs the program issues: #date# literals, a number run into
+    /// the next word ("5and"), TOP n
     /// (also in subqueries and UNION branches), IsNull(x), Now(), cdate(, right(/len(, the
     /// multi-table "update A, B set … where …", the autonumber reset and ALTER DATABASE PASSWORD.
     /// @Name placeholders become positional "?" (Jet binds by position).
@@ -17,6 +18,7 @@ namespace System.Data.OleDb
     {
         const RegexOptions I = RegexOptions.IgnoreCase;
         static readonly Regex DateRx = new Regex(@"#([^#]+)#");
+        static readonly Regex NumberWordRx = new Regex(@"(?<![\w.])\d+(?:\.\d+)?(?=[A-Za-z_])(?![eE][+-]?\d)");
         static readonly Regex TopRx = new Regex(@"\bselect\s+(?:distinct\s+)?(top\s+(\d+)\b\s*)", I);
         static readonly Regex UnionRx = new Regex(@"\bunion(\s+all)?\b", I);
         static readonly Regex WhereRx = new Regex(@"\bwhere\b", I);
@@ -73,6 +75,11 @@ namespace System.Data.OleDb
             while ((m = DateRx.Match(Mask(sql))).Success)
             {
                 sql = sql.Substring(0, m.Index) + "'" + JetDate(m.Groups[1].Value) + "'" + sql.Substring(m.Index + m.Length);
+            }
+            // Jet ends a number where its digits end ("…<5and (…"); SQLite needs a space before the word
+            while ((m = NumberWordRx.Match(Mask(sql))).Success)
+            {
+                sql = sql.Insert(m.Index + m.Length, " ");
             }
             sql = MultiTableUpdate(sql);
             sql = Top(sql);

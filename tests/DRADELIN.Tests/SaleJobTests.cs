@@ -172,6 +172,11 @@ namespace DRADELIN.Tests
             V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
             Assert.Equal(170, after.CAccountMoney);
             Assert.Equal(170, after.InAcountMoneyAmount);
+
+            // 账户扣款(结账、账户管理)只能扣到余额为止
+            MemberAccountBLL accounts = new MemberAccountBLL();
+            Assert.False(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170, member.ID, 0));
+            Assert.True(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170.5, member.ID, 0));
         }
 
         [Fact]
