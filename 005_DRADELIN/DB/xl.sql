@@ -5,7 +5,8 @@
 -- (the three *DataType/*Type account tables are keyed on FValue). int -> INT, decimal/double -> DOUBLE
 -- (callers cast sums to double), string -> TEXT, BossDateTime -> DATETIME (stored as text 'yyyy-MM-dd HH:mm:ss', read back as DateTime). Numbers
 -- default to 0: the INSERT builders leave unset numbers out and the readers convert them without DBNull
--- checks; IsDel is the soft delete (0/1).
+-- checks; IsDel is the soft delete (0/1). Goods, Members and Providers take the time of the insert as
+-- AddTime/UpdateTime by default: their Excel imports insert rows without them.
 -- Views: one per view Model (V_, VV_, VA_, VM_) with that Model's columns, then the other names the
 -- code uses as tables. BillType/InOutType/DataType filters list every name the code writes or filters
 -- with for the same kind of bill (the VELRODEX.Core enum members that stand for it).
@@ -131,7 +132,7 @@ CREATE TABLE F_GoodsDiscount (
 
 CREATE TABLE Goods (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  AddTime DATETIME,
+  AddTime DATETIME DEFAULT (datetime('now', 'localtime')),
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   Barcode TEXT,
@@ -175,7 +176,7 @@ CREATE TABLE Goods (
   Unit2Name TEXT,
   UnitID INT DEFAULT 0,
   UnitName TEXT,
-  UpdateTime DATETIME,
+  UpdateTime DATETIME DEFAULT (datetime('now', 'localtime')),
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );
@@ -474,10 +475,10 @@ CREATE TABLE Members (
   OtherOutAccountMoneyAmount DOUBLE DEFAULT 0,
   BackInStockMoneyAmount DOUBLE DEFAULT 0,
   OutStockMoneyAmount DOUBLE DEFAULT 0,
-  AddTime DATETIME,
+  AddTime DATETIME DEFAULT (datetime('now', 'localtime')),
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
-  UpdateTime DATETIME,
+  UpdateTime DATETIME DEFAULT (datetime('now', 'localtime')),
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT,
   IsDel INT DEFAULT 0,
@@ -619,7 +620,7 @@ CREATE TABLE Providers (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   AccountMoney DOUBLE DEFAULT 0,
   Address TEXT,
-  AddTime DATETIME,
+  AddTime DATETIME DEFAULT (datetime('now', 'localtime')),
   AddUserID INT DEFAULT 0,
   AddUserName TEXT,
   BankAccount TEXT,
@@ -654,7 +655,7 @@ CREATE TABLE Providers (
   RIndex INT DEFAULT 0,
   SaleCostMoneyAmount DOUBLE DEFAULT 0,
   Tel TEXT,
-  UpdateTime DATETIME,
+  UpdateTime DATETIME DEFAULT (datetime('now', 'localtime')),
   UpdateUserID INT DEFAULT 0,
   UpdateUserName TEXT
 );

@@ -20,7 +20,7 @@ namespace System.Data.OleDb
         static readonly Regex TopRx = new Regex(@"\bselect\s+(?:distinct\s+)?(top\s+(\d+)\b\s*)", I);
         static readonly Regex UnionRx = new Regex(@"\bunion(\s+all)?\b", I);
         static readonly Regex WhereRx = new Regex(@"\bwhere\b", I);
-        static readonly Regex UpdateRx = new Regex(@"^\s*update\s+(\[[^\]]*\]|\w+)\s*,\s*((?:\[[^\]]*\]|\w+)(?:\s*,\s*(?:\[[^\]]*\]|\w+))*)\s+set\b", I);
+        static readonly Regex UpdateRx = new Regex(@"^\s*update\s+(\[[^\]]*\]|\w+)(?:\s*,\s*((?:\[[^\]]*\]|\w+)(?:\s*,\s*(?:\[[^\]]*\]|\w+))*))?\s+set\b", I);
         static readonly Regex CounterRx = new Regex(@"^\s*alter\s+table\s+\[?(\w+)\]?\s+alter\s+column\s+\[?\w+\]?\s+counter\s*\(\s*(\d+)\s*,\s*\d+\s*\)\s*$", I);
         static readonly Regex PasswordRx = new Regex(@"^\s*alter\s+database\s+password\s+(\[[^\]]*\]|\S+)\s+(\[[^\]]*\]|\S+)\s*$", I);
 
@@ -105,14 +105,17 @@ namespace System.Data.OleDb
             return d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
-        /// <summary>update A, B set A.x=B.y where … → update A set x=B.y from B where …</summary>
+        /// <summary>
+        /// update A, B set A.x=B.y where … → update A set x=B.y from B where …; also update A set A.x=…
+        /// (SQLite takes no table name before a column it sets).
+        /// </summary>
         static string MultiTableUpdate(string sql)
         {
             string mask = Mask(sql);
             Match m = UpdateRx.Match(mask);
             if (!m.Success) return sql;
             string target = sql.Substring(m.Groups[1].Index, m.Groups[1].Length);
-            string others = sql.Substring(m.Groups[2].Index, m.Groups[2].Length);
+            string others = m.Groups[2].Success ? " from " + sql.Substring(m.Groups[2].Index, m.Groups[2].Length) : "";
             int setStart = m.Index + m.Length;
             int[] depth = Depths(mask);
             int setEnd = sql.Length;
@@ -127,7 +130,7 @@ namespace System.Data.OleDb
                 sets.Add(qualifier.Replace(a, " "));
             }
             return sql.Substring(0, m.Groups[1].Index) + target + " set" + string.Join(",", sets.ToArray())
-                + " from " + others + " " + sql.Substring(setEnd);
+                + others + " " + sql.Substring(setEnd);
         }
 
         /// <summary>

@@ -53,6 +53,54 @@ namespace DRADELIN.Tests
             }
         }
 
+        private static string Workbook(string ext, string[] head, params string[][] rows)
+        {
+            NPOI.SS.UserModel.IWorkbook wb = ext == "xls" ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = wb.CreateSheet("导入");
+            string[][] all = new string[rows.Length + 1][];
+            all[0] = head;
+            rows.CopyTo(all, 1);
+            for (int r = 0; r < all.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < all[r].Length; c++)
+                {
+                    row.CreateCell(c).SetCellValue(all[r][c]);
+                }
+            }
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
+            using (System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Create))
+            {
+                wb.Write(fs);
+            }
+            return path;
+        }
+
+        // 物品导入：xlsx的表按列对应导入，编号为空的按类别自动编号，没有的类别、单位自动添加，添加时间为导入时
+        [Fact]
+        public void GoodsImportedFromAnXlsxSheetAreNumberedTypedAndDated()
+        {
+            string path = Workbook("xlsx", new[] { "类别", "编号", "名称", "单位", "进货参考价" },
+                new[] { "导入类", "", "订书机", "台", "18" }, new[] { "导入类", "DR-02", "订书钉", "盒", "2.5" });
+            InportExcel excel = new InportExcel(path);
+            Assert.Equal("导入", excel.GetShees().Rows[0][0].ToString());
+
+            ExecuteInfo info = excel.InportByAddGoods("导入", "类别,编号,名称,单位,进货参考价", "GoodsTypeName,FNo,FName,UnitName,BuyInReferPrice", true, true, 1, "管理员");
+            Assert.True(info.IsSuccessed, info.Message);
+            Assert.Equal("2", info.Message);
+
+            System.Data.DataTable goods = VELRODEX.DAL.DBManager.GetDataTable("select * from V_Goods where GoodsTypeName='导入类' order by FNo");
+            Assert.Equal(2, goods.Rows.Count);
+            Assert.Equal("订书机", goods.Rows[0]["FName"]);
+            Assert.Equal("001", goods.Rows[0]["FNo"]);
+            Assert.Equal(18, Convert.ToDouble(goods.Rows[0]["BuyInReferPrice"]));
+            Assert.IsType<DateTime>(goods.Rows[0]["AddTime"]);
+            Assert.Equal("DR-02", goods.Rows[1]["FNo"]);
+            Assert.Equal("盒", goods.Rows[1]["UnitName"]);
+            Assert.True(Convert.ToInt32(goods.Rows[1]["UnitID"]) > 0);
+            System.IO.File.Delete(path);
+        }
+
         // 物品列表按名称查询时也按名称的拼音首字母找（物品保存时写入NamePinYin）
         [DisplayFact]
         public void TheGoodsListFindsGoodsByThePinyinInitialsOfTheirName()
