@@ -16,13 +16,13 @@ namespace VELRODEX.Core
         Sale = 1,
         PaySaleOrder = 1,
 
-        /// <summary>会员充值，保存为 In</summary>
-        In = 2,
+        /// <summary>会员充值，保存为 会员充值(批量充值按 MemberID,BillType 排序，充值须排在赠送前)</summary>
         会员充值 = 2,
+        In = 2,
 
-        /// <summary>余额赠送，保存为 Give</summary>
-        余额赠送 = 3,
+        /// <summary>余额赠送，保存为 余额赠送</summary>
         Give = 3,
+        余额赠送 = 3,
 
         /// <summary>销售退货退回账户，保存为 销售退货单(与 MemberPointTypes 同名)</summary>
         销售退货单 = 4,

@@ -179,6 +179,40 @@ namespace DRADELIN.Tests
             Assert.True(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170.5, member.ID, 0));
         }
 
+        /// <summary>One row of a batch recharge as InMoneyBatchModify.GetDetailData builds it.</summary>
+        private static void BatchRow(V_MembersModel member, MemberAccountBillTypes type, decimal money, int batchInID)
+        {
+            MemberAccountModel model = new MemberAccountModel();
+            model.FNo = PublicMethods.GetNewNo(DBTables.MemberAccount);
+            model.BillType = type.ToString(); model.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
+            model.MemberID = member.ID; model.MemberNo = member.FNo; model.MemberName = member.FName;
+            model.MemberTypeID = member.MemberTypeID; model.MemberTypeName = member.MemberTypeName;
+            model.ActDate = BossDateTime.NowDate; model.AddMoney = money; model.MinusMoney = 0; model.ActMoney = money;
+            model.SourceBillID = 0; model.SourceBillNo = ""; model.BatchInID = batchInID; model.IsDel = 0; model.Remark = "";
+            model.AddUserID = 1; model.AddUserName = "管理员"; model.AddTime = BossDateTime.Now;
+            model.UpdateUserID = 1; model.UpdateUserName = "管理员"; model.UpdateTime = BossDateTime.Now;
+            Assert.True(new MemberAccountBLL().Insert(model).IsSuccessed);
+        }
+
+        // 已保存的批量充值重新打开时，一个会员的充值和赠送合在一行
+        [DisplayFact]
+        public void ASavedBatchRechargeShowsEachMembersRechargeAndBonusOnOneRow()
+        {
+            V_MembersModel member = NewMember("S-BATCH");
+            int batchInID = PublicMethods.GetMaxID(DBTables.MemberAccount) + 1;
+            BatchRow(member, MemberAccountBillTypes.会员充值, 50, batchInID);
+            BatchRow(member, MemberAccountBillTypes.余额赠送, 5, batchInID);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Member.InMoneyBatchModify form = new DRADELIN.Member.InMoneyBatchModify(batchInID))
+            {
+                DataGridView grid = (DataGridView)form.GetType().GetField("dgvList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("50", grid.Rows[0].Cells["cInMoney"].Value);
+                Assert.Equal("5", grid.Rows[0].Cells["cGiveMoney"].Value);
+            }
+        }
+
         [Fact]
         public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
         {
