@@ -1,10 +1,141 @@
+using System;
 using System.Windows.Forms;
+using VELRODEX.BLL;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.DAL;
+using VELRODEX.Model;
 using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The purchase jobs (order, receiving, payment, costs, return): the rules their forms rest on.</summary>
+    /// <summary>
+    /// The purchase jobs (J13 order, J14 receiving, J15 payment, J16 costs, J17 return) through the BLL calls
+    /// their forms make, with the bill numbers taken under the names the forms take them.
+    /// </summary>
+    [Collection(TestDb.Collection)]
+    public class PurchaseJobTests : IClassFixture<TestDb>
+    {
+        public PurchaseJobTests(TestDb db)
+        {
+            db.Use("");
+        }
+
+        private static double Scalar(string sql)
+        {
+            return Convert.ToDouble(DBManager.ExecuteScalar(sql));
+        }
+
+        /// <summary>A supplier as Providers.Modify saves a new one; returns its ID.</summary>
+        private static int NewProvider(string fNo)
+        {
+            ProvidersModel model = new ProvidersModel();
+            model.FNo = fNo; model.FName = "供应商" + fNo; model.NamePinYin = fNo; model.ProviderTypeID = 1; model.ProviderTypeName = "默认类型";
+            model.AccountMoney = 0; model.CostMoneyAmount = 0; model.InitMoney = 0; model.InStockMoneyAmount = 0; model.PayCostMoneyAmount = 0;
+            model.PayPurchaseMoneyAmount = 0; model.PaySaleCostMoneyAmount = 0; model.PurchaseMoneyAmount = 0; model.PurchaseReturnMoneyAmount = 0;
+            model.ReturnOutStockMoney = 0; model.ReturnPayMoneyAmount = 0; model.SaleCostMoneyAmount = 0; model.IsDef = 0; model.IsDel = 0;
+            model.IsLock = 0; model.IsLockText = "否"; model.Contact = ""; model.Phone = ""; model.Tel = ""; model.Fax = ""; model.EMail = "";
+            model.BankAccount = ""; model.Address = ""; model.Remark = "";
+            model.AddTime = BossDateTime.Now; model.AddUserID = 1; model.AddUserName = "管理员";
+            model.UpdateTime = BossDateTime.Now; model.UpdateUserID = 1; model.UpdateUserName = "管理员";
+            Assert.True(new ProvidersBLL().Insert(model).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Provider);
+        }
+
+        /// <summary>A purchase order of one line, saved as PurchaseOrder.Modify saves a new one; returns its ID.</summary>
+        private static int NewOrder(int providerID, int goodsID, decimal quantity, decimal price)
+        {
+            PurchaseOrderModel order = new PurchaseOrderModel();
+            order.FNo = PublicMethods.GetNewNo(DBTables.DT_PurchaseOrder, BillTypes.采购单);
+            order.ActDate = BossDateTime.NowDate; order.ActPsnID = 1; order.ActPsnName = "admin 管理员";
+            order.ContactPsn = ""; order.ContactType = ""; order.DeliveryAddress = ""; order.DeliveryType = ""; order.Remark = "";
+            order.BillType = BillTypes.采购单.ToString(); order.ProviderID = providerID; order.ProviderName = "供应商";
+            order.PayTypeID = 1; order.PayTypeText = "现金"; order.TotalMoney = quantity * price;
+            order.InStockProcess = (int)InOutStockProcesses.未处理; order.InStockProcessText = EnumManager.GetProcessesText(order.InStockProcess);
+            order.PaymentProcess = (int)PaymentProcesses.未处理; order.PaymentProcessText = EnumManager.GetProcessesText(order.PaymentProcess);
+            order.IsClose = 0; order.IsCloseText = "否"; order.IsDel = 0;
+            order.AddUserID = 1; order.AddUserName = "管理员"; order.AddTime = BossDateTime.Now;
+            order.UpdateUserID = 1; order.UpdateUserName = "管理员"; order.UpdateTime = BossDateTime.Now;
+
+            PurchaseOrderDetailModel line = new PurchaseOrderDetailModel();
+            line.FNo = order.FNo; line.GoodsID = goodsID; line.GoodsNo = "G" + goodsID; line.GoodsName = "物品"; line.ID = -100;
+            line.SinglePrice = price; line.Quantity = quantity; line.MoneyAmount = price * quantity;
+            line.PlanArriveDate = BossDateTime.NowDate; line.PurchaseGoodsTypeID = 1; line.PurchaseGoodsTypeText = "正常进货";
+            line.LowPrice = 0; line.HighPrice = 0; line.NewPrice = 0; line.Remark = "";
+            line.InStockProcess = (int)InOutStockProcesses.未处理; line.InStockProcessText = EnumManager.GetProcessesText(line.InStockProcess);
+            line.BillType = order.BillType; line.IsDel = 0;
+
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new PurchaseOrderBLL().GetInsertCommand(order));
+            cmds.Add(new PurchaseOrderDetailBLL().GetInsertCommand(line));
+            cmds.Add(PublicMethods.RecordMaxNoCommand(DBTables.DT_PurchaseOrder, order.FNo, BillTypes.采购单));
+            Assert.True(PublicMethods.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            Assert.True(new ProvidersBLL().UpdatePurchaseMoneyAmount(providerID).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.DT_PurchaseOrder);
+        }
+
+        /// <summary>
+        /// A receipt of the order's line, as InOutStock.PurchaseInModify (or, under dt_InOutStock's table, the order's
+        /// direct in-stock) saves it; returns its number.
+        /// </summary>
+        private static string InStock(int orderID, int providerID, decimal quantity)
+        {
+            V_PurchaseOrderDetailModel line = new V_PurchaseOrderDetailBLL().GetModel(new V_PurchaseOrderDetailBLL().GetData("FNo=(select FNo from PurchaseOrder where ID=" + orderID + ")"))[0];
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = PublicMethods.GetNewNo(DBTables.InOutStock, BillTypes.PurchaseInStock);
+            bill.BillType = BillTypes.PurchaseInStock.ToString(); bill.ItemID = providerID; bill.ItemName = "供应商";
+            bill.SourceBillID = orderID; bill.SourceBillNo = line.FNo; bill.StockID = 1; bill.StockName = "默认仓库";
+            bill.ActDate = BossDateTime.NowDate; bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员"; bill.Remark = "";
+            bill.PriceAmount = quantity * (decimal)line.SinglePrice; bill.IsDel = 0;
+            bill.AddUserID = 1; bill.AddUserName = "管理员"; bill.AddTime = BossDateTime.Now;
+            bill.UpdateUserID = 1; bill.UpdateUserName = "管理员"; bill.UpdateTime = BossDateTime.Now;
+
+            InOutStockDetailBLL detailBll = new InOutStockDetailBLL();
+            string inOutTypeName;
+            int addOrMinus;
+            detailBll.GetInOutType(InOutStockTypes.PurchaseInStock, out inOutTypeName, out addOrMinus);
+            InOutStockDetailModel detail = new InOutStockDetailModel();
+            detail.FNo = bill.FNo; detail.BillType = bill.BillType; detail.SourceBillDetailID = line.ID; detail.SourceBillDetailNo = line.FNo;
+            detail.Quantity = quantity; detail.SinglePrice = (decimal)line.SinglePrice; detail.PriceCount = quantity * detail.SinglePrice;
+            detail.QualityID = 1; detail.QualityName = "正品"; detail.StockID = 1; detail.StockName = "默认仓库"; detail.GoodsID = line.GoodsID;
+            detail.InOutType = inOutTypeName; detail.AddOrMinus = addOrMinus; detail.Remark = ""; detail.ActPsnID = 1; detail.ActPsnName = "admin 管理员";
+            detail.ItemID = providerID; detail.ActDate = BossDateTime.NowDate; detail.AddTime = BossDateTime.Now; detail.InOutStockDetailID = 0; detail.IsDel = 0;
+
+            InOutStockBLL bll = new InOutStockBLL();
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(bll.GetInsertCommand(bill));
+            cmds.Add(detailBll.GetInsertCommand(detail));
+            Assert.True(bll.PurchaseInStockInsert(cmds, bill.FNo, orderID, providerID).IsSuccessed);
+            return bill.FNo;
+        }
+
+        private static double Stock(int goodsID)
+        {
+            return Scalar("select QuantityAmount from ImmediateStock where StockID=1 and QualityID=1 and GoodsID=" + goodsID);
+        }
+
+        [Fact]
+        public void ReceivingAnOrderInTwoReceiptsRaisesTheStockAndFinishesTheOrder()
+        {
+            int provider = NewProvider("P-IN");
+            int order = NewOrder(provider, 31, 10, 3);
+            Assert.Equal(30, new V_ProvidersBLL().GetModelByID(provider).PurchaseMoneyAmount);
+
+            string first = InStock(order, provider, 4);
+            Assert.Equal((int)Processes.Processing, new PurchaseOrderBLL().GetModelByID(order).InStockProcess);
+            string second = InStock(order, provider, 6);
+
+            Assert.NotEqual(first, second);
+            Assert.Equal(10, Stock(31));
+            PurchaseOrderModel done = new PurchaseOrderBLL().GetModelByID(order);
+            Assert.Equal((int)Processes.Processed, done.InStockProcess);
+            Assert.Equal(30m, done.InStockMoney);
+            Assert.Equal(30, new V_ProvidersBLL().GetModelByID(provider).InStockMoneyAmount);
+        }
+    }
+
+    /// <summary>The bill grids of the purchase forms.</summary>
     public class PurchaseGridTests
     {
         // 进货单等明细表：新行的当前格是勾选框；点到数量格要能离开勾选框去编辑数量

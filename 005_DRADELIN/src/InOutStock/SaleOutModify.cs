@@ -324,7 +324,7 @@ namespace DRADELIN.InOutStock
                 model.AddUserName = Global.GlobalData.LoginUser.UserName;
                 model.AddTime = BossDateTime.Now;
 
-                model.FNo = PublicMethods.GetNewNo(DBTables.Bill_OutStock, BillTypes.OutStock);
+                model.FNo = PublicMethods.GetNewNo(DBTables.InOutStock, BillTypes.OutStock);
                 model.IsDel = 0;
             }
             decimal priceAmount = 0;

@@ -703,7 +703,7 @@ namespace DRADELIN.PurchaseOrder
             inOutStockModel.ActPsnID = Convert.ToInt32(cbActPsn.Value);
             inOutStockModel.ActPsnName = cbActPsn.Text;
             // This number is replaced again in AutoInStock before the bill is inserted.
-            inOutStockModel.FNo = PublicMethods.GetNewNo(DBTables.dt_InOutStock,BillTypes.采购单);
+            inOutStockModel.FNo = PublicMethods.GetNewNo(DBTables.InOutStock,BillTypes.采购单);
             inOutStockModel.AddUserID = GlobalData.LoginUser.UserID;
             inOutStockModel.AddUserName = GlobalData.LoginUser.UserName;
             inOutStockModel.AddTime = BossDateTime.Now;
@@ -755,7 +755,7 @@ namespace DRADELIN.PurchaseOrder
             InOutStockModel inOutStockModel = GetInOutStockModelData(purchaseOrderModel);
             //保存主单数据
             InOutStockBLL inStockBLL = new InOutStockBLL();
-            inOutStockModel.FNo = PublicMethods.GetNewNo(DBTables.dt_InOutStock, BillTypes.采购单);//必须重新获得，否则明细插入不了。
+            inOutStockModel.FNo = PublicMethods.GetNewNo(DBTables.InOutStock, BillTypes.采购单);//必须重新获得，否则明细插入不了。
             OleDbCommandList cmdList = new OleDbCommandList();
             cmdList.Add(inStockBLL.GetInsertCommand(inOutStockModel));
 

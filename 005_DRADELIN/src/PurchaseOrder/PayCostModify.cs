@@ -241,7 +241,7 @@ namespace DRADELIN.PurchaseOrder
             PayPurchaseOrderModel model = new PayPurchaseOrderModel();
             if (_ID <= 0)
             {
-                model.FNo = PublicMethods.GetNewNo(DBTables.PayPurchaseOrder);
+                model.FNo = PublicMethods.GetNewNo(DBTables.PayablePurchase);
                 model.BillType = BillTypes.PurchaseCost.ToString();
                 model.AddUserID = GlobalData.LoginUser.UserID;
                 model.AddUserName = GlobalData.LoginUser.UserName;

@@ -344,7 +344,7 @@ namespace DRADELIN.PurchaseOrder
             PayPurchaseOrderModel model = new PayPurchaseOrderModel();
             if (_ID <= 0)//新增数据            
             {
-                model.FNo = PublicMethods.GetNewNo(DBTables.T_PayPurchaseOrder);
+                model.FNo = PublicMethods.GetNewNo(DBTables.PayablePurchase);
                 model.BillType = BillTypes.Entering.ToString(); //购货
                 model.AddUserID = GlobalData.LoginUser.UserID;
                 model.AddUserName = GlobalData.LoginUser.UserName;

@@ -467,7 +467,7 @@ namespace DRADELIN.PurchaseOrder
         private PayPurchaseOrderModel GetInputPayData()
         {
             PayPurchaseOrderModel model = new VELRODEX.Model.PayPurchaseOrderModel();
-            model.FNo = PublicMethods.GetNewNo(DBTables.PayPurchaseOrder);
+            model.FNo = PublicMethods.GetNewNo(DBTables.PayablePurchase);
             model.BillType = BillTypes.PurchaseCost.ToString();
             quickPayCost1.GetPayInfo(model);
             model.AddUserID = DRADELIN.Global.GlobalData.LoginUser.UserID;

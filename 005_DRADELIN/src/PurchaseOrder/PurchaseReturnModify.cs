@@ -206,7 +206,7 @@ namespace DRADELIN.PurchaseOrder
             // rewritten.
             if (_ID <= 0)
             {
-                saleOrderModel.FNo = VELRODEX.BLL.PublicMethods.GetNewNo(VELRODEX.Core.DBTables.NGUPurchasePurchaseOrderMaster, VELRODEX.Core.BillTypes.PurchaseReturn);//获取6开头的新编码 6表示进货退货单
+                saleOrderModel.FNo = VELRODEX.BLL.PublicMethods.GetNewNo(VELRODEX.Core.DBTables.SaleOrder, VELRODEX.Core.BillTypes.PurchaseReturn);//获取6开头的新编码 6表示进货退货单
                 saleOrderModel.BillType = VELRODEX.Core.BillTypes.PurchaseReturn.ToString();
                 saleOrderModel.OutStockProcess = 0;
                 saleOrderModel.OutStockProcessText = VELRODEX.Core.EnumManager.GetProcessesText(saleOrderModel.OutStockProcess);
@@ -775,7 +775,7 @@ namespace DRADELIN.PurchaseOrder
             VELRODEX.Model.InOutStockModel outStockModel = new VELRODEX.Model.InOutStockModel();
             // A separate number sequence for stock-out bills, kept apart from the return bill's
             // own number.
-            outStockModel.FNo = VELRODEX.BLL.PublicMethods.GetNewNo(VELRODEX.Core.DBTables.NGUStorageOutStockBill, VELRODEX.Core.BillTypes.PurchaseReturn);
+            outStockModel.FNo = VELRODEX.BLL.PublicMethods.GetNewNo(VELRODEX.Core.DBTables.InOutStock, VELRODEX.Core.BillTypes.PurchaseReturn);
             outStockModel.BillType = VELRODEX.Core.BillTypes.PurchaseReturn.ToString();
             outStockModel.ItemID = Convert.ToInt32(labProviderName.Tag);
             outStockModel.ItemName = labProviderName.Text;
@@ -895,7 +895,7 @@ namespace DRADELIN.PurchaseOrder
             providerAccountModel.SourceBillID = saleOrderModel.ID;
             providerAccountModel.SourceBillNo = saleOrderModel.FNo;
             // A separate number sequence for supplier account entries.
-            providerAccountModel.FNo = VELRODEX.BLL.PublicMethods.GetNewNo(VELRODEX.Core.DBTables.NGUPurchaseProvidersAccount);
+            providerAccountModel.FNo = VELRODEX.BLL.PublicMethods.GetNewNo(VELRODEX.Core.DBTables.ProviderAccount);
             providerAccountModel.AddUserID = DRADELIN.Global.GlobalData.LoginUser.UserID;
             providerAccountModel.AddUserName = DRADELIN.Global.GlobalData.LoginUser.UserName;
             providerAccountModel.AddTime = VELRODEX.Core.ControlLib.DateTimeEx.BossDateTime.Now;

@@ -803,7 +803,7 @@ namespace DRADELIN.PurchaseOrder
             // shown number and the original creator.
             if (_ID <= 0)
             {
-                model.FNo = PublicMethods.GetNewNo(DBTables.财务_供应商账款);
+                model.FNo = PublicMethods.GetNewNo(DBTables.ProviderAccount);
                 model.AddUserID = GlobalData.LoginUser.UserID;
                 model.AddUserName = GlobalData.LoginUser.UserName;
                 model.AddTime = BossDateTime.Now;

@@ -241,7 +241,7 @@ namespace DRADELIN.SaleOrder
             PayPurchaseOrderModel model = new PayPurchaseOrderModel();
             if (_ID <= 0)
             {
-                model.FNo = PublicMethods.GetNewNo(DBTables.十_付款);
+                model.FNo = PublicMethods.GetNewNo(DBTables.PayablePurchase);
                 model.BillType = BillTypes.SaleCost.ToString();
                 model.AddUserID = GlobalData.LoginUser.UserID;
                 model.AddUserName = GlobalData.LoginUser.UserName;

@@ -142,7 +142,7 @@ namespace DRADELIN.SaleOrder
                 purchaseCostModel.BillType = BillTypes.SaleCost.ToString();
                 purchaseCostModel.PurchaseOrderID = _saleOrderID;
                 //单号
-                purchaseCostModel.FNo = PublicMethods.GetNewNo(DBTables.十_销售费用);
+                purchaseCostModel.FNo = PublicMethods.GetNewNo(DBTables.PurchaseCost);
                 purchaseCostModel.PaymentProcess = 0;
                 purchaseCostModel.PaymentProcessText = EnumManager.GetProcessesText(0);
                 purchaseCostModel.IsDel = 0;
@@ -467,7 +467,7 @@ namespace DRADELIN.SaleOrder
             PayPurchaseOrderModel payPurchaseOrderModel = new PayPurchaseOrderModel();
 
             //单号
-            payPurchaseOrderModel.FNo = PublicMethods.GetNewNo(DBTables.十_付款);
+            payPurchaseOrderModel.FNo = PublicMethods.GetNewNo(DBTables.PayablePurchase);
             payPurchaseOrderModel.BillType = BillTypes.SaleCost.ToString();
 
             quickPayCost1.GetPayInfo(payPurchaseOrderModel);
