@@ -8,7 +8,8 @@ using System.Text.RegularExpressions;
 namespace System.Data.OleDb
 {
     /// <summary>
-    /// Jet SQL → SQLite SQL, only for the constructs the program issues: #date# literals, TOP n
+    /// Jet SQL → SQLite SQL, only for the constructs the program issues: #date# literals, a number run into
+    /// the next word ("5and"), TOP n
     /// (also in subqueries and UNION branches), IsNull(x), Now(), cdate(, right(/len(, the
     /// multi-table "update A, B set … where …", the autonumber reset and ALTER DATABASE PASSWORD.
     /// @Name placeholders become positional "?" (Jet binds by position).
@@ -17,10 +18,11 @@ namespace System.Data.OleDb
     {
         const RegexOptions I = RegexOptions.IgnoreCase;
         static readonly Regex DateRx = new Regex(@"#([^#]+)#");
+        static readonly Regex NumberWordRx = new Regex(@"(?<![\w.])\d+(?:\.\d+)?(?=[A-Za-z_])(?![eE][+-]?\d)");
         static readonly Regex TopRx = new Regex(@"\bselect\s+(?:distinct\s+)?(top\s+(\d+)\b\s*)", I);
         static readonly Regex UnionRx = new Regex(@"\bunion(\s+all)?\b", I);
         static readonly Regex WhereRx = new Regex(@"\bwhere\b", I);
-        static readonly Regex UpdateRx = new Regex(@"^\s*update\s+(\[[^\]]*\]|\w+)\s*,\s*((?:\[[^\]]*\]|\w+)(?:\s*,\s*(?:\[[^\]]*\]|\w+))*)\s+set\b", I);
+        static readonly Regex UpdateRx = new Regex(@"^\s*update\s+(\[[^\]]*\]|\w+)(?:\s*,\s*((?:\[[^\]]*\]|\w+)(?:\s*,\s*(?:\[[^\]]*\]|\w+))*))?\s+set\b", I);
         static readonly Regex CounterRx = new Regex(@"^\s*alter\s+table\s+\[?(\w+)\]?\s+alter\s+column\s+\[?\w+\]?\s+counter\s*\(\s*(\d+)\s*,\s*\d+\s*\)\s*$", I);
         static readonly Regex PasswordRx = new Regex(@"^\s*alter\s+database\s+password\s+(\[[^\]]*\]|\S+)\s+(\[[^\]]*\]|\S+)\s*$", I);
 
@@ -74,6 +76,11 @@ namespace System.Data.OleDb
             {
                 sql = sql.Substring(0, m.Index) + "'" + JetDate(m.Groups[1].Value) + "'" + sql.Substring(m.Index + m.Length);
             }
+            // Jet ends a number where its digits end ("…<5and (…"); SQLite needs a space before the word
+            while ((m = NumberWordRx.Match(Mask(sql))).Success)
+            {
+                sql = sql.Insert(m.Index + m.Length, " ");
+            }
             sql = MultiTableUpdate(sql);
             sql = Top(sql);
             sql = Function(sql, @"\bisnull\s*\(", a => "((" + a[0] + ") IS NULL)");
@@ -105,14 +112,17 @@ namespace System.Data.OleDb
             return d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
-        /// <summary>update A, B set A.x=B.y where … → update A set x=B.y from B where …</summary>
+        /// <summary>
+        /// update A, B set A.x=B.y where … → update A set x=B.y from B where …; also update A set A.x=…
+        /// (SQLite takes no table name before a column it sets).
+        /// </summary>
         static string MultiTableUpdate(string sql)
         {
             string mask = Mask(sql);
             Match m = UpdateRx.Match(mask);
             if (!m.Success) return sql;
             string target = sql.Substring(m.Groups[1].Index, m.Groups[1].Length);
-            string others = sql.Substring(m.Groups[2].Index, m.Groups[2].Length);
+            string others = m.Groups[2].Success ? " from " + sql.Substring(m.Groups[2].Index, m.Groups[2].Length) : "";
             int setStart = m.Index + m.Length;
             int[] depth = Depths(mask);
             int setEnd = sql.Length;
@@ -127,7 +137,7 @@ namespace System.Data.OleDb
                 sets.Add(qualifier.Replace(a, " "));
             }
             return sql.Substring(0, m.Groups[1].Index) + target + " set" + string.Join(",", sets.ToArray())
-                + " from " + others + " " + sql.Substring(setEnd);
+                + others + " " + sql.Substring(setEnd);
         }
 
         /// <summary>
