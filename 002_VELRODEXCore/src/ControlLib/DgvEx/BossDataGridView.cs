@@ -347,10 +347,12 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 changeValue = DataManager.ClearText(changeValue);
             }
             // The entered text is written back after non-blank text is passed through ClearText.
-            // RefreshEdit then puts the stored value into the open editor.
+            // RefreshEdit then puts the stored value into the open editor (a check box cell has none:
+            // Mono's RefreshEdit throws for it, and the grid could not leave that cell).
             Rows[e.RowIndex].Cells[e.ColumnIndex].Value = changeValue;
 
-            RefreshEdit();
+            if (EditingControl != null)
+                RefreshEdit();
         }// End Sub       
 
         /// <summary>
