@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.BLL;
 using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.ComboBoxEx;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Model;
@@ -23,7 +24,7 @@ namespace DRADELIN.Tests
         private static int NewGoods(string fNo, string fName)
         {
             GoodsModel goods = new GoodsModel();
-            goods.FNo = fNo; goods.FName = fName; goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
+            goods.FNo = fNo; goods.FName = fName; goods.NamePinYin = new Hanzi2Pinyin().GetPinYin(fName); goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
             goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
             Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
             return PublicMethods.GetMaxID(DBTables.Goods);
@@ -44,10 +45,108 @@ namespace DRADELIN.Tests
 
             using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
             {
+                Field<Control>(Field<Control>(list, "goodsInfoForQuery"), "tNo").Text = "L-0";
                 BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
                 Assert.True(grid.DataBind().IsSuccessed);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("L-01", grid.Rows[0].Cells["cNo"].Value);
+            }
+        }
+
+        private static string Workbook(string ext, string[] head, params string[][] rows)
+        {
+            NPOI.SS.UserModel.IWorkbook wb = ext == "xls" ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = wb.CreateSheet("导入");
+            string[][] all = new string[rows.Length + 1][];
+            all[0] = head;
+            rows.CopyTo(all, 1);
+            for (int r = 0; r < all.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < all[r].Length; c++)
+                {
+                    row.CreateCell(c).SetCellValue(all[r][c]);
+                }
+            }
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
+            using (System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Create))
+            {
+                wb.Write(fs);
+            }
+            return path;
+        }
+
+        // 物品导入：xlsx的表按列对应导入，编号为空的按类别自动编号，没有的类别、单位自动添加，添加时间为导入时
+        [Fact]
+        public void GoodsImportedFromAnXlsxSheetAreNumberedTypedAndDated()
+        {
+            string path = Workbook("xlsx", new[] { "类别", "编号", "名称", "单位", "进货参考价" },
+                new[] { "导入类", "", "订书机", "台", "18" }, new[] { "导入类", "DR-02", "订书钉", "盒", "2.5" });
+            InportExcel excel = new InportExcel(path);
+            Assert.Equal("导入", excel.GetShees().Rows[0][0].ToString());
+
+            ExecuteInfo info = excel.InportByAddGoods("导入", "类别,编号,名称,单位,进货参考价", "GoodsTypeName,FNo,FName,UnitName,BuyInReferPrice", true, true, 1, "管理员");
+            Assert.True(info.IsSuccessed, info.Message);
+            Assert.Equal("2", info.Message);
+
+            System.Data.DataTable goods = VELRODEX.DAL.DBManager.GetDataTable("select * from V_Goods where GoodsTypeName='导入类' order by FNo");
+            Assert.Equal(2, goods.Rows.Count);
+            Assert.Equal("订书机", goods.Rows[0]["FName"]);
+            Assert.Equal("001", goods.Rows[0]["FNo"]);
+            Assert.Equal(18, Convert.ToDouble(goods.Rows[0]["BuyInReferPrice"]));
+            Assert.IsType<DateTime>(goods.Rows[0]["AddTime"]);
+            Assert.Equal("DR-02", goods.Rows[1]["FNo"]);
+            Assert.Equal("盒", goods.Rows[1]["UnitName"]);
+            Assert.True(Convert.ToInt32(goods.Rows[1]["UnitID"]) > 0);
+            System.IO.File.Delete(path);
+        }
+
+        // 物品列表按名称查询时也按名称的拼音首字母找（物品保存时写入NamePinYin）
+        [DisplayFact]
+        public void TheGoodsListFindsGoodsByThePinyinInitialsOfTheirName()
+        {
+            NewGoods("P-01", "红铅笔");
+            NewGoods("P-02", "橡皮");
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                Control query = Field<Control>(list, "goodsInfoForQuery");
+                Field<Control>(query, "tName").Text = "hqb";
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("红铅笔", grid.Rows[0].Cells["cName"].Value);
+            }
+        }
+
+        // “列隐藏”里隐藏的物品列，在物品列表里不再显示（保存后同一次运行里就生效）
+        [DisplayFact]
+        public void AGoodsColumnHiddenInItsDialogIsHiddenInTheGoodsList()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Goods.HideGoodsColumn dialog = new DRADELIN.Goods.HideGoodsColumn())
+            {
+                ListBox show = Field<ListBox>(dialog, "liShow");
+                ListBox hide = Field<ListBox>(dialog, "liHide");
+                foreach (ComboBoxItem item in show.Items)
+                {
+                    if (item.ID == "cOriginName")
+                    {
+                        show.Items.Remove(item);
+                        hide.Items.Add(item);
+                        break;
+                    }
+                }
+                dialog.SubmitData(null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                list.Show();
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.False(grid.Columns["cOriginName"].Visible);
+                Assert.True(grid.Columns["cUnitName"].Visible);
             }
         }
 
