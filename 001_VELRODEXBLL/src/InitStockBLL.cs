@@ -361,7 +361,7 @@ namespace VELRODEX.BLL
         public bool IsInitedOrHaveEarlierData(int inOutStockID ,BossDateTime actDate, int goodsID, int stockID, int qualityID)
         {
             InOutStockDetailBLL bllDetail = new InOutStockDetailBLL();
-            string where = " StockID=" + stockID + " and QualityID=" + qualityID + " and GoodsID=" + goodsID + " and ((ActDate<=#" + actDate.ShortDate() + "# and ID<>" + inOutStockID + " and InOutType<>'" + BillTypes.Init.ToString() + "') or (ID<>" + inOutStockID + " and InOutType='" + BillTypes.Init.ToString() + "'))";
+            string where = " StockID=" + stockID + " and QualityID=" + qualityID + " and GoodsID=" + goodsID + " and ((ActDate<=#" + actDate.ShortDate() + "# and ID<>" + inOutStockID + " and BillType<>'" + BillTypes.Init.ToString() + "') or (ID<>" + inOutStockID + " and BillType='" + BillTypes.Init.ToString() + "'))";
             DataTable dt = bllDetail.GetData(where);
             if (dt.Rows.Count <= 0)
             {

@@ -1,6 +1,12 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
+using VELRODEX.BLL;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.DAL;
+using VELRODEX.Model;
 using Xunit;
 
 namespace DRADELIN.Tests
@@ -12,6 +18,76 @@ namespace DRADELIN.Tests
         public StockJobTests(TestDb db)
         {
             db.Use("");
+        }
+
+        private static double Scalar(string sql)
+        {
+            return Convert.ToDouble(DBManager.ExecuteScalar(sql));
+        }
+
+        private static int NewGoods(string fNo)
+        {
+            GoodsModel goods = new GoodsModel();
+            goods.FNo = fNo; goods.FName = "物品" + fNo; goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
+            goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
+            Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Goods);
+        }
+
+        /// <summary>Opening stock of one line in warehouse 1, as InitStockModify saves it.</summary>
+        private static ExecuteInfo InitStock(int goodsID, int qualityID, double quantity, double price, string date)
+        {
+            return new InitStockBLL().Insert(1, 1, "admin 管理员", new BossDateTime(date), 1, "管理员", "",
+                new int[] { goodsID }, new double[] { price }, new double[] { quantity }, new int[] { qualityID }, new string[] { "" });
+        }
+
+        private static double Stock(int goodsID, int qualityID)
+        {
+            return Scalar("select ifnull(sum(QuantityAmount),0) from ImmediateStock where GoodsID=" + goodsID + " and QualityID=" + qualityID);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        // 期初库存：保存后即时库存为期初数量，金额为数量×单价
+        [Fact]
+        public void OpeningStockSetsTheImmediateStock()
+        {
+            int goods = NewGoods("S-01");
+            Assert.True(InitStock(goods, 1, 20, 12, "2026-01-05").IsSuccessed);
+
+            Assert.Equal(20, Stock(goods, 1));
+            Assert.Equal(240, Scalar("select PriceAmount from ImmediateStock where GoodsID=" + goods));
+        }
+
+        // 同一物品、仓库、质量已有期初时，更早日期的期初也不能再录
+        [Fact]
+        public void AGoodsIsInitedOnlyOnce()
+        {
+            int goods = NewGoods("S-02");
+            Assert.True(InitStock(goods, 1, 5, 1, "2026-02-10").IsSuccessed);
+            InitStockBLL bll = new InitStockBLL();
+
+            Assert.True(bll.IsInitedOrHaveEarlierData(-100, new BossDateTime("2026-02-01"), goods, 1, 1));
+            Assert.False(bll.IsInitedOrHaveEarlierData(-100, new BossDateTime("2026-02-01"), goods, 1, 2));
+        }
+
+        // 修改期初单：明细按保存的质量显示（次品不变成默认的正品）
+        [DisplayFact]
+        public void AnOpeningStockOpensForEditWithItsQuality()
+        {
+            int goods = NewGoods("S-03");
+            Assert.True(InitStock(goods, 2, 4, 5, "2026-03-01").IsSuccessed);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+
+            using (DRADELIN.StockManage.InitStockModify form = new DRADELIN.StockManage.InitStockModify(PublicMethods.GetMaxID(DBTables.InStock)))
+            {
+                BossDataGridViewForModify grid = Field<BossDataGridViewForModify>(form, "dgvList");
+                Assert.Equal("次品", grid.Rows[0].Cells["cQuality"].Value);
+                Assert.Equal("2", grid.Rows[0].Cells["cQuality"].Tag.ToString());
+            }
         }
 
         // 单据明细表格：新加的行停在勾选列(编辑中)，点数量列要能离开勾选列去编辑数量

@@ -242,6 +242,8 @@ namespace DRADELIN.StockManage
                 dgvList.Rows[i].Cells[cModel.Name].Value = inStockDetailModel[i].FModel;
                 
                 dgvList.Rows[i].Cells[cQuantity.Name].Value = inStockDetailModel[i].Quantity;
+                dgvList.Rows[i].Cells[cQuality.Name].Value = inStockDetailModel[i].QualityName;
+                dgvList.Rows[i].Cells[cQuality.Name].Tag = inStockDetailModel[i].QualityID;
                 dgvList.Rows[i].Cells[cRemark.Name].Value = inStockDetailModel[i].Remark;
 
                 dgvList.Rows[i].Cells[cSerialNumberName.Name].Tag = inStockDetailModel[i].SerialNumberID;
