@@ -213,6 +213,33 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 积分规则：每消费10元积1分，每优惠2元减1分；扣积分不能超过现有积分
+        [Fact]
+        public void PointsFollowTheRuleAndCannotBeSpentBeyondTheBalance()
+        {
+            Sys_SettingBLL settings = new Sys_SettingBLL();
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddMoney", "10");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddPoints", "1");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusMoney", "2");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusPoints", "1");
+            MemberPointBLL points = new MemberPointBLL();
+            try
+            {
+                Assert.Equal(7.5, points.GetPoints(95, 4));
+
+                V_MembersModel member = NewMember("S-PT");
+                Pay(NewSaleOrder(member, 1, 10, 9.5m), 95, 0, (decimal)points.GetPoints(95, 0));
+                Assert.Equal(9.5, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+                Assert.False(points.PointNotEnough(BossDateTime.NowDate, 9.5, member.ID, 0));
+                Assert.True(points.PointNotEnough(BossDateTime.NowDate, 10, member.ID, 0));
+            }
+            finally
+            {
+                settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddMoney", "1");
+                settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusMoney", "0");
+            }
+        }
+
         [Fact]
         public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
         {
