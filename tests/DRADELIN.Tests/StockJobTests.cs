@@ -90,6 +90,38 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 库存物品选择(绑定数据源的表格)：选走第1行后，原第3行仍是它自己的数据和勾选
+        [DisplayFact]
+        public void ARowTakenFromABoundGridTakesItsItemAlong()
+        {
+            using (Form form = new Form())
+            {
+                BossDataGridView grid = new BossDataGridView();
+                grid.AllowUserToAddRows = false;
+                BossDataGridViewCheckBoxColumn cChecked = new BossDataGridViewCheckBoxColumn();
+                cChecked.Name = "cChecked";
+                DataGridViewTextBoxColumn cNo = new DataGridViewTextBoxColumn();
+                cNo.Name = "cNo";
+                cNo.DataPropertyName = "FNo";
+                grid.Columns.AddRange(new DataGridViewColumn[] { cChecked, cNo });
+                form.Controls.Add(grid);
+                form.Show();
+                System.Data.DataTable data = new System.Data.DataTable();
+                data.Columns.Add("FNo");
+                data.Rows.Add("01001");
+                data.Rows.Add("01002");
+                data.Rows.Add("01003");
+                grid.DataSource = data;
+                ((BossDataGridViewCheckBoxCell)grid.Rows[2].Cells[0]).Checked = true;
+
+                grid.Rows.RemoveAt(0);
+
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("01003", grid.Rows[1].Cells[1].Value);
+                Assert.True(cChecked.IsChecked(1));
+            }
+        }
+
         // 单据明细表格：新加的行停在勾选列(编辑中)，点数量列要能离开勾选列去编辑数量
         [DisplayFact]
         public void ABillGridLeavesTheCheckBoxCellForTheQuantityCell()

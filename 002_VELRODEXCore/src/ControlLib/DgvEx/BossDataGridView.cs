@@ -1083,6 +1083,34 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             }
         }
 
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new BossDataGridViewRowCollection(this);
+        }
+
+        /// <summary>
+        /// 绑定数据源的表格删行时删去数据源的这一项(如 .NET)：Mono 只删掉行，其后各行显示的是它前一项的数据
+        /// </summary>
+        private class BossDataGridViewRowCollection : DataGridViewRowCollection
+        {
+            public BossDataGridViewRowCollection(DataGridView dataGridView) : base(dataGridView)
+            {
+            }
+
+            public override void RemoveAt(int index)
+            {
+                DataRowView item = this[index].DataBoundItem as DataRowView;
+                if (item != null)
+                {
+                    item.Delete();
+                }
+                else
+                {
+                    base.RemoveAt(index);
+                }
+            }
+        }
+
         protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
         {
             // Mono发出CellClick时还没有选中按下的行（它在CellClick之后才选）：先选中，CellClick里取到的才是这一行
