@@ -162,7 +162,7 @@ namespace VELRODEX.BLL
                 if (autoNo)
                 {
                     CommonDataType_ProviderType attrInfo = new CommonDataType_ProviderType();
-                    fNo = PublicMethods.GetNewNo(DBTables.Providers);
+                    fNo = PublicMethods.GetNewNo(DBTables.Provider);
                     int val = 0;
                     for (int i = 0; i < dtEmpty.Rows.Count; i++)
                     {
@@ -224,7 +224,7 @@ namespace VELRODEX.BLL
             dt = DBManager.GetDataTable(sql);
             if (dt.Rows.Count > 0)
             {
-                PublicMethods.RecordMaxNo(DBTables.Providers, fNo);
+                PublicMethods.RecordMaxNo(DBTables.Provider, fNo);
 
                 ProviderAccountBLL pabll = new ProviderAccountBLL();
                 ProviderAccountModel pam = new ProviderAccountModel();

@@ -101,6 +101,53 @@ namespace DRADELIN.Tests
             System.IO.File.Delete(path);
         }
 
+        private static ProvidersModel Provider(string fNo, string fName)
+        {
+            // 如 Providers.Modify 新增时所填
+            ProvidersModel m = new ProvidersModel();
+            m.FNo = fNo; m.FName = fName; m.NamePinYin = new Hanzi2Pinyin().GetPinYin(fName); m.ProviderTypeID = 1; m.ProviderTypeName = "默认类型";
+            m.AccountMoney = 0; m.CostMoneyAmount = 0; m.InitMoney = 0; m.InStockMoneyAmount = 0; m.PayCostMoneyAmount = 0;
+            m.PayPurchaseMoneyAmount = 0; m.PaySaleCostMoneyAmount = 0; m.PurchaseMoneyAmount = 0; m.PurchaseReturnMoneyAmount = 0;
+            m.ReturnOutStockMoney = 0; m.ReturnPayMoneyAmount = 0; m.SaleCostMoneyAmount = 0;
+            m.IsDef = 0; m.IsDel = 0; m.IsLock = 0; m.IsLockText = "否";
+            m.AddTime = BossDateTime.Now; m.AddUserID = 1; m.AddUserName = "管理员";
+            m.UpdateTime = BossDateTime.Now; m.UpdateUserID = 1; m.UpdateUserName = "管理员";
+            return m;
+        }
+
+        // 供应商：界面新增的和Excel导入（编号为空自动编号）的编号不重复，导入的期初金额即账户余额
+        [Fact]
+        public void SuppliersAddedInTheirFormAndImportedWithoutNumbersGetDistinctNumbers()
+        {
+            string no = PublicMethods.GetNewNo(DBTables.Provider);
+            Assert.True(new ProvidersBLL().Insert(Provider(no, "甲供应商")).IsSuccessed);
+
+            string path = Workbook("xls", new[] { "类别", "名称", "帐户初始金额" }, new[] { "默认类型", "乙供应商", "300" });
+            ExecuteInfo info = new InportExcel(path).InportByAddProviders("导入", "类别,名称,帐户初始金额", "ProviderTypeName,FName,InitMoney", true, true, 1, "管理员");
+            Assert.True(info.IsSuccessed, info.Message);
+
+            System.Data.DataTable imported = VELRODEX.DAL.DBManager.GetDataTable("select FNo,AccountMoney from V_Providers where FName='乙供应商'");
+            Assert.Equal(1, imported.Rows.Count);
+            Assert.NotEqual(no, imported.Rows[0]["FNo"].ToString());
+            Assert.Equal(300, Convert.ToDouble(imported.Rows[0]["AccountMoney"]));
+            Assert.NotEqual(imported.Rows[0]["FNo"].ToString(), PublicMethods.GetNewNo(DBTables.Provider));
+            System.IO.File.Delete(path);
+        }
+
+        // 导入向导只把必填的字段标成必填色，没对应非必填的Excel列也能导入
+        [DisplayFact]
+        public void TheImportWizardMarksOnlyTheRequiredFieldsAsRequired()
+        {
+            using (DRADELIN.Providers.InportProviders wizard = new DRADELIN.Providers.InportProviders())
+            {
+                DataGridView fields = Field<DataGridView>(wizard, "dgvInportList");
+                Assert.Equal("类别", fields.Rows[0].Cells["cDBFieldName"].Value);
+                Assert.Equal(SystemConfig.Colors.IsNotAllowNull, fields.Rows[0].Cells["cExcelFieldName"].Style.BackColor);
+                Assert.Equal("地址", fields.Rows[4].Cells["cDBFieldName"].Value);
+                Assert.NotEqual(SystemConfig.Colors.IsNotAllowNull, fields.Rows[4].Cells["cExcelFieldName"].Style.BackColor);
+            }
+        }
+
         // 物品列表按名称查询时也按名称的拼音首字母找（物品保存时写入NamePinYin）
         [DisplayFact]
         public void TheGoodsListFindsGoodsByThePinyinInitialsOfTheirName()

@@ -17,6 +17,15 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             this.Style.Format = "";
         }
 
+        public override object Clone()
+        {
+            BossComboBoxCell cell = (BossComboBoxCell)base.Clone();
+            // Mono's copy shares this cell's Style object (the one made above), so a style set on
+            // one row's cell showed in every row; the copy gets its own style, as under .NET.
+            cell.Style = new DataGridViewCellStyle(this.Style);
+            return cell;
+        }
+
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             // Mono's DataGridViewTextBoxCell would replace the editing control with its own text
