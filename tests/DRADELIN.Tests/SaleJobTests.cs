@@ -125,15 +125,31 @@ namespace DRADELIN.Tests
             return Scalar("select QuantityAmount from ImmediateStock where StockID=1 and QualityID=1 and GoodsID=" + goodsID);
         }
 
+        /// <summary>A sale out-stock bill of the order's last line as SaleOutModify saves it; returns its ID.</summary>
+        private static int SaleOut(string fNo, SaleOrderModel order, int goodsID, decimal quantity, decimal costPrice)
+        {
+            int detailID = PublicMethods.GetMaxID(DBTables.SaleOrderDetail);
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = fNo; bill.BillType = BillTypes.OutStock.ToString(); bill.ItemID = order.MemberID; bill.ItemNo = order.MemberNo; bill.ItemName = order.MemberName;
+            bill.SourceBillID = order.ID; bill.SourceBillNo = order.FNo; bill.StockID = 1; bill.StockName = "默认仓库";
+            bill.ActDate = BossDateTime.NowDate; bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员"; bill.Remark = ""; bill.PriceAmount = quantity * costPrice;
+            bill.AddUserID = 1; bill.AddUserName = "管理员"; bill.AddTime = BossDateTime.Now; bill.IsDel = 0;
+            bill.UpdateUserID = 1; bill.UpdateUserName = "管理员"; bill.UpdateTime = BossDateTime.Now;
+            InOutStockBLL bll = new InOutStockBLL();
+            OleDbCommandList cmds = StockLines(fNo, bill.BillType, InOutStockTypes.OutStock, goodsID, quantity, costPrice, order.MemberID, detailID);
+            cmds.Add(bll.GetInsertCommand(bill));
+            Assert.True(bll.SaleOutStockInsert(cmds, order.ID, fNo).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.InOutStock);
+        }
+
         [Fact]
         public void ASaleOutStockOfPartOfAnOrderTakesItFromStockAndCountsForTheMember()
         {
             Assert.True(new InOutStockBLL().PurchaseInStockInsert(StockLines("RK-S19", BillTypes.PurchaseInStock.ToString(), InOutStockTypes.采购进货, 19, 10, 3, 0, 0), "RK-S19", 0, 0).IsSuccessed);
             V_MembersModel member = NewMember("S-OUT");
             SaleOrderModel order = NewSaleOrder(member, 19, 3, 5);
-            int detailID = PublicMethods.GetMaxID(DBTables.SaleOrderDetail);
 
-            Assert.True(new InOutStockBLL().SaleOutStockInsert(StockLines("CK-S19", BillTypes.OutStock.ToString(), InOutStockTypes.OutStock, 19, 2, 3, member.ID, detailID), order.ID, "CK-S19").IsSuccessed);
+            SaleOut("CK-S19", order, 19, 2, 3);
             Assert.True(new MembersBLL().UpdateOutStockMoneyAmount(member.ID).IsSuccessed);
 
             Assert.Equal(8, Stock(19));
@@ -237,6 +253,23 @@ namespace DRADELIN.Tests
             {
                 settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddMoney", "1");
                 settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusMoney", "0");
+            }
+        }
+
+        // 修改已保存的出库单时，会员编号和名称各在其位（保存时写回出库单）
+        [DisplayFact]
+        public void ASavedSaleOutStockOpensForEditWithItsMembersNumberAndName()
+        {
+            V_MembersModel member = NewMember("S-OUTED");
+            SaleOrderModel order = NewSaleOrder(member, 20, 1, 5);
+            int id = SaleOut("CK-S20", order, 20, 1, 3);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.InOutStock.SaleOutModify form = new DRADELIN.InOutStock.SaleOutModify(id))
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                Assert.Equal("S-OUTED", ((Control)form.GetType().GetField("labMemberNo", flags).GetValue(form)).Text);
+                Assert.Equal("会员S-OUTED", ((Control)form.GetType().GetField("labMemberName", flags).GetValue(form)).Text);
             }
         }
 

@@ -226,8 +226,9 @@ namespace DRADELIN.InOutStock
             this.labSaleOrderNo.Tag = model.SaleOrderID;
             this.datActDate.Text = model.ActDate.ShortDate();
             this.cbActPsn.SelectItemAtModifyInfo(model.ActPsnID, model.ActPsnName);
-            this.labMemberNo.Text = model.MemberName;
+            this.labMemberNo.Text = model.MemberNo;
             this.labMemberNo.Tag = model.MemberID;
+            this.labMemberName.Text = model.MemberName;
             this.labSaleDate.Text = model.SaleDate.ToString();
             this.tRemark.Text = model.Remark;
 
