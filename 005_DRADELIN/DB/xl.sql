@@ -2886,7 +2886,8 @@ FROM V_SaleOutStockDetail v INNER JOIN VV_SaleOutStockDetail x ON x.ID = v.ID;
 CREATE VIEW dbo_view_InStockSummary AS
 SELECT i.ID, i.FNo, i.BillType, b.Remark AS BillTypeName, i.SourceBillID AS SourseBillID, i.SourceBillNo AS PurchaseOrderNo, i.StockID,
        i.StockName, i.ActDate, i.ActPsnID, i.ActPsnName, i.AddTime AS AddDate, i.Remark, i.IsDel
-FROM InOutStock i INNER JOIN InOutStockBillType b ON b.FName = i.BillType AND b.FIn = 1;
+FROM InOutStock i INNER JOIN InOutStockBillType b ON b.FName = i.BillType AND b.FIn = 1
+WHERE i.IsDel = 0;
 
 
 -- ---- tables of another program that PsnBLL still names (renaming a person, IsBeUsed); kept empty

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.BLL;
 using VELRODEX.Core;
@@ -132,6 +133,35 @@ namespace DRADELIN.Tests
             Assert.Equal((int)Processes.Processed, done.InStockProcess);
             Assert.Equal(30m, done.InStockMoney);
             Assert.Equal(30, new V_ProvidersBLL().GetModelByID(provider).InStockMoneyAmount);
+        }
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        // 入库单查询（进货管理>入库与退货）：未选入库类型时列出所有入库单，删除的不列出
+        [DisplayFact]
+        public void TheInStockQueryListsEveryInStockBillButTheDeletedOnes()
+        {
+            int provider = NewProvider("P-Q");
+            int order = NewOrder(provider, 32, 10, 2);
+            string kept = InStock(order, provider, 4);
+            string gone = InStock(order, provider, 6);
+            int goneID = PublicMethods.GetMaxID(DBTables.InOutStock);
+            Assert.True(new InOutStockBLL().PurchaseInStockDelete(goneID, 1, "管理员").IsSuccessed);
+
+            using (DRADELIN.InOutStock.InStockList list = new DRADELIN.InOutStock.InStockList())
+            {
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                string[] numbers = new string[grid.Rows.Count];
+                for (int i = 0; i < numbers.Length; i++)
+                {
+                    numbers[i] = grid.Rows[i].Cells["cNo"].Value.ToString();
+                }
+                Assert.Contains(kept, numbers);
+                Assert.DoesNotContain(gone, numbers);
+            }
         }
     }
 

@@ -128,7 +128,7 @@ namespace DRADELIN.InOutStock
         protected override string GetWhere()
         {
             string where = "";
-            if (this.cbInStockBillType.Value.Length > 0)
+            if (this.cbInStockBillType.ValueIsEffect())
             {
                 where = where + " and BillType='" + cbInStockBillType.Value + "'";
             }
