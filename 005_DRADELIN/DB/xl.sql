@@ -2886,7 +2886,8 @@ FROM V_SaleOutStockDetail v INNER JOIN VV_SaleOutStockDetail x ON x.ID = v.ID;
 CREATE VIEW dbo_view_InStockSummary AS
 SELECT i.ID, i.FNo, i.BillType, b.Remark AS BillTypeName, i.SourceBillID AS SourseBillID, i.SourceBillNo AS PurchaseOrderNo, i.StockID,
        i.StockName, i.ActDate, i.ActPsnID, i.ActPsnName, i.AddTime AS AddDate, i.Remark, i.IsDel
-FROM InOutStock i INNER JOIN InOutStockBillType b ON b.FName = i.BillType AND b.FIn = 1;
+FROM InOutStock i INNER JOIN InOutStockBillType b ON b.FName = i.BillType AND b.FIn = 1
+WHERE i.IsDel = 0;
 
 
 -- ---- tables of another program that PsnBLL still names (renaming a person, IsBeUsed); kept empty
@@ -3094,18 +3095,14 @@ INSERT INTO Sys_Items (TableName, BillType, Prefix, YYYYMMDD, NumberLength, FNo,
   ('PurchaseOrder', 'Init', 'QC', 'YYMMDD', 3, 'QC000000000', '期初库存单'),
   ('PurchaseOrder', 'PurchaseQualityChange', 'ZL', 'YYMMDD', 3, 'ZL000000000', '质量变更单'),
   ('领用归还单', 'OperateRequstReturn', 'GS', 'YYMMDD', 3, 'GS000000000', '领用归还单'),
-  ('dt_InOutStock', 'PurchaseOrder', 'RK', 'YYMMDD', 3, 'RK000000000', '进货入库单'),
   ('InOutStock', 'PurchaseOrder', 'JR', 'YYMMDD', 3, 'JR000000000', '进货入库单'),
-  ('Bill_OutStock', 'SaleOrder', 'CK', 'YYMMDD', 3, 'CK000000000', '销售出库单'),
   ('InOutStock', 'SaleOrder', 'XC', 'YYMMDD', 3, 'XC000000000', '销售出库单'),
   ('InOutStock', 'RequstOrder', 'LC', 'YYMMDD', 3, 'LC000000000', '领用出库单'),
   ('InOutStock', 'PurchaseReturn', 'TC', 'YYMMDD', 3, 'TC000000000', '进货退货出库单'),
-  ('NGUStorageOutStockBill', 'PurchaseReturn', 'JC', 'YYMMDD', 3, 'JC000000000', '进货退货出库单'),
   ('InOutStock', 'SaleReturn', 'TR', 'YYMMDD', 3, 'TR000000000', '销售退货入库单'),
   ('InOutStockMain', 'OperateRequstReturn', 'GR', 'YYMMDD', 3, 'GR000000000', '领用归还入库单'),
   ('InOutStock', 'OperateRequstReturn', 'GK', 'YYMMDD', 3, 'GK000000000', '领用归还入库单'),
   ('SaleOrder', 'SaleOrder', 'XS', 'YYMMDD', 3, 'XS000000000', '销售单'),
-  ('NGUPurchasePurchaseOrderMaster', 'PurchaseReturn', 'JT', 'YYMMDD', 3, 'JT000000000', '进货退货单'),
   ('SaleOrder', 'PurchaseReturn', 'TH', 'YYMMDD', 3, 'TH000000000', '进货退货单'),
   ('SaleReturnOrder', NULL, 'XT', 'YYMMDD', 3, 'XT000000000', '销售退货单'),
   ('SaleOrderReturn', NULL, 'ST', 'YYMMDD', 3, 'ST000000000', '销售退货单'),
@@ -3114,16 +3111,10 @@ INSERT INTO Sys_Items (TableName, BillType, Prefix, YYYYMMDD, NumberLength, FNo,
   ('Bztw_Membersaccount', NULL, 'PC', 'YYMMDD', 3, 'PC000000000', '批量充值'),
   ('MemberPoint', NULL, 'JF', 'YYMMDD', 3, 'JF000000000', '会员积分'),
   ('MemberPointSource', NULL, 'KF', 'YYMMDD', 3, 'KF000000000', '退货扣积分'),
-  ('PayPurchaseOrder', NULL, 'FY', 'YYMMDD', 3, 'FY000000000', '进货费用付款'),
-  ('T_PayPurchaseOrder', NULL, 'FK', 'YYMMDD', 3, 'FK000000000', '进货付款'),
-  ('十_付款', NULL, 'XK', 'YYMMDD', 3, 'XK000000000', '销售费用付款'),
   ('PayablePurchase', NULL, 'PK', 'YYMMDD', 3, 'PK000000000', '付款单'),
   ('PaySaleOrder', NULL, 'SK', 'YYMMDD', 3, 'SK000000000', '销售收款'),
   ('ProviderAccount', NULL, 'GZ', 'YYMMDD', 3, 'GZ000000000', '供应商账款'),
-  ('NGUPurchaseProvidersAccount', NULL, 'GT', 'YYMMDD', 3, 'GT000000000', '进货退货账款'),
-  ('财务_供应商账款', NULL, 'TK', 'YYMMDD', 3, 'TK000000000', '退回货款'),
-  ('PurchaseCost', NULL, 'CF', 'YYMMDD', 3, 'CF000000000', '进货费用'),
-  ('十_销售费用', NULL, 'XF', 'YYMMDD', 3, 'XF000000000', '销售费用');
+  ('PurchaseCost', NULL, 'CF', 'YYMMDD', 3, 'CF000000000', '进货费用');
 
 
 -- ---- names the bills copy, renewed when a member, supplier or warehouse is changed (Sys_RedundancyFieldBLL.RedundancyDataUpdate runs

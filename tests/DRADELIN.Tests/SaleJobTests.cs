@@ -125,15 +125,31 @@ namespace DRADELIN.Tests
             return Scalar("select QuantityAmount from ImmediateStock where StockID=1 and QualityID=1 and GoodsID=" + goodsID);
         }
 
+        /// <summary>A sale out-stock bill of the order's last line as SaleOutModify saves it; returns its ID.</summary>
+        private static int SaleOut(string fNo, SaleOrderModel order, int goodsID, decimal quantity, decimal costPrice)
+        {
+            int detailID = PublicMethods.GetMaxID(DBTables.SaleOrderDetail);
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = fNo; bill.BillType = BillTypes.OutStock.ToString(); bill.ItemID = order.MemberID; bill.ItemNo = order.MemberNo; bill.ItemName = order.MemberName;
+            bill.SourceBillID = order.ID; bill.SourceBillNo = order.FNo; bill.StockID = 1; bill.StockName = "默认仓库";
+            bill.ActDate = BossDateTime.NowDate; bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员"; bill.Remark = ""; bill.PriceAmount = quantity * costPrice;
+            bill.AddUserID = 1; bill.AddUserName = "管理员"; bill.AddTime = BossDateTime.Now; bill.IsDel = 0;
+            bill.UpdateUserID = 1; bill.UpdateUserName = "管理员"; bill.UpdateTime = BossDateTime.Now;
+            InOutStockBLL bll = new InOutStockBLL();
+            OleDbCommandList cmds = StockLines(fNo, bill.BillType, InOutStockTypes.OutStock, goodsID, quantity, costPrice, order.MemberID, detailID);
+            cmds.Add(bll.GetInsertCommand(bill));
+            Assert.True(bll.SaleOutStockInsert(cmds, order.ID, fNo).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.InOutStock);
+        }
+
         [Fact]
         public void ASaleOutStockOfPartOfAnOrderTakesItFromStockAndCountsForTheMember()
         {
             Assert.True(new InOutStockBLL().PurchaseInStockInsert(StockLines("RK-S19", BillTypes.PurchaseInStock.ToString(), InOutStockTypes.采购进货, 19, 10, 3, 0, 0), "RK-S19", 0, 0).IsSuccessed);
             V_MembersModel member = NewMember("S-OUT");
             SaleOrderModel order = NewSaleOrder(member, 19, 3, 5);
-            int detailID = PublicMethods.GetMaxID(DBTables.SaleOrderDetail);
 
-            Assert.True(new InOutStockBLL().SaleOutStockInsert(StockLines("CK-S19", BillTypes.OutStock.ToString(), InOutStockTypes.OutStock, 19, 2, 3, member.ID, detailID), order.ID, "CK-S19").IsSuccessed);
+            SaleOut("CK-S19", order, 19, 2, 3);
             Assert.True(new MembersBLL().UpdateOutStockMoneyAmount(member.ID).IsSuccessed);
 
             Assert.Equal(8, Stock(19));
@@ -172,6 +188,89 @@ namespace DRADELIN.Tests
             V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
             Assert.Equal(170, after.CAccountMoney);
             Assert.Equal(170, after.InAcountMoneyAmount);
+
+            // 账户扣款(结账、账户管理)只能扣到余额为止
+            MemberAccountBLL accounts = new MemberAccountBLL();
+            Assert.False(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170, member.ID, 0));
+            Assert.True(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170.5, member.ID, 0));
+        }
+
+        /// <summary>One row of a batch recharge as InMoneyBatchModify.GetDetailData builds it.</summary>
+        private static void BatchRow(V_MembersModel member, MemberAccountBillTypes type, decimal money, int batchInID)
+        {
+            MemberAccountModel model = new MemberAccountModel();
+            model.FNo = PublicMethods.GetNewNo(DBTables.MemberAccount);
+            model.BillType = type.ToString(); model.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
+            model.MemberID = member.ID; model.MemberNo = member.FNo; model.MemberName = member.FName;
+            model.MemberTypeID = member.MemberTypeID; model.MemberTypeName = member.MemberTypeName;
+            model.ActDate = BossDateTime.NowDate; model.AddMoney = money; model.MinusMoney = 0; model.ActMoney = money;
+            model.SourceBillID = 0; model.SourceBillNo = ""; model.BatchInID = batchInID; model.IsDel = 0; model.Remark = "";
+            model.AddUserID = 1; model.AddUserName = "管理员"; model.AddTime = BossDateTime.Now;
+            model.UpdateUserID = 1; model.UpdateUserName = "管理员"; model.UpdateTime = BossDateTime.Now;
+            Assert.True(new MemberAccountBLL().Insert(model).IsSuccessed);
+        }
+
+        // 已保存的批量充值重新打开时，一个会员的充值和赠送合在一行
+        [DisplayFact]
+        public void ASavedBatchRechargeShowsEachMembersRechargeAndBonusOnOneRow()
+        {
+            V_MembersModel member = NewMember("S-BATCH");
+            int batchInID = PublicMethods.GetMaxID(DBTables.MemberAccount) + 1;
+            BatchRow(member, MemberAccountBillTypes.会员充值, 50, batchInID);
+            BatchRow(member, MemberAccountBillTypes.余额赠送, 5, batchInID);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Member.InMoneyBatchModify form = new DRADELIN.Member.InMoneyBatchModify(batchInID))
+            {
+                DataGridView grid = (DataGridView)form.GetType().GetField("dgvList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("50", grid.Rows[0].Cells["cInMoney"].Value);
+                Assert.Equal("5", grid.Rows[0].Cells["cGiveMoney"].Value);
+            }
+        }
+
+        // 积分规则：每消费10元积1分，每优惠2元减1分；扣积分不能超过现有积分
+        [Fact]
+        public void PointsFollowTheRuleAndCannotBeSpentBeyondTheBalance()
+        {
+            Sys_SettingBLL settings = new Sys_SettingBLL();
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddMoney", "10");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddPoints", "1");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusMoney", "2");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusPoints", "1");
+            MemberPointBLL points = new MemberPointBLL();
+            try
+            {
+                Assert.Equal(7.5, points.GetPoints(95, 4));
+
+                V_MembersModel member = NewMember("S-PT");
+                Pay(NewSaleOrder(member, 1, 10, 9.5m), 95, 0, (decimal)points.GetPoints(95, 0));
+                Assert.Equal(9.5, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+                Assert.False(points.PointNotEnough(BossDateTime.NowDate, 9.5, member.ID, 0));
+                Assert.True(points.PointNotEnough(BossDateTime.NowDate, 10, member.ID, 0));
+            }
+            finally
+            {
+                settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddMoney", "1");
+                settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusMoney", "0");
+            }
+        }
+
+        // 修改已保存的出库单时，会员编号和名称各在其位（保存时写回出库单）
+        [DisplayFact]
+        public void ASavedSaleOutStockOpensForEditWithItsMembersNumberAndName()
+        {
+            V_MembersModel member = NewMember("S-OUTED");
+            SaleOrderModel order = NewSaleOrder(member, 20, 1, 5);
+            int id = SaleOut("CK-S20", order, 20, 1, 3);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.InOutStock.SaleOutModify form = new DRADELIN.InOutStock.SaleOutModify(id))
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                Assert.Equal("S-OUTED", ((Control)form.GetType().GetField("labMemberNo", flags).GetValue(form)).Text);
+                Assert.Equal("会员S-OUTED", ((Control)form.GetType().GetField("labMemberName", flags).GetValue(form)).Text);
+            }
         }
 
         [Fact]

@@ -226,8 +226,9 @@ namespace DRADELIN.InOutStock
             this.labSaleOrderNo.Tag = model.SaleOrderID;
             this.datActDate.Text = model.ActDate.ShortDate();
             this.cbActPsn.SelectItemAtModifyInfo(model.ActPsnID, model.ActPsnName);
-            this.labMemberNo.Text = model.MemberName;
+            this.labMemberNo.Text = model.MemberNo;
             this.labMemberNo.Tag = model.MemberID;
+            this.labMemberName.Text = model.MemberName;
             this.labSaleDate.Text = model.SaleDate.ToString();
             this.tRemark.Text = model.Remark;
 
@@ -324,7 +325,7 @@ namespace DRADELIN.InOutStock
                 model.AddUserName = Global.GlobalData.LoginUser.UserName;
                 model.AddTime = BossDateTime.Now;
 
-                model.FNo = PublicMethods.GetNewNo(DBTables.Bill_OutStock, BillTypes.OutStock);
+                model.FNo = PublicMethods.GetNewNo(DBTables.InOutStock, BillTypes.OutStock);
                 model.IsDel = 0;
             }
             decimal priceAmount = 0;
