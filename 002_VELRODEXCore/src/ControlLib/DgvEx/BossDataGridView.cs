@@ -319,7 +319,8 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 return;
             }
 
-            if (Columns[e.ColumnIndex] is BossComboBoxColumn)
+            // A check box holds no text to clean; RefreshEdit on it keeps Mono's grid on that cell.
+            if (Columns[e.ColumnIndex] is BossComboBoxColumn || Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 return;
             }
@@ -347,10 +348,12 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 changeValue = DataManager.ClearText(changeValue);
             }
             // The entered text is written back after non-blank text is passed through ClearText.
-            // RefreshEdit then puts the stored value into the open editor.
+            // RefreshEdit then puts the stored value into the open editor (a check box cell has none:
+            // Mono's RefreshEdit throws for it, and the grid could not leave that cell).
             Rows[e.RowIndex].Cells[e.ColumnIndex].Value = changeValue;
 
-            RefreshEdit();
+            if (EditingControl != null)
+                RefreshEdit();
         }// End Sub       
 
         /// <summary>
@@ -1080,8 +1083,42 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             }
         }
 
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new BossDataGridViewRowCollection(this);
+        }
+
+        /// <summary>
+        /// 绑定数据源的表格删行时删去数据源的这一项(如 .NET)：Mono 只删掉行，其后各行显示的是它前一项的数据
+        /// </summary>
+        private class BossDataGridViewRowCollection : DataGridViewRowCollection
+        {
+            public BossDataGridViewRowCollection(DataGridView dataGridView) : base(dataGridView)
+            {
+            }
+
+            public override void RemoveAt(int index)
+            {
+                DataRowView item = this[index].DataBoundItem as DataRowView;
+                if (item != null)
+                {
+                    item.Delete();
+                }
+                else
+                {
+                    base.RemoveAt(index);
+                }
+            }
+        }
+
         protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
         {
+            // Mono发出CellClick时还没有选中按下的行（它在CellClick之后才选）：先选中，CellClick里取到的才是这一行
+            if (Type.GetType("Mono.Runtime") != null && e.Button == MouseButtons.Left && e.RowIndex >= 0 && SelectionMode == DataGridViewSelectionMode.FullRowSelect && ModifierKeys == Keys.None)
+            {
+                ClearSelection();
+                Rows[e.RowIndex].Selected = true;
+            }
             base.OnCellMouseDown(e);
             // The context menu opens only on data cells, never on headers.
             if (_showDgvMenu && e.Button == MouseButtons.Right && e.ColumnIndex >= 0 && e.RowIndex >= 0)

@@ -1,0 +1,240 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using VELRODEX.BLL;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.ComboBoxEx;
+using VELRODEX.Core.ControlLib.DateTimeEx;
+using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.Model;
+using Xunit;
+
+namespace DRADELIN.Tests
+{
+    /// <summary>The master-data jobs: goods, lookup data, suppliers, members, staff and login users.</summary>
+    [Collection(TestDb.Collection)]
+    public class MasterDataJobTests : IClassFixture<TestDb>
+    {
+        public MasterDataJobTests(TestDb db)
+        {
+            db.Use("");
+        }
+
+        private static int NewGoods(string fNo, string fName)
+        {
+            GoodsModel goods = new GoodsModel();
+            goods.FNo = fNo; goods.FName = fName; goods.NamePinYin = new Hanzi2Pinyin().GetPinYin(fName); goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
+            goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
+            Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Goods);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        // 删除的物品（IsDel=1）不再出现在物品列表里
+        [DisplayFact]
+        public void GoodsDeletedFromTheirFormLeaveTheGoodsList()
+        {
+            NewGoods("L-01", "留下");
+            int gone = NewGoods("L-02", "删掉");
+            Assert.True(new GoodsBLL().Delete(gone, 1, "管理员").IsSuccessed);
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                Field<Control>(Field<Control>(list, "goodsInfoForQuery"), "tNo").Text = "L-0";
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("L-01", grid.Rows[0].Cells["cNo"].Value);
+            }
+        }
+
+        private static string Workbook(string ext, string[] head, params string[][] rows)
+        {
+            NPOI.SS.UserModel.IWorkbook wb = ext == "xls" ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = wb.CreateSheet("导入");
+            string[][] all = new string[rows.Length + 1][];
+            all[0] = head;
+            rows.CopyTo(all, 1);
+            for (int r = 0; r < all.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < all[r].Length; c++)
+                {
+                    row.CreateCell(c).SetCellValue(all[r][c]);
+                }
+            }
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
+            using (System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Create))
+            {
+                wb.Write(fs);
+            }
+            return path;
+        }
+
+        // 物品导入：xlsx的表按列对应导入，编号为空的按类别自动编号，没有的类别、单位自动添加，添加时间为导入时
+        [Fact]
+        public void GoodsImportedFromAnXlsxSheetAreNumberedTypedAndDated()
+        {
+            string path = Workbook("xlsx", new[] { "类别", "编号", "名称", "单位", "进货参考价" },
+                new[] { "导入类", "", "订书机", "台", "18" }, new[] { "导入类", "DR-02", "订书钉", "盒", "2.5" });
+            InportExcel excel = new InportExcel(path);
+            Assert.Equal("导入", excel.GetShees().Rows[0][0].ToString());
+
+            ExecuteInfo info = excel.InportByAddGoods("导入", "类别,编号,名称,单位,进货参考价", "GoodsTypeName,FNo,FName,UnitName,BuyInReferPrice", true, true, 1, "管理员");
+            Assert.True(info.IsSuccessed, info.Message);
+            Assert.Equal("2", info.Message);
+
+            System.Data.DataTable goods = VELRODEX.DAL.DBManager.GetDataTable("select * from V_Goods where GoodsTypeName='导入类' order by FNo");
+            Assert.Equal(2, goods.Rows.Count);
+            Assert.Equal("订书机", goods.Rows[0]["FName"]);
+            Assert.Equal("001", goods.Rows[0]["FNo"]);
+            Assert.Equal(18, Convert.ToDouble(goods.Rows[0]["BuyInReferPrice"]));
+            Assert.IsType<DateTime>(goods.Rows[0]["AddTime"]);
+            Assert.Equal("DR-02", goods.Rows[1]["FNo"]);
+            Assert.Equal("盒", goods.Rows[1]["UnitName"]);
+            Assert.True(Convert.ToInt32(goods.Rows[1]["UnitID"]) > 0);
+            System.IO.File.Delete(path);
+        }
+
+        private static ProvidersModel Provider(string fNo, string fName)
+        {
+            // 如 Providers.Modify 新增时所填
+            ProvidersModel m = new ProvidersModel();
+            m.FNo = fNo; m.FName = fName; m.NamePinYin = new Hanzi2Pinyin().GetPinYin(fName); m.ProviderTypeID = 1; m.ProviderTypeName = "默认类型";
+            m.AccountMoney = 0; m.CostMoneyAmount = 0; m.InitMoney = 0; m.InStockMoneyAmount = 0; m.PayCostMoneyAmount = 0;
+            m.PayPurchaseMoneyAmount = 0; m.PaySaleCostMoneyAmount = 0; m.PurchaseMoneyAmount = 0; m.PurchaseReturnMoneyAmount = 0;
+            m.ReturnOutStockMoney = 0; m.ReturnPayMoneyAmount = 0; m.SaleCostMoneyAmount = 0;
+            m.IsDef = 0; m.IsDel = 0; m.IsLock = 0; m.IsLockText = "否";
+            m.AddTime = BossDateTime.Now; m.AddUserID = 1; m.AddUserName = "管理员";
+            m.UpdateTime = BossDateTime.Now; m.UpdateUserID = 1; m.UpdateUserName = "管理员";
+            return m;
+        }
+
+        // 供应商：界面新增的和Excel导入（编号为空自动编号）的编号不重复，导入的期初金额即账户余额
+        [Fact]
+        public void SuppliersAddedInTheirFormAndImportedWithoutNumbersGetDistinctNumbers()
+        {
+            string no = PublicMethods.GetNewNo(DBTables.Provider);
+            Assert.True(new ProvidersBLL().Insert(Provider(no, "甲供应商")).IsSuccessed);
+
+            string path = Workbook("xls", new[] { "类别", "名称", "帐户初始金额" }, new[] { "默认类型", "乙供应商", "300" });
+            ExecuteInfo info = new InportExcel(path).InportByAddProviders("导入", "类别,名称,帐户初始金额", "ProviderTypeName,FName,InitMoney", true, true, 1, "管理员");
+            Assert.True(info.IsSuccessed, info.Message);
+
+            System.Data.DataTable imported = VELRODEX.DAL.DBManager.GetDataTable("select FNo,AccountMoney from V_Providers where FName='乙供应商'");
+            Assert.Equal(1, imported.Rows.Count);
+            Assert.NotEqual(no, imported.Rows[0]["FNo"].ToString());
+            Assert.Equal(300, Convert.ToDouble(imported.Rows[0]["AccountMoney"]));
+            Assert.NotEqual(imported.Rows[0]["FNo"].ToString(), PublicMethods.GetNewNo(DBTables.Provider));
+            System.IO.File.Delete(path);
+        }
+
+        // 导入向导只把必填的字段标成必填色，没对应非必填的Excel列也能导入
+        [DisplayFact]
+        public void TheImportWizardMarksOnlyTheRequiredFieldsAsRequired()
+        {
+            using (DRADELIN.Providers.InportProviders wizard = new DRADELIN.Providers.InportProviders())
+            {
+                DataGridView fields = Field<DataGridView>(wizard, "dgvInportList");
+                Assert.Equal("类别", fields.Rows[0].Cells["cDBFieldName"].Value);
+                Assert.Equal(SystemConfig.Colors.IsNotAllowNull, fields.Rows[0].Cells["cExcelFieldName"].Style.BackColor);
+                Assert.Equal("地址", fields.Rows[4].Cells["cDBFieldName"].Value);
+                Assert.NotEqual(SystemConfig.Colors.IsNotAllowNull, fields.Rows[4].Cells["cExcelFieldName"].Style.BackColor);
+            }
+        }
+
+        // 物品列表按名称查询时也按名称的拼音首字母找（物品保存时写入NamePinYin）
+        [DisplayFact]
+        public void TheGoodsListFindsGoodsByThePinyinInitialsOfTheirName()
+        {
+            NewGoods("P-01", "红铅笔");
+            NewGoods("P-02", "橡皮");
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                Control query = Field<Control>(list, "goodsInfoForQuery");
+                Field<Control>(query, "tName").Text = "hqb";
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("红铅笔", grid.Rows[0].Cells["cName"].Value);
+            }
+        }
+
+        // “列隐藏”里隐藏的物品列，在物品列表里不再显示（保存后同一次运行里就生效）
+        [DisplayFact]
+        public void AGoodsColumnHiddenInItsDialogIsHiddenInTheGoodsList()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Goods.HideGoodsColumn dialog = new DRADELIN.Goods.HideGoodsColumn())
+            {
+                ListBox show = Field<ListBox>(dialog, "liShow");
+                ListBox hide = Field<ListBox>(dialog, "liHide");
+                foreach (ComboBoxItem item in show.Items)
+                {
+                    if (item.ID == "cOriginName")
+                    {
+                        show.Items.Remove(item);
+                        hide.Items.Add(item);
+                        break;
+                    }
+                }
+                dialog.SubmitData(null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+
+            using (DRADELIN.Goods.List list = new DRADELIN.Goods.List())
+            {
+                list.Show();
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.False(grid.Columns["cOriginName"].Visible);
+                Assert.True(grid.Columns["cUnitName"].Visible);
+            }
+        }
+
+        // 列表里点某行的编号链接打开的是这一行（CellClick里按选中行取ID）
+        [DisplayFact]
+        public void ACellClickSeesTheClickedRowAsTheSelectedRow()
+        {
+            using (Form form = new Form())
+            {
+                BossDataGridView grid = new BossDataGridView();
+                grid.Dock = DockStyle.Fill;
+                grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                grid.AllowUserToAddRows = false;
+                grid.Columns.Add("cNo", "编号");
+                grid.Rows.Add("01001");
+                grid.Rows.Add("01002");
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows[0].Selected = true;
+                int clicked = -2;
+                grid.CellClick += (s, e) => clicked = grid.GetSelectedRowIndex();
+
+                Rectangle cell = grid.GetCellDisplayRectangle(0, 1, false);
+                MouseEventArgs down = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { down });
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { down });
+
+                Assert.Equal(1, clicked);
+            }
+        }
+    }
+
+    /// <summary>A test that shows a window: it runs where there is an X display (the README's command runs under xvfb-run).</summary>
+    public class DisplayFactAttribute : FactAttribute
+    {
+        public DisplayFactAttribute()
+        {
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+            {
+                Skip = "no X display";
+            }
+        }
+    }
+}

@@ -1,0 +1,316 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using VELRODEX.BLL;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DateTimeEx;
+using VELRODEX.DAL;
+using VELRODEX.Model;
+using Xunit;
+
+namespace DRADELIN.Tests
+{
+    /// <summary>
+    /// The sale jobs (J10 recharge and account, J11 points, J18 sale order and quick pay, J19 out-stock,
+    /// J20 settlement, J21 sale costs, J22 returns) through the BLL calls their forms make.
+    /// </summary>
+    [Collection(TestDb.Collection)]
+    public class SaleJobTests : IClassFixture<TestDb>
+    {
+        public SaleJobTests(TestDb db)
+        {
+            db.Use("");
+        }
+
+        private static double Scalar(string sql)
+        {
+            return Convert.ToDouble(DBManager.ExecuteScalar(sql));
+        }
+
+        /// <summary>A member as Member.Modify saves it (with its opening account and point rows).</summary>
+        private static V_MembersModel NewMember(string fNo)
+        {
+            MembersModel member = new MembersModel();
+            member.FNo = fNo; member.FName = "会员" + fNo; member.MemberTypeID = 1; member.MemberTypeName = "普通会员";
+            member.IsDel = 0; member.IsLock = 0; member.AddTime = BossDateTime.Now; member.UpdateTime = BossDateTime.Now;
+            member.AddUserID = 1; member.AddUserName = "管理员"; member.UpdateUserID = 1; member.UpdateUserName = "管理员";
+            Assert.True(new MembersBLL().Insert(member).IsSuccessed);
+            return new V_MembersBLL().GetModelByID(PublicMethods.GetMaxID(DBTables.Members));
+        }
+
+        /// <summary>A sale order of one line (quantity at price), saved as SaleOrder.Modify saves a new one.</summary>
+        private static SaleOrderModel NewSaleOrder(V_MembersModel member, int goodsID, decimal quantity, decimal price)
+        {
+            SaleOrderModel order = new SaleOrderModel();
+            order.FNo = PublicMethods.GetNewNo(DBTables.SaleOrder, BillTypes.SaleOrder);
+            order.ActDate = BossDateTime.NowDate; order.ActPsnID = 1; order.ActPsnName = "admin 管理员";
+            order.BillType = BillTypes.SaleOrder.ToString();
+            order.MemberID = member.ID; order.MemberNo = member.FNo; order.MemberName = member.FName;
+            order.MemberTypeID = member.MemberTypeID; order.MemberTypeName = member.MemberTypeName;
+            order.PriceAmount = quantity * price; order.DiscountRate = 100; order.PremiumMoney = 0; order.FinalMoney = quantity * price;
+            order.OutStockMoney = 0; order.HavePayMoney = 0; order.Remark = "";
+            order.OutStockProcess = (int)Processes.NotStart; order.OutStockProcessText = EnumManager.GetProcessesText(order.OutStockProcess);
+            order.PaymentProcess = (int)Processes.NotStart; order.PaymentProcessText = EnumManager.GetProcessesText(order.PaymentProcess);
+            order.IsClose = 0; order.IsCloseText = EnumManager.GetText(Is.No); order.IsDel = 0;
+            order.AddUserID = 1; order.AddUserName = "管理员"; order.AddTime = BossDateTime.Now;
+            order.UpdateUserID = 1; order.UpdateUserName = "管理员"; order.UpdateTime = BossDateTime.Now;
+
+            SaleOrderDetailModel line = new SaleOrderDetailModel();
+            line.FNo = order.FNo; line.ID = 0; line.BillType = order.BillType; line.GoodsID = goodsID; line.GoodsNo = "G" + goodsID; line.GoodsName = "物品";
+            line.SaleGoodsTypeID = 1; line.SaleGoodsTypeText = "正常销售"; line.DiscountRate = 100;
+            line.Quantity = quantity; line.SinglePrice = price; line.PriceCount = quantity * price; line.FinalPrice = price;
+            line.QualityID = 1; line.QualityName = "正品"; line.Remark = ""; line.IsDel = 0;
+            line.OutStockProcess = (int)Processes.NotStart; line.OutStockProcessText = EnumManager.GetProcessesText(line.OutStockProcess);
+            line.OutStockQuantity = 0; line.SourceBillDetailID = 0; line.StockID = 0; line.StockName = "";
+
+            SaleOrderBLL bll = new SaleOrderBLL();
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(bll.GetInsertCommand(order));
+            cmds.Add(new SaleOrderDetailBLL().GetInsertCommand(line));
+            int id;
+            Assert.True(bll.Insert(cmds, order.FNo, BillTypes.SaleOrder, out id).IsSuccessed);
+            order.ID = id;
+            return order;
+        }
+
+        /// <summary>A payment of the order as UCPaySaleOrderMoney.AutoPayMoney / PayMoneyModify save it; returns its ID.</summary>
+        private static int Pay(SaleOrderModel order, decimal cash, decimal accountMinus, decimal points)
+        {
+            PaySaleOrderModel pay = new PaySaleOrderModel();
+            pay.FNo = PublicMethods.GetNewNo(DBTables.PaySaleOrder);
+            pay.SourceBillID = order.ID; pay.MemberID = order.MemberID; pay.MemberNo = order.MemberNo; pay.MemberName = order.MemberName;
+            pay.MemberTypeID = order.MemberTypeID; pay.MemberTypeName = order.MemberTypeName;
+            pay.ActDate = order.ActDate; pay.ActPsnID = 1; pay.ActPsnName = "admin 管理员"; pay.Remark = "";
+            pay.AccountMinus = accountMinus; pay.AccountMoney = 0; pay.ColMoney = order.FinalMoney; pay.HavePayMoney = 0;
+            pay.OutStockMoney = 0; pay.PayMoneyAmount = Math.Min(cash + accountMinus, order.FinalMoney); pay.PointsAmount = cash + accountMinus;
+            pay.ActPoints = points; pay.IsDel = 0;
+            pay.AddUserID = 1; pay.AddUserName = "管理员"; pay.AddTime = BossDateTime.Now;
+            pay.UpdateUserID = 1; pay.UpdateUserName = "管理员"; pay.UpdateTime = BossDateTime.Now;
+            PaySaleOrderBLL bll = new PaySaleOrderBLL();
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(bll.GetInsertCommand(pay));
+            if (cash > 0)
+            {
+                PaySaleOrderDetailModel detail = new PaySaleOrderDetailModel();
+                detail.ID = 0; detail.FNo = pay.FNo; detail.SaleOrderID = order.ID; detail.ActMoney = cash;
+                detail.PayTypeID = 1; detail.PayTypeText = "现金"; detail.IsDel = 0;
+                cmds.Add(new PaySaleOrderDetailBLL().GetInsertCommand(detail));
+            }
+            int id;
+            Assert.True(bll.Inser(cmds, pay.FNo, out id).IsSuccessed);
+            Assert.True(new MembersBLL().UpdatePaySaleMoneyAmount(order.MemberID).IsSuccessed);
+            return id;
+        }
+
+        /// <summary>Stock lines of one bill (InOutStockDetailBLL as the stock forms fill them); returns the bill's commands.</summary>
+        private static OleDbCommandList StockLines(string fNo, string billType, InOutStockTypes type, int goodsID, decimal quantity, decimal price, int itemID, int sourceDetailID)
+        {
+            InOutStockDetailBLL bll = new InOutStockDetailBLL();
+            string inOutTypeName;
+            int addOrMinus;
+            bll.GetInOutType(type, out inOutTypeName, out addOrMinus);
+            InOutStockDetailModel line = new InOutStockDetailModel();
+            line.FNo = fNo; line.BillType = billType; line.InOutType = inOutTypeName; line.AddOrMinus = addOrMinus;
+            line.GoodsID = goodsID; line.StockID = 1; line.StockName = "默认仓库"; line.QualityID = 1; line.QualityName = "正品";
+            line.Quantity = quantity; line.SinglePrice = price; line.PriceCount = quantity * price;
+            line.ItemID = itemID; line.SourceBillDetailID = sourceDetailID; line.Remark = "";
+            line.ActDate = BossDateTime.NowDate; line.AddTime = BossDateTime.Now; line.InOutStockDetailID = 0; line.IsDel = 0;
+            OleDbCommandList list = new OleDbCommandList();
+            list.Add(bll.GetInsertCommand(line));
+            return list;
+        }
+
+        private static double Stock(int goodsID)
+        {
+            return Scalar("select QuantityAmount from ImmediateStock where StockID=1 and QualityID=1 and GoodsID=" + goodsID);
+        }
+
+        /// <summary>A sale out-stock bill of the order's last line as SaleOutModify saves it; returns its ID.</summary>
+        private static int SaleOut(string fNo, SaleOrderModel order, int goodsID, decimal quantity, decimal costPrice)
+        {
+            int detailID = PublicMethods.GetMaxID(DBTables.SaleOrderDetail);
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = fNo; bill.BillType = BillTypes.OutStock.ToString(); bill.ItemID = order.MemberID; bill.ItemNo = order.MemberNo; bill.ItemName = order.MemberName;
+            bill.SourceBillID = order.ID; bill.SourceBillNo = order.FNo; bill.StockID = 1; bill.StockName = "默认仓库";
+            bill.ActDate = BossDateTime.NowDate; bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员"; bill.Remark = ""; bill.PriceAmount = quantity * costPrice;
+            bill.AddUserID = 1; bill.AddUserName = "管理员"; bill.AddTime = BossDateTime.Now; bill.IsDel = 0;
+            bill.UpdateUserID = 1; bill.UpdateUserName = "管理员"; bill.UpdateTime = BossDateTime.Now;
+            InOutStockBLL bll = new InOutStockBLL();
+            OleDbCommandList cmds = StockLines(fNo, bill.BillType, InOutStockTypes.OutStock, goodsID, quantity, costPrice, order.MemberID, detailID);
+            cmds.Add(bll.GetInsertCommand(bill));
+            Assert.True(bll.SaleOutStockInsert(cmds, order.ID, fNo).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.InOutStock);
+        }
+
+        [Fact]
+        public void ASaleOutStockOfPartOfAnOrderTakesItFromStockAndCountsForTheMember()
+        {
+            Assert.True(new InOutStockBLL().PurchaseInStockInsert(StockLines("RK-S19", BillTypes.PurchaseInStock.ToString(), InOutStockTypes.采购进货, 19, 10, 3, 0, 0), "RK-S19", 0, 0).IsSuccessed);
+            V_MembersModel member = NewMember("S-OUT");
+            SaleOrderModel order = NewSaleOrder(member, 19, 3, 5);
+
+            SaleOut("CK-S19", order, 19, 2, 3);
+            Assert.True(new MembersBLL().UpdateOutStockMoneyAmount(member.ID).IsSuccessed);
+
+            Assert.Equal(8, Stock(19));
+            SaleOrderModel after = new SaleOrderBLL().GetModelByID(order.ID);
+            Assert.Equal((int)Processes.Processing, after.OutStockProcess);
+            Assert.Equal(10m, after.OutStockMoney);
+            Assert.Equal(6, new V_MembersBLL().GetModelByID(member.ID).OutStockMoneyAmount);
+        }
+
+        /// <summary>A recharge as InMoneyModify.SubmitData saves it: the form's own model, then MemberAccountBLL.Insert.</summary>
+        private static MemberAccountModel Recharge(int memberID, decimal money)
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Member.InMoneyModify form = new DRADELIN.Member.InMoneyModify(memberID))
+            {
+                ((Control)form.GetType().GetField("tActMoney", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = money.ToString();
+                MemberAccountModel model = (MemberAccountModel)form.GetType().GetMethod("GetInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.True(new MemberAccountBLL().Insert(model).IsSuccessed);
+                Assert.True(new MembersBLL().UpdateInAcountMoneyAmount(memberID).IsSuccessed);
+                return model;
+            }
+        }
+
+        // 充值单号与会员账户的其它记录同一编号序列，余额按单号顺序逐笔累计
+        [DisplayFact]
+        public void RechargesRaiseTheBalanceOneAfterAnotherUnderTheirOwnNumbers()
+        {
+            V_MembersModel member = NewMember("S-IN");
+            MemberAccountModel first = Recharge(member.ID, 100);
+            MemberAccountModel second = Recharge(member.ID, 50);
+            MemberAccountModel third = Recharge(member.ID, 20);
+
+            Assert.Equal(3, new System.Collections.Generic.HashSet<string>(new[] { first.FNo, second.FNo, third.FNo }).Count);
+            Assert.Equal(100, Scalar("select MoneyAmount from MemberAccount where FNo='" + first.FNo + "'"));
+            Assert.Equal(170, Scalar("select MoneyAmount from MemberAccount where FNo='" + third.FNo + "'"));
+            V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
+            Assert.Equal(170, after.CAccountMoney);
+            Assert.Equal(170, after.InAcountMoneyAmount);
+
+            // 账户扣款(结账、账户管理)只能扣到余额为止
+            MemberAccountBLL accounts = new MemberAccountBLL();
+            Assert.False(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170, member.ID, 0));
+            Assert.True(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170.5, member.ID, 0));
+        }
+
+        /// <summary>One row of a batch recharge as InMoneyBatchModify.GetDetailData builds it.</summary>
+        private static void BatchRow(V_MembersModel member, MemberAccountBillTypes type, decimal money, int batchInID)
+        {
+            MemberAccountModel model = new MemberAccountModel();
+            model.FNo = PublicMethods.GetNewNo(DBTables.MemberAccount);
+            model.BillType = type.ToString(); model.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
+            model.MemberID = member.ID; model.MemberNo = member.FNo; model.MemberName = member.FName;
+            model.MemberTypeID = member.MemberTypeID; model.MemberTypeName = member.MemberTypeName;
+            model.ActDate = BossDateTime.NowDate; model.AddMoney = money; model.MinusMoney = 0; model.ActMoney = money;
+            model.SourceBillID = 0; model.SourceBillNo = ""; model.BatchInID = batchInID; model.IsDel = 0; model.Remark = "";
+            model.AddUserID = 1; model.AddUserName = "管理员"; model.AddTime = BossDateTime.Now;
+            model.UpdateUserID = 1; model.UpdateUserName = "管理员"; model.UpdateTime = BossDateTime.Now;
+            Assert.True(new MemberAccountBLL().Insert(model).IsSuccessed);
+        }
+
+        // 已保存的批量充值重新打开时，一个会员的充值和赠送合在一行
+        [DisplayFact]
+        public void ASavedBatchRechargeShowsEachMembersRechargeAndBonusOnOneRow()
+        {
+            V_MembersModel member = NewMember("S-BATCH");
+            int batchInID = PublicMethods.GetMaxID(DBTables.MemberAccount) + 1;
+            BatchRow(member, MemberAccountBillTypes.会员充值, 50, batchInID);
+            BatchRow(member, MemberAccountBillTypes.余额赠送, 5, batchInID);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.Member.InMoneyBatchModify form = new DRADELIN.Member.InMoneyBatchModify(batchInID))
+            {
+                DataGridView grid = (DataGridView)form.GetType().GetField("dgvList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("50", grid.Rows[0].Cells["cInMoney"].Value);
+                Assert.Equal("5", grid.Rows[0].Cells["cGiveMoney"].Value);
+            }
+        }
+
+        // 积分规则：每消费10元积1分，每优惠2元减1分；扣积分不能超过现有积分
+        [Fact]
+        public void PointsFollowTheRuleAndCannotBeSpentBeyondTheBalance()
+        {
+            Sys_SettingBLL settings = new Sys_SettingBLL();
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddMoney", "10");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddPoints", "1");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusMoney", "2");
+            settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusPoints", "1");
+            MemberPointBLL points = new MemberPointBLL();
+            try
+            {
+                Assert.Equal(7.5, points.GetPoints(95, 4));
+
+                V_MembersModel member = NewMember("S-PT");
+                Pay(NewSaleOrder(member, 1, 10, 9.5m), 95, 0, (decimal)points.GetPoints(95, 0));
+                Assert.Equal(9.5, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+                Assert.False(points.PointNotEnough(BossDateTime.NowDate, 9.5, member.ID, 0));
+                Assert.True(points.PointNotEnough(BossDateTime.NowDate, 10, member.ID, 0));
+            }
+            finally
+            {
+                settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "AddMoney", "1");
+                settings.UpdateValue(SysSettingDataType.AddMoneyAddPoints, "MinusMoney", "0");
+            }
+        }
+
+        // 修改已保存的出库单时，会员编号和名称各在其位（保存时写回出库单）
+        [DisplayFact]
+        public void ASavedSaleOutStockOpensForEditWithItsMembersNumberAndName()
+        {
+            V_MembersModel member = NewMember("S-OUTED");
+            SaleOrderModel order = NewSaleOrder(member, 20, 1, 5);
+            int id = SaleOut("CK-S20", order, 20, 1, 3);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.InOutStock.SaleOutModify form = new DRADELIN.InOutStock.SaleOutModify(id))
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                Assert.Equal("S-OUTED", ((Control)form.GetType().GetField("labMemberNo", flags).GetValue(form)).Text);
+                Assert.Equal("会员S-OUTED", ((Control)form.GetType().GetField("labMemberName", flags).GetValue(form)).Text);
+            }
+        }
+
+        [Fact]
+        public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
+        {
+            V_MembersModel member = NewMember("S-PAY");
+            SaleOrderModel order = NewSaleOrder(member, 1, 3, 5);
+            Pay(order, 20, 0, 15);
+
+            SaleOrderModel paid = new SaleOrderBLL().GetModelByID(order.ID);
+            Assert.Equal(15m, paid.HavePayMoney);
+            Assert.Equal((int)Processes.Finish, paid.PaymentProcess);
+            V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
+            Assert.Equal(15, after.CPoints);
+            Assert.Equal(15, after.PaySaleMoneyAmount);
+        }
+
+        [Fact]
+        public void DeletingASalePaymentTakesBackItsPointsAndReopensTheOrder()
+        {
+            V_MembersModel member = NewMember("S-DEL");
+            SaleOrderModel order = NewSaleOrder(member, 1, 2, 10);
+            int payID = Pay(order, 20, 0, 20);
+            Assert.Equal(20, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+
+            Assert.True(new PaySaleOrderBLL().Delete(payID, 1, "管理员").IsSuccessed);
+            Assert.True(new MembersBLL().UpdatePaySaleMoneyAmount(member.ID).IsSuccessed);
+
+            Assert.Equal(0, Scalar("select count(*) from MemberPoint where IsDel=0 and SourceBillID=" + payID));
+            // 销售结账单列表(PayMoneyList)不再列出它
+            SelectDataSQL list = new SelectDataSQL(DBTables.PrimaryTable);
+            list.Where = "1=1";
+            int pages, rows;
+            Assert.Equal(0, new SplitPage().GetData(1, 50, list, out pages, out rows).Select("ID=" + payID).Length);
+            V_MembersModel after = new V_MembersBLL().GetModelByID(member.ID);
+            Assert.Equal(0, after.CPoints);
+            Assert.Equal(0, after.PaySaleMoneyAmount);
+            SaleOrderModel reopened = new SaleOrderBLL().GetModelByID(order.ID);
+            Assert.Equal(0m, reopened.HavePayMoney);
+            Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
+        }
+    }
+}
