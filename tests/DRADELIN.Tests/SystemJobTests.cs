@@ -17,7 +17,23 @@ namespace DRADELIN.Tests
         {
             db.Use("");
             GlobalData.LoginUser = new LoginUser(1, 1, "admin", "888888", "管理员", "admin");
-            GlobalData.MainForm = new MainForm();
+        }
+
+    }
+
+    /// <summary>
+    /// Tests that show windows: they run alone, as the program does (libgdiplus text measuring from two threads at
+    /// once crashes the test host), after the parallel classes.
+    /// </summary>
+    [Collection(SystemWindowTests.Collection)]
+    public class SystemWindowTests : IClassFixture<TestDb>
+    {
+        public const string Collection = "windows";
+
+        public SystemWindowTests(TestDb db)
+        {
+            db.Use("");
+            GlobalData.LoginUser = new LoginUser(1, 1, "admin", "888888", "管理员", "admin");
         }
 
         private static void ClickHotSpot(Control map, int x, int y)
@@ -26,9 +42,10 @@ namespace DRADELIN.Tests
                 .Invoke(map, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
-        [Fact]
+        [DisplayFact]
         public void FlowChartHotSpotsOpenTheirOwnWindowEvenWhereTitlesMatchAndActivateOneAlreadyOpen()
         {
+            GlobalData.MainForm = new MainForm();
             MainForm main = GlobalData.MainForm;
             foreach (Form child in main.MdiChildren)
             {
@@ -47,6 +64,15 @@ namespace DRADELIN.Tests
             Assert.Contains(typeof(PurchaseOrder.List), open);
             Assert.Contains(typeof(InOutStock.PurchaseOrderList), open);
             Assert.Equal(4, open.Length);
+            foreach (Form child in main.MdiChildren)
+            {
+                child.Close();
+            }
         }
+    }
+
+    [CollectionDefinition(SystemWindowTests.Collection, DisableParallelization = true)]
+    public class SystemWindowCollection
+    {
     }
 }
