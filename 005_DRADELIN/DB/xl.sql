@@ -2419,8 +2419,8 @@ CREATE TRIGGER [SeedMember_update] INSTEAD OF UPDATE ON [SeedMember] BEGIN
   WHERE ID = OLD.ID;
 END;
 
--- employees (Person.List grid)
-CREATE VIEW [Person] AS SELECT * FROM Psn;
+-- employees (Person.List grid, no deleted rows: its where clause leaves IsDel out)
+CREATE VIEW [Person] AS SELECT * FROM Psn WHERE IsDel = 0;
 
 -- InitSystemBLL.ClearBills: stock bills
 CREATE VIEW [TB_StockBill] AS SELECT * FROM InOutStock;
@@ -2806,9 +2806,11 @@ CREATE VIEW PaySaleCostMoney AS SELECT * FROM V_PaySaleCost;
 CREATE VIEW PurchaseReturn AS SELECT * FROM V_PurchaseReturn;
 
 
--- ---- grid sources (new SelectDataSQL(DBTables.X)): the view whose columns the grid shows
+-- ---- grid sources (new SelectDataSQL(DBTables.X)): the view whose columns the grid shows; the lists of suppliers'
+-- balances, members' accounts and points, employees and login users show no deleted rows (their forms' where clauses
+-- leave IsDel out)
 
-CREATE VIEW [Account_Provider] AS SELECT * FROM V_Providers;
+CREATE VIEW [Account_Provider] AS SELECT * FROM V_Providers WHERE IsDel = 0;
 
 CREATE VIEW [AmtBillMast] AS SELECT * FROM V_SaleOrder;
 
@@ -2816,7 +2818,7 @@ CREATE VIEW [B_SaleOutView] AS SELECT * FROM V_SaleOutStock;
 
 CREATE VIEW [BOSS_XL_DTL_Sale] AS SELECT * FROM VV_SaleOrderDetail;
 
-CREATE VIEW [Member_VW_CPoints] AS SELECT * FROM V_Members;
+CREATE VIEW [Member_VW_CPoints] AS SELECT * FROM V_Members WHERE IsDel = 0;
 
 CREATE VIEW [OperateRequst] AS SELECT * FROM V_OperateRequst;
 
@@ -2848,7 +2850,7 @@ CREATE VIEW [V_GoodsStock] AS SELECT * FROM V_ImmediateStock;
 
 CREATE VIEW [View_Stock_QueryBalance] AS SELECT * FROM V_ImmediateStock;
 
-CREATE VIEW [V_Member] AS SELECT * FROM V_Members;
+CREATE VIEW [V_Member] AS SELECT * FROM V_Members WHERE IsDel = 0;
 
 CREATE VIEW [V_MemberAccountDetail] AS SELECT * FROM V_MemberAccount;
 
@@ -2858,7 +2860,7 @@ CREATE VIEW [V_PurchaseReturnOut] AS SELECT * FROM V_PurchaseReturnOutStock;
 
 CREATE VIEW [V_SaleOutOrder] AS SELECT * FROM V_SaleOutStock;
 
-CREATE VIEW [V_User] AS SELECT * FROM V_Sys_Users;
+CREATE VIEW [V_User] AS SELECT * FROM V_Sys_Users WHERE IsDel = 0;
 
 CREATE VIEW [VHMembersPoint] AS SELECT * FROM V_MemberPoint;
 

@@ -134,6 +134,29 @@ namespace DRADELIN.Tests
             System.IO.File.Delete(path);
         }
 
+        // 供应商账款列表：删除的供应商不再列出
+        [DisplayFact]
+        public void ADeletedSupplierLeavesTheSupplierBalances()
+        {
+            Assert.True(new ProvidersBLL().Insert(Provider("ZK-01", "留下的供应商")).IsSuccessed);
+            Assert.True(new ProvidersBLL().Insert(Provider("ZK-02", "删掉的供应商")).IsSuccessed);
+            int gone = PublicMethods.GetMaxID(DBTables.Providers);
+            Assert.True(new ProvidersBLL().DeleteProvider(gone, 1, "管理员").IsSuccessed);
+
+            using (DRADELIN.Providers.AccountList list = new DRADELIN.Providers.AccountList())
+            {
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                System.Collections.Generic.List<string> numbers = new System.Collections.Generic.List<string>();
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    numbers.Add(Convert.ToString(row.Cells["cNo"].Value));
+                }
+                Assert.Contains("ZK-01", numbers);
+                Assert.DoesNotContain("ZK-02", numbers);
+            }
+        }
+
         // 导入向导只把必填的字段标成必填色，没对应非必填的Excel列也能导入
         [DisplayFact]
         public void TheImportWizardMarksOnlyTheRequiredFieldsAsRequired()
