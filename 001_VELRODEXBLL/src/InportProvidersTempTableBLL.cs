@@ -245,7 +245,6 @@ namespace VELRODEX.BLL
                 pam.BillType = ProviderAccountBillTypes.InitMoney.ToString();
                 pam.IsDel = 0;
 
-                decimal mod = 0;
                 decimal money = 0;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
@@ -261,14 +260,14 @@ namespace VELRODEX.BLL
                     pam.MinusMoney = 0;
                     pam.MoneyAmount = money;
                     pam.Remark = "初始帐户金额";
-                    if (mod > 0)
+                    if (money > 0)
                     {
                         pam.ActMoney = money;
-                        pam.AddMoney = mod;
+                        pam.AddMoney = money;
                     }
                     else
                     {
-                        pam.ActMoney = -money;
+                        pam.ActMoney = money;
                         pam.MinusMoney = -money;
                     }
                     pabll.Insert(pam);

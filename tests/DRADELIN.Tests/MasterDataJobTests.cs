@@ -115,7 +115,7 @@ namespace DRADELIN.Tests
             return m;
         }
 
-        // 供应商：界面新增的和Excel导入（编号为空自动编号）的编号不重复，导入的期初金额即账户余额
+        // 供应商：界面新增的和Excel导入（编号为空自动编号）的编号不重复，导入的期初金额即账户余额、期初欠款
         [Fact]
         public void SuppliersAddedInTheirFormAndImportedWithoutNumbersGetDistinctNumbers()
         {
@@ -131,6 +131,11 @@ namespace DRADELIN.Tests
             Assert.NotEqual(no, imported.Rows[0]["FNo"].ToString());
             Assert.Equal(300, Convert.ToDouble(imported.Rows[0]["AccountMoney"]));
             Assert.NotEqual(imported.Rows[0]["FNo"].ToString(), PublicMethods.GetNewNo(DBTables.Provider));
+            // 期初欠款（供应商期初欠款列表的“期初欠款”列）
+            System.Data.DataTable opening = VELRODEX.DAL.DBManager.GetDataTable("select AddMoney,MinusMoney,ActMoney from ProviderAccount where ProviderName='乙供应商' and IsDel=0");
+            Assert.Equal(300, Convert.ToDouble(opening.Rows[0]["AddMoney"]));
+            Assert.Equal(0, Convert.ToDouble(opening.Rows[0]["MinusMoney"]));
+            Assert.Equal(300, Convert.ToDouble(opening.Rows[0]["ActMoney"]));
             System.IO.File.Delete(path);
         }
 
