@@ -43,7 +43,7 @@ namespace VELRODEX.BLL
             model.AddUserID = addUserID;
             model.AddUserName = addUserName;
             model.AddTime = BossDateTime.Now;
-            model.BillType = BillTypes.PurchaseOrder.ToString();
+            model.BillType = BillTypes.InventoryStock.ToString();
             model.ContactPsn = "";
             model.ContactType = "";
             model.DeliveryAddress = "";
@@ -82,7 +82,7 @@ namespace VELRODEX.BLL
             detailModel.HighPrice = Convert.ToDecimal(0.00);
             detailModel.PlanArriveDate = BossDateTime.Now;
             detailModel.IsDel = 0;
-            detailModel.BillType = BillTypes.PurchaseOrder.ToString();
+            detailModel.BillType = BillTypes.InventoryStock.ToString();
             V_GoodsBLL vGoodsBll = new V_GoodsBLL();
             CommonDataBLL cdBLL = new CommonDataBLL(CommonDataTypes.PurchaseQuality);
             V_GoodsModel vGoodsModel = null;
@@ -146,7 +146,7 @@ namespace VELRODEX.BLL
             // bill.
             string sql = "select top 1 ID,FNo,InStockMoney from " + DBTables.PurchaseOrder.ToString()
                 + " where FNo='" + EscapeSql(fNo) + "' and IsDel="
-                + (int)Is.NotYet + " and BillType='" + BillTypes.PurchaseOrder.ToString() + "' order by id desc";
+                + (int)Is.NotYet + " and BillType='" + BillTypes.InventoryStock.ToString() + "' order by id desc";
             DataTable dt = DBManager.GetDataTable(sql);
             // The order header must already exist, so InsertPurchaseOrder has to succeed before
             // this method is called.
@@ -160,7 +160,7 @@ namespace VELRODEX.BLL
             model.AddUserID = addUserID;
             model.AddUserName = addUserName;
             model.AddTime = BossDateTime.Now;
-            model.BillType = BillTypes.PurchaseOrder.ToString();
+            model.BillType = BillTypes.InventoryStock.ToString();
             model.UpdateUserID = addUserID;
             model.UpdateUserName = addUserName;
             model.UpdateTime = BossDateTime.Now;
@@ -194,7 +194,7 @@ namespace VELRODEX.BLL
             detailModel.SinglePrice = Convert.ToDecimal(0.00);
             detailModel.MoneyAmount = Convert.ToDecimal(0.00);
             detailModel.PriceCount = Convert.ToDecimal(0.00);
-            detailModel.BillType = BillTypes.PurchaseOrder.ToString();
+            detailModel.BillType = BillTypes.InventoryStock.ToString();
             detailModel.ItemID = 0;
             detailModel.IsDel = (int)Is.NotYet;
             detailModel.IsRed = (int)Is.NotYet;
@@ -256,15 +256,15 @@ namespace VELRODEX.BLL
         {
             // The number is recorded as used only after the whole insert succeeds, so a failed
             // insert does not take up a number.
-            string newFNo = PublicMethods.GetNewNo(DBTables.PurchaseOrder, BillTypes.PurchaseOrder);
+            string newFNo = PublicMethods.GetNewNo(DBTables.PurchaseOrder, BillTypes.InventoryStock);
             ExecuteInfo excInfo = InsertData(newFNo, stockID, actPsnID, actPsnName, actDate,
             addUserID, addUserName, remark, aGoodsID, aOldQuantity, aQuantity, aQualityID, aRemark);
             if (excInfo.IsSuccessed == true)
             {
-                PublicMethods.RecordMaxNo(DBTables.PurchaseOrder, newFNo, BillTypes.PurchaseOrder);
+                PublicMethods.RecordMaxNo(DBTables.PurchaseOrder, newFNo, BillTypes.InventoryStock);
                 // The purchase order and the stock bill share the same number, so the maximum
                 // number is recorded against both tables.
-                PublicMethods.RecordMaxNo(DBTables.InOutStockBill, newFNo, BillTypes.PurchaseOrder);
+                PublicMethods.RecordMaxNo(DBTables.InOutStockBill, newFNo, BillTypes.InventoryStock);
             }
             return excInfo;
         }

@@ -85,6 +85,9 @@ namespace VELRODEX.Core
         Barter = 17,
         Combine = 18,
 
+        /// <summary>库存盘点单(盘盈入库、盘亏出库)</summary>
+        InventoryStock = 19,
+
         /// <summary>不区分单据类型(单据编号)；放在最后：Mono 按无符号值排列成员</summary>
         NUll = -1
     }

@@ -3008,7 +3008,8 @@ INSERT INTO InOutStockBillType (FValue, FName, Remark, FIn, FOut) VALUES
   (6, 'OperateRequstReturn', '领用归还', 1, 0),
   (7, 'Change', '转仓', 1, 1),
   (8, 'Init', '期初库存', 1, 0),
-  (9, 'PurchaseQualityChange', '质量变更', 1, 1);
+  (9, 'PurchaseQualityChange', '质量变更', 1, 1),
+  (19, 'InventoryStock', '盘点', 1, 1);
 
 
 -- kinds of member account movement (BillTypeText of MemberAccount): every name of a VELRODEX.Core.MemberAccountBillTypes value
@@ -3090,7 +3091,7 @@ INSERT INTO CommonData (DataType, FValue, FNo, FName, NamePinYin, RIndex, IsDef,
 -- number given (prefix + zeros: none yet), numbers are prefix + YYMMDD + 3 digits
 INSERT INTO Sys_Items (TableName, BillType, Prefix, YYYYMMDD, NumberLength, FNo, Remark) VALUES
   ('DT_PurchaseOrder', 'PurchaseOrder', 'JH', 'YYMMDD', 3, 'JH000000000', '进货单'),
-  ('PurchaseOrder', 'PurchaseOrder', 'PD', 'YYMMDD', 3, 'PD000000000', '盘点单'),
+  ('PurchaseOrder', 'InventoryStock', 'PD', 'YYMMDD', 3, 'PD000000000', '盘点单'),
   ('PurchaseOrder', 'Change', 'ZC', 'YYMMDD', 3, 'ZC000000000', '转仓单'),
   ('PurchaseOrder', 'Init', 'QC', 'YYMMDD', 3, 'QC000000000', '期初库存单'),
   ('PurchaseOrder', 'PurchaseQualityChange', 'ZL', 'YYMMDD', 3, 'ZL000000000', '质量变更单'),

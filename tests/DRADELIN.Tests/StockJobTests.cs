@@ -90,6 +90,21 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 库存盘点：即时库存改为盘点数；盘点单不出现在进货单、进货入库单里
+        [Fact]
+        public void AStockCountSetsTheStockToTheCountedQuantity()
+        {
+            int goods = NewGoods("S-04");
+            Assert.True(InitStock(goods, 1, 20, 12, "2026-04-01").IsSuccessed);
+
+            Assert.True(new InventoryStockBLL().Insert(1, 1, "admin 管理员", new BossDateTime("2026-04-05"), 1, "管理员", "",
+                new int[] { goods }, new double[] { 20 }, new double[] { 18 }, new int[] { 1 }, new string[] { "" }).IsSuccessed);
+
+            Assert.Equal(18, Stock(goods, 1));
+            Assert.Equal(0, Scalar("select count(*) from V_PurchaseOrder where BillType='" + BillTypes.PurchaseOrder + "'"));
+            Assert.Equal(0, Scalar("select count(*) from V_PurchaseInStock"));
+        }
+
         // 库存物品选择(绑定数据源的表格)：选走第1行后，原第3行仍是它自己的数据和勾选
         [DisplayFact]
         public void ARowTakenFromABoundGridTakesItsItemAlong()

@@ -53,11 +53,11 @@ namespace DRADELIN.StockManage
         }
 
         /// <summary>
-        /// 盘点单由 InventoryStockBLL 以 BillTypes.PurchaseOrder 写入出入库单
+        /// 盘点单由 InventoryStockBLL 以 BillTypes.InventoryStock 写入出入库单
         /// </summary>
         protected override string GetWhere()
         {
-            string where = "IsDel=0 and BillType='" + BillTypes.PurchaseOrder.ToString() + "'";
+            string where = "IsDel=0 and BillType='" + BillTypes.InventoryStock.ToString() + "'";
             if (this.tNo.IsNotEmpty())
             {
                 where += " and FNo like '%" + this.tNo.Text.Replace("'", "''") + "%'";
