@@ -115,7 +115,7 @@ namespace DRADELIN.Tests
             return m;
         }
 
-        // 供应商：界面新增的和Excel导入（编号为空自动编号）的编号不重复，导入的期初金额即账户余额
+        // 供应商：界面新增的和Excel导入（编号为空自动编号）的编号不重复，导入的期初金额即账户余额、期初欠款
         [Fact]
         public void SuppliersAddedInTheirFormAndImportedWithoutNumbersGetDistinctNumbers()
         {
@@ -131,7 +131,35 @@ namespace DRADELIN.Tests
             Assert.NotEqual(no, imported.Rows[0]["FNo"].ToString());
             Assert.Equal(300, Convert.ToDouble(imported.Rows[0]["AccountMoney"]));
             Assert.NotEqual(imported.Rows[0]["FNo"].ToString(), PublicMethods.GetNewNo(DBTables.Provider));
+            // 期初欠款（供应商期初欠款列表的“期初欠款”列）
+            System.Data.DataTable opening = VELRODEX.DAL.DBManager.GetDataTable("select AddMoney,MinusMoney,ActMoney from ProviderAccount where ProviderName='乙供应商' and IsDel=0");
+            Assert.Equal(300, Convert.ToDouble(opening.Rows[0]["AddMoney"]));
+            Assert.Equal(0, Convert.ToDouble(opening.Rows[0]["MinusMoney"]));
+            Assert.Equal(300, Convert.ToDouble(opening.Rows[0]["ActMoney"]));
             System.IO.File.Delete(path);
+        }
+
+        // 供应商账款列表：删除的供应商不再列出
+        [DisplayFact]
+        public void ADeletedSupplierLeavesTheSupplierBalances()
+        {
+            Assert.True(new ProvidersBLL().Insert(Provider("ZK-01", "留下的供应商")).IsSuccessed);
+            Assert.True(new ProvidersBLL().Insert(Provider("ZK-02", "删掉的供应商")).IsSuccessed);
+            int gone = PublicMethods.GetMaxID(DBTables.Providers);
+            Assert.True(new ProvidersBLL().DeleteProvider(gone, 1, "管理员").IsSuccessed);
+
+            using (DRADELIN.Providers.AccountList list = new DRADELIN.Providers.AccountList())
+            {
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                System.Collections.Generic.List<string> numbers = new System.Collections.Generic.List<string>();
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    numbers.Add(Convert.ToString(row.Cells["cNo"].Value));
+                }
+                Assert.Contains("ZK-01", numbers);
+                Assert.DoesNotContain("ZK-02", numbers);
+            }
         }
 
         // 导入向导只把必填的字段标成必填色，没对应非必填的Excel列也能导入
