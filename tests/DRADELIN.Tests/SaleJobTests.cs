@@ -273,6 +273,21 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 快速收银控件放进销售单后，整个付款区(付款合计、找零的数码管)都在控件之内，不被裁掉
+        [DisplayFact]
+        public void TheQuickPayPanelOfTheSaleOrderHoldsItsWholeChangeDisplay()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                Control pay = (Control)form.GetType().GetField("ucPaySaleOrderMoney", flags).GetValue(form);
+                Control box = (Control)pay.GetType().GetField("groupBox1", flags).GetValue(pay);
+                Assert.True(box.Right <= pay.Width, box.Right + " > " + pay.Width);
+                Assert.True(box.Bottom <= pay.Height, box.Bottom + " > " + pay.Height);
+            }
+        }
+
         [Fact]
         public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
         {
