@@ -162,7 +162,7 @@ namespace VELRODEX.BLL
                 if (autoNo)
                 {
                     CommonDataType_ProviderType attrInfo = new CommonDataType_ProviderType();
-                    fNo = PublicMethods.GetNewNo(DBTables.Providers);
+                    fNo = PublicMethods.GetNewNo(DBTables.Provider);
                     int val = 0;
                     for (int i = 0; i < dtEmpty.Rows.Count; i++)
                     {
@@ -224,7 +224,7 @@ namespace VELRODEX.BLL
             dt = DBManager.GetDataTable(sql);
             if (dt.Rows.Count > 0)
             {
-                PublicMethods.RecordMaxNo(DBTables.Providers, fNo);
+                PublicMethods.RecordMaxNo(DBTables.Provider, fNo);
 
                 ProviderAccountBLL pabll = new ProviderAccountBLL();
                 ProviderAccountModel pam = new ProviderAccountModel();
@@ -245,7 +245,6 @@ namespace VELRODEX.BLL
                 pam.BillType = ProviderAccountBillTypes.InitMoney.ToString();
                 pam.IsDel = 0;
 
-                decimal mod = 0;
                 decimal money = 0;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
@@ -261,14 +260,14 @@ namespace VELRODEX.BLL
                     pam.MinusMoney = 0;
                     pam.MoneyAmount = money;
                     pam.Remark = "初始帐户金额";
-                    if (mod > 0)
+                    if (money > 0)
                     {
                         pam.ActMoney = money;
-                        pam.AddMoney = mod;
+                        pam.AddMoney = money;
                     }
                     else
                     {
-                        pam.ActMoney = -money;
+                        pam.ActMoney = money;
                         pam.MinusMoney = -money;
                     }
                     pabll.Insert(pam);
