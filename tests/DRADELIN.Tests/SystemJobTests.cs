@@ -1,9 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DRADELIN.ControlLib;
 using DRADELIN.Global;
+using DRADELIN.SoftRegist;
+using VELRODEX.Core;
 using VELRODEX.Core.ObjectLib;
 using Xunit;
 
@@ -67,6 +70,34 @@ namespace DRADELIN.Tests
             foreach (Form child in main.MdiChildren)
             {
                 child.Close();
+            }
+        }
+
+        [DisplayFact]
+        public void TheRegistrationWindowAnswersNoOnceTheTrialIsOverAndRefusesAWrongCode()
+        {
+            // 注册表放在本测试自己的目录下(Mono 的注册表是文件)，不动本机的试用期
+            string store = Path.Combine(Path.GetTempPath(), "reg-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", store);
+            try
+            {
+                new RegistManager(SystemConfig.ApplicationName).SetData("SetupDate",
+                    new PwdManager().Encode(DateTime.Today.AddDays(-51).ToString()));
+                using (AddRegistCode regist = new AddRegistCode())
+                {
+                    regist.Show();
+                    Assert.Equal("-1天", ((Label)regist.Controls.Find("labEndDays", true)[0]).Text);
+                    regist.Controls.Find("tRegistCodeText", true)[0].Text = "0x41-8-0x1";
+                    Assert.Equal("您请输入的注册码不正确！", typeof(AddRegistCode)
+                        .GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(regist, null));
+                    regist.Close();
+                    Assert.Equal(DialogResult.No, regist.DialogResult);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", null);
+                Directory.Delete(store, true);
             }
         }
     }
