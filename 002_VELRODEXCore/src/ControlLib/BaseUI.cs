@@ -9,7 +9,7 @@ namespace VELRODEX.Core.ControlLib
     /// </summary>
     public class BaseUI : UserControl
     {
-        /// <summary>放入窗体前(按默认字体)未缩放到自身大小上的比例</summary>
+        /// <summary>放入窗体前(按默认字体)最后一次未缩放到自身大小上的比例(派生控件的设计代码会重设 AutoScaleDimensions，再缩放一次)</summary>
         private SizeF _unscaled = new SizeF(1F, 1F);
 
         public BaseUI()
@@ -25,7 +25,7 @@ namespace VELRODEX.Core.ControlLib
         {
             if (Parent == null)
             {
-                _unscaled = new SizeF(_unscaled.Width * factor.Width, _unscaled.Height * factor.Height);
+                _unscaled = factor;
                 return;
             }
             if (_unscaled != new SizeF(1F, 1F))
