@@ -162,6 +162,29 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 导入供应商期初金额：正数是期初预付，在期初欠款列表的“期初预付”列
+        [DisplayFact]
+        public void AnImportedPositiveOpeningMoneyShowsAsPrepaidInTheOpeningList()
+        {
+            Assert.True(new ProvidersBLL().Insert(Provider("QC-01", "期初供应商")).IsSuccessed);
+            string path = Workbook("xls", new[] { "编号", "初始金额" }, new[] { "QC-01", "800" });
+            ExecuteInfo info = new InportExcel(path).InportProviderInitMoney("导入", "编号,初始金额", "FNo,InitMoney", 1, "管理员");
+            Assert.True(info.IsSuccessed, info.Message);
+
+            using (DRADELIN.Providers.InitAccountList list = new DRADELIN.Providers.InitAccountList())
+            {
+                Field<Control>(list, "tProviderNo").Text = "QC-01";
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                foreach (DataGridViewColumn column in grid.Columns)
+                {
+                    if (column.HeaderText == "期初预付") Assert.Equal(800, Convert.ToDouble(grid.Rows[0].Cells[column.Index].Value));
+                    if (column.HeaderText == "期初欠款") Assert.Equal(0, Convert.ToDouble(grid.Rows[0].Cells[column.Index].Value));
+                }
+            }
+            System.IO.File.Delete(path);
+        }
+
         // 导入向导只把必填的字段标成必填色，没对应非必填的Excel列也能导入
         [DisplayFact]
         public void TheImportWizardMarksOnlyTheRequiredFieldsAsRequired()

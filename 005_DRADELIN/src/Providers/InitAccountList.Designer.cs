@@ -334,7 +334,7 @@ namespace DRADELIN.Providers
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle8.BackColor = System.Drawing.Color.White;
             this.cAddMoney.DefaultCellStyle = dataGridViewCellStyle8;
-            this.cAddMoney.HeaderText = "期初欠款";
+            this.cAddMoney.HeaderText = "期初预付";
             this.cAddMoney.InitTag = null;
             this.cAddMoney.InitValue = null;
             this.cAddMoney.IsSystemColumn = false;
@@ -351,7 +351,7 @@ namespace DRADELIN.Providers
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle9.BackColor = System.Drawing.Color.White;
             this.cMinusMoney.DefaultCellStyle = dataGridViewCellStyle9;
-            this.cMinusMoney.HeaderText = "期初预付";
+            this.cMinusMoney.HeaderText = "期初欠款";
             this.cMinusMoney.InitTag = null;
             this.cMinusMoney.InitValue = null;
             this.cMinusMoney.IsSystemColumn = false;
