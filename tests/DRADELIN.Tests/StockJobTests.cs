@@ -137,6 +137,22 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 列表的日期区间：选了起始日期后，它显示出来并成为查询条件
+        [DisplayFact]
+        public void ADatePickedInADateRegionBecomesTheQueryDate()
+        {
+            using (Form form = new Form())
+            {
+                VELRODEX.Core.ControlLib.DateTimeEx.DateRegion region = new VELRODEX.Core.ControlLib.DateTimeEx.DateRegion();
+                form.Controls.Add(region);
+                form.Show();
+                Field<DateTimePicker>(region, "datBegin").Value = new DateTime(2026, 12, 14);
+
+                Assert.True(region.BeginValueIsEffect());
+                Assert.Equal("#2026-12-14#", region.BeginDateToQuery());
+            }
+        }
+
         // 单据明细表格：新加的行停在勾选列(编辑中)，点数量列要能离开勾选列去编辑数量
         [DisplayFact]
         public void ABillGridLeavesTheCheckBoxCellForTheQuantityCell()

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace VELRODEX.Core.ControlLib.DateTimeEx
@@ -148,7 +149,7 @@ namespace VELRODEX.Core.ControlLib.DateTimeEx
         {
             datBegin.Text = "";
             datEnd.Text = "";
-            // A single-space format shows the picker blank until a value change clears the format.
+            // A single-space format shows the picker blank until a value change sets the short date format.
             datBegin.CustomFormat = " ";
             datEnd.CustomFormat = " ";
 
@@ -186,7 +187,8 @@ namespace VELRODEX.Core.ControlLib.DateTimeEx
             // The flag blocks re-entry. Changing datEnd.MinDate or datBegin.Text below can raise
             // ValueChanged again, and the handler then returns at once instead of adjusting back.
             _dateTimeChanging = true;
-            ((DateTimePicker)(sender)).CustomFormat = null;
+            // 短日期格式(Windows 对 null 格式即显示短日期；Mono 对 null 格式什么也不显示，Text 为空，日期条件不起作用)
+            ((DateTimePicker)(sender)).CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
             if (datBegin.ValueIsEffect())
             {
                 // End cannot then be picked earlier than begin. With begin blank, the end falls
@@ -224,7 +226,8 @@ namespace VELRODEX.Core.ControlLib.DateTimeEx
                 return;
             }
             _dateTimeChanging = true;
-            ((DateTimePicker)(sender)).CustomFormat = null;
+            // 短日期格式(Windows 对 null 格式即显示短日期；Mono 对 null 格式什么也不显示，Text 为空，日期条件不起作用)
+            ((DateTimePicker)(sender)).CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
             if (datEnd.ValueIsEffect())
             {
                 // Mirror of the begin handler: begin cannot be picked later than end.
