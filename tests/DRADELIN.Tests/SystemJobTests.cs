@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,6 +8,7 @@ using DRADELIN.ControlLib;
 using DRADELIN.Global;
 using DRADELIN.SoftRegist;
 using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.ToolStripEx;
 using VELRODEX.Core.ObjectLib;
 using Xunit;
 
@@ -99,6 +101,24 @@ namespace DRADELIN.Tests
                 Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", null);
                 Directory.Delete(store, true);
             }
+        }
+
+        [DisplayFact]
+        public void TheModuleCodeBoxShowsAndOpensTheModuleOfTheCodeTypedIntoIt()
+        {
+            GlobalData.MainForm = new MainForm();
+            MainForm main = GlobalData.MainForm;
+            GoToModuleTextBox box = (GoToModuleTextBox)typeof(MainForm)
+                .GetField("tGotoModule", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            Assert.Equal(100, box.GetPreferredSize(Size.Empty).Width);
+
+            box.Text = "050101";
+            typeof(ToolStripControlHost).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+
+            Form report = main.MdiChildren.Single(f => f is SaleOrder.SaleIncomeReport);
+            Assert.Equal("", box.Text);
+            report.Close();
         }
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using VELRODEX.Core.ControlLib.FormEx;
 
@@ -119,6 +120,20 @@ namespace VELRODEX.Core.ControlLib.ToolStripEx
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>
+        /// Mono 的 ToolStrip 不把按键交给项的 ProcessCmdKey，文本框的按键只在 KeyDown 里收到
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            Message msg = new Message();
+            if (ProcessCmdKey(ref msg, e.KeyData))
+            {
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+            }
+            base.OnKeyDown(e);
+        }
+
 
         #endregion
 
@@ -135,6 +150,14 @@ namespace VELRODEX.Core.ControlLib.ToolStripEx
             base.Dispose( disposing );
         }
         #endregion
+
+        /// <summary>
+        /// 宽度取设定的宽度(同 .NET 的 ToolStripTextBox)；Mono 的首选宽度为0，文本框就看不见了
+        /// </summary>
+        public override Size GetPreferredSize(Size constrainingSize)
+        {
+            return new Size(this.Width, base.GetPreferredSize(constrainingSize).Height);
+        }
 
         #region 获得焦点全选
         protected override void OnClick(EventArgs e)
