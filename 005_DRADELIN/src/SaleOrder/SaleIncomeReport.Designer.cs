@@ -251,7 +251,6 @@ namespace DRADELIN.SaleOrder
             this.cMonth.DataPropertyName = "Month";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
-            dataGridViewCellStyle7.Format = "d";
             this.cMonth.DefaultCellStyle = dataGridViewCellStyle7;
             this.cMonth.HeaderText = "本月";
             this.cMonth.InitTag = null;
