@@ -6,7 +6,9 @@
 -- (callers cast sums to double), string -> TEXT, BossDateTime -> DATETIME (stored as text 'yyyy-MM-dd HH:mm:ss', read back as DateTime). Numbers
 -- default to 0: the INSERT builders leave unset numbers out and the readers convert them without DBNull
 -- checks; IsDel is the soft delete (0/1). Goods, Members and Providers take the time of the insert as
--- AddTime/UpdateTime by default: their Excel imports insert rows without them.
+-- AddTime/UpdateTime by default: their Excel imports insert rows without them. The imports' temp tables give a column
+-- left unmapped the default the import screens state (goods: 10 days, stock 10 and 1 with warnings; members: registered
+-- today, valid to 2030-01-01, born 2000-01-01; suppliers: opening date today).
 -- Views: one per view Model (V_, VV_, VA_, VM_) with that Model's columns, then the other names the
 -- code uses as tables. BillType/InOutType/DataType filters list every name the code writes or filters
 -- with for the same kind of bill (the VELRODEX.Core enum members that stand for it).
@@ -289,16 +291,16 @@ CREATE TABLE InportGoodsTempTable (
   GoodsID INT DEFAULT 0,
   GoodsTypeID INT DEFAULT 0,
   GoodsTypeName TEXT,
-  HighStockNum DOUBLE DEFAULT 0,
-  HighStockWarning INT DEFAULT 0,
-  InRoadDay DOUBLE DEFAULT 0,
+  HighStockNum DOUBLE DEFAULT 10,
+  HighStockWarning INT DEFAULT 1,
+  InRoadDay DOUBLE DEFAULT 10,
   InRoadDayWarning INT DEFAULT 0,
   IsLock INT DEFAULT 0,
   IsLockText TEXT,
   IsUseUnit2 INT DEFAULT 0,
   ItemNo TEXT,
-  LowStockNum DOUBLE DEFAULT 0,
-  LowStockWarning INT DEFAULT 0,
+  LowStockNum DOUBLE DEFAULT 1,
+  LowStockWarning INT DEFAULT 1,
   Materials TEXT,
   OriginID INT DEFAULT 0,
   OriginText TEXT,
@@ -323,7 +325,7 @@ CREATE TABLE InportGoodsTempTable (
 CREATE TABLE InportMembersTempTable (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   Address TEXT,
-  Birthday DATETIME,
+  Birthday DATETIME DEFAULT '2000-01-01 00:00:00',
   CAccountMoney DOUBLE DEFAULT 0,
   CPoints DOUBLE DEFAULT 0,
   DriverCard TEXT,
@@ -332,13 +334,13 @@ CREATE TABLE InportMembersTempTable (
   IDCard TEXT,
   IsLock INT DEFAULT 0,
   IsLockText TEXT,
-  MaturityDate DATETIME,
+  MaturityDate DATETIME DEFAULT '2030-01-01 00:00:00',
   MemberID INT DEFAULT 0,
   MemberTypeID INT DEFAULT 0,
   MemberTypeName TEXT,
   Phone TEXT,
   PicturePath TEXT,
-  RegisteDate DATETIME,
+  RegisteDate DATETIME DEFAULT (date('now', 'localtime') || ' 00:00:00'),
   Remark TEXT,
   Sex INT DEFAULT 0,
   SexText TEXT,
@@ -359,7 +361,7 @@ CREATE TABLE InportProvidersTempTable (
   FName TEXT,
   FNo TEXT,
   InitMoney DOUBLE DEFAULT 0,
-  InitMoneyDate DATETIME,
+  InitMoneyDate DATETIME DEFAULT (date('now', 'localtime') || ' 00:00:00'),
   IsLock INT DEFAULT 0,
   IsLockText TEXT,
   Phone TEXT,

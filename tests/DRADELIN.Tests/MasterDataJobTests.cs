@@ -95,6 +95,7 @@ namespace DRADELIN.Tests
             Assert.Equal("001", goods.Rows[0]["FNo"]);
             Assert.Equal(18, Convert.ToDouble(goods.Rows[0]["BuyInReferPrice"]));
             Assert.IsType<DateTime>(goods.Rows[0]["AddTime"]);
+            Assert.Equal(10, Convert.ToDouble(goods.Rows[0]["InRoadDay"]));   // 未导入的进货周期默认10天
             Assert.Equal("DR-02", goods.Rows[1]["FNo"]);
             Assert.Equal("盒", goods.Rows[1]["UnitName"]);
             Assert.True(Convert.ToInt32(goods.Rows[1]["UnitID"]) > 0);
@@ -197,6 +198,28 @@ namespace DRADELIN.Tests
                 Assert.Equal("地址", fields.Rows[4].Cells["cDBFieldName"].Value);
                 Assert.NotEqual(SystemConfig.Colors.IsNotAllowNull, fields.Rows[4].Cells["cExcelFieldName"].Style.BackColor);
             }
+        }
+
+        // 会员导入：编号为空的自动编号，不与界面新增的重复；未导入的有效日期默认2030-01-01；初始积分、金额记入期初
+        [Fact]
+        public void MembersImportedFromExcelAreNumberedAfterOnesAddedInTheFormAndGetTheStatedDefaults()
+        {
+            MembersModel member = new MembersModel();
+            member.FNo = PublicMethods.GetNewNo(DBTables.Members); member.FName = "界面会员"; member.MemberTypeID = 1; member.MemberTypeName = "普通会员";
+            member.IsDel = 0; member.IsLock = 0; member.AddTime = BossDateTime.Now; member.UpdateTime = BossDateTime.Now;
+            member.AddUserID = 1; member.AddUserName = "管理员"; member.UpdateUserID = 1; member.UpdateUserName = "管理员";
+            Assert.True(new MembersBLL().Insert(member).IsSuccessed);
+
+            string path = Workbook("xls", new[] { "会员等级", "名称", "初始积分", "帐户初始金额" }, new[] { "普通会员", "导入会员", "100", "50" });
+            ExecuteInfo info = new InportExcel(path).InportByAddMembers("导入", "会员等级,名称,初始积分,帐户初始金额", "MemberTypeName,FName,CPoints,CAccountMoney", true, true, 1, "管理员");
+            Assert.True(info.IsSuccessed, info.Message);
+
+            System.Data.DataTable imported = VELRODEX.DAL.DBManager.GetDataTable("select * from V_Members where FName='导入会员'");
+            Assert.NotEqual(member.FNo, imported.Rows[0]["FNo"].ToString());
+            Assert.Equal(new DateTime(2030, 1, 1), imported.Rows[0]["MaturityDate"]);
+            Assert.Equal(100, Convert.ToDouble(imported.Rows[0]["CPoints"]));
+            Assert.Equal(50, Convert.ToDouble(VELRODEX.DAL.DBManager.ExecuteScalar("select ActMoney from MemberAccount where MemberName='导入会员' and BillType='Init'")));
+            System.IO.File.Delete(path);
         }
 
         // 物品列表按名称查询时也按名称的拼音首字母找（物品保存时写入NamePinYin）
