@@ -68,10 +68,8 @@ namespace VELRODEX.Core
         PurchaseCost = 10,
         paymentCost = 10,
 
-        /// <summary>进货费用(红字)</summary>
-        PurchaseCostRed = 11,
-
-        /// <summary>销售费用及其付款，保存为 SaleCost</summary>
+        /// <summary>销售费用及其付款，保存为 SaleCost(费用单不是进货费用时 PurchaseCostBLL 记作 PurchaseCostRed)</summary>
+        PurchaseCostRed = 12,
         SaleCost = 12,
         PayCost = 12,
         SaleOtherExpenses = 12,

@@ -288,6 +288,69 @@ namespace DRADELIN.Tests
             }
         }
 
+        /// <summary>A sale cost of the order as SaleCostModify saves it.</summary>
+        private static PurchaseCostModel SaleCost(SaleOrderModel order, int providerID, decimal money)
+        {
+            PurchaseCostModel cost = new PurchaseCostModel();
+            cost.ActMoney = money; cost.ActDate = BossDateTime.NowDate; cost.PurchaseOrderNo = order.FNo; cost.PurchaseOrderID = order.ID;
+            cost.ProviderID = providerID; cost.ProviderName = "快递"; cost.PurchaseCostTypeID = 1; cost.PurchaseCostTypeName = "运费";
+            cost.Remark = ""; cost.ActPsnID = 1; cost.ActPsnName = "admin 管理员";
+            cost.BillType = BillTypes.SaleCost.ToString(); cost.FNo = PublicMethods.GetNewNo(DBTables.PurchaseCost);
+            cost.PaymentProcess = 0; cost.PaymentProcessText = EnumManager.GetProcessesText(0); cost.IsDel = 0;
+            cost.AddTime = BossDateTime.Now; cost.AddUserID = 1; cost.AddUserName = "管理员";
+            cost.UpdateTime = BossDateTime.Now; cost.UpdateUserID = 1; cost.UpdateUserName = "管理员";
+            Assert.True(new PurchaseCostBLL().Insert(cost).IsSuccessed);
+            cost.ID = PublicMethods.GetMaxID(DBTables.PurchaseCost);
+            return cost;
+        }
+
+        /// <summary>A payment of the sale cost as SaleCostModify's quick pay / PayCostModify save it.</summary>
+        private static void PayCost(PurchaseCostModel cost, decimal money)
+        {
+            PayPurchaseOrderModel pay = new PayPurchaseOrderModel();
+            pay.FNo = PublicMethods.GetNewNo(DBTables.PayablePurchase); pay.BillType = BillTypes.SaleCost.ToString();
+            pay.ActDate = BossDateTime.NowDate; pay.ActMoneyAmount = money; pay.ActPsnID = 1; pay.ActPsnName = "admin 管理员";
+            pay.ProviderID = cost.ProviderID; pay.ProviderName = cost.ProviderName; pay.Remark = ""; pay.HavePayMoneyAmount = 0; pay.IsDel = 0;
+            pay.AddUserID = 1; pay.AddUserName = "管理员"; pay.AddTime = BossDateTime.Now;
+            pay.UpdateUserID = 1; pay.UpdateUserName = "管理员"; pay.UpdateTime = BossDateTime.Now;
+            PayPurchaseOrderDetailModel detail = new PayPurchaseOrderDetailModel();
+            detail.FNo = pay.FNo; detail.ActMoney = money; detail.PayTypeID = 1; detail.PayTypeText = "现金"; detail.HavePayMoney = 0;
+            detail.SourceBillID = cost.ID; detail.DataType = BillTypes.SaleCost.ToString(); detail.BillType = BillTypes.SaleCost.ToString();
+            detail.IsDel = 0; detail.InStockMoney = 0;
+            PayPurchaseOrderBLL bll = new PayPurchaseOrderBLL();
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(bll.GetInsertCommand(pay));
+            cmds.Add(new PayPurchaseOrderDetailBLL().GetInsertCommand(detail));
+            int id;
+            Assert.True(bll.Inser(cmds, pay.FNo, out id).IsSuccessed);
+            Assert.True(new ProvidersBLL().UpdatePayCostMoneyAmount(cost.ProviderID, BillTypes.SaleCost).IsSuccessed);
+        }
+
+        // 销售费用记到供应商的销售费用合计，部分付款后改费用单不丢已付款
+        [Fact]
+        public void ASaleCostCountsForItsSupplierAndKeepsWhatWasPaidWhenEdited()
+        {
+            ProvidersModel provider = new ProvidersModel();
+            provider.FNo = "P-S21"; provider.FName = "快递"; provider.IsDel = 0; provider.IsLock = 0;
+            provider.AddTime = BossDateTime.Now; provider.AddUserID = 1; provider.AddUserName = "管理员";
+            provider.UpdateTime = BossDateTime.Now; provider.UpdateUserID = 1; provider.UpdateUserName = "管理员";
+            Assert.True(new ProvidersBLL().Insert(provider).IsSuccessed);
+            int providerID = PublicMethods.GetMaxID(DBTables.Providers);
+            SaleOrderModel order = NewSaleOrder(NewMember("S-COST"), 1, 1, 5);
+
+            PurchaseCostModel cost = SaleCost(order, providerID, 12);
+            PayCost(cost, 5);
+            Assert.Equal(12, Scalar("select SaleCostMoneyAmount from Providers where ID=" + providerID));
+            Assert.Equal(5, Scalar("select PaySaleCostMoneyAmount from Providers where ID=" + providerID));
+
+            cost.ActMoney = 15;
+            cost.Remark = "改";
+            Assert.True(new PurchaseCostBLL().Update(cost).IsSuccessed);
+            Assert.Equal(5, Scalar("select HavePayMoney from PurchaseCost where ID=" + cost.ID));
+            Assert.Equal(1, Scalar("select PaymentProcess from PurchaseCost where ID=" + cost.ID));
+            Assert.Equal(15, Scalar("select SaleCostMoneyAmount from Providers where ID=" + providerID));
+        }
+
         [Fact]
         public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
         {
