@@ -333,7 +333,9 @@ namespace VELRODEX.Core
         /// </summary>
         public static void ThisWeek(DateTime date, ref DateTime sDate, ref DateTime eDate)
         {
-            sDate = date.AddDays(1 - Convert.ToInt32(date.DayOfWeek.ToString("d")));
+            int day = Convert.ToInt32(date.DayOfWeek.ToString("d"));
+            // 一周从星期一到星期日：星期日(记为0)是一周的第7天
+            sDate = date.AddDays(1 - (day == 0 ? 7 : day));
             eDate = sDate.AddDays(6);
         }
 
