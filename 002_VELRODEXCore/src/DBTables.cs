@@ -201,6 +201,7 @@ namespace VELRODEX.Core
         V_GoodsInOutStockDetail,
         SaleReturnIn,
         Sys_DefaultObject,
-        CommonDataType
+        CommonDataType,
+        V_GoodsProfit
     }
 }

@@ -1,15 +1,20 @@
 using System;
-using System.IO;
+using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DRADELIN.ControlLib;
 using DRADELIN.Global;
 using DRADELIN.SoftRegist;
+using VELRODEX.BLL;
 using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 using VELRODEX.Core.ObjectLib;
+using VELRODEX.DAL;
+using VELRODEX.Model;
 using Xunit;
 
 namespace DRADELIN.Tests
@@ -24,6 +29,68 @@ namespace DRADELIN.Tests
             GlobalData.LoginUser = new LoginUser(1, 1, "admin", "888888", "管理员", "admin");
         }
 
+        /// <summary>
+        /// A sale of one goods line on a day, as the sale screens save it: the order line, its out-stock line at the
+        /// stock cost and a cash payment of the whole.
+        /// </summary>
+        internal static void Sale(DateTime date, string fNo, int goodsID, decimal quantity, decimal price, decimal cost)
+        {
+            SaleOrderDetailModel line = new SaleOrderDetailModel();
+            line.FNo = fNo; line.BillType = BillTypes.SaleOrder.ToString(); line.GoodsID = goodsID; line.GoodsNo = "G" + goodsID;
+            line.GoodsName = "物品" + goodsID; line.GoodsTypeID = 1; line.GoodsTypeName = "默认类别"; line.QualityID = 1; line.QualityName = "正品";
+            line.Quantity = quantity; line.SinglePrice = price; line.DiscountRate = 100; line.FinalPrice = price; line.PriceCount = quantity * price;
+            line.IsDel = 0;
+            Assert.True(new SaleOrderDetailBLL().Insert(line).IsSuccessed);
+
+            InOutStockDetailBLL stockBLL = new InOutStockDetailBLL();
+            string inOutType;
+            int addOrMinus;
+            stockBLL.GetInOutType(InOutStockTypes.OutStock, out inOutType, out addOrMinus);
+            InOutStockDetailModel stock = new InOutStockDetailModel();
+            stock.FNo = "CK" + fNo; stock.BillType = BillTypes.OutStock.ToString(); stock.InOutType = inOutType; stock.AddOrMinus = addOrMinus;
+            stock.SourceBillDetailID = PublicMethods.GetMaxID(DBTables.SaleOrderDetail); stock.SourceBillDetailNo = fNo;
+            stock.GoodsID = goodsID; stock.StockID = 1; stock.StockName = "默认仓库"; stock.QualityID = 1; stock.QualityName = "正品";
+            stock.Quantity = quantity; stock.SinglePrice = cost; stock.PriceCount = quantity * cost; stock.ItemID = 0;
+            stock.ActDate = new BossDateTime(date); stock.AddTime = BossDateTime.Now; stock.InOutStockDetailID = 0; stock.IsDel = 0;
+            Assert.True(stockBLL.Insert(stock).IsSuccessed);
+
+            PaySaleOrderModel pay = new PaySaleOrderModel();
+            pay.FNo = "SK" + fNo; pay.ActDate = new BossDateTime(date); pay.ActPsnID = 1; pay.ActPsnName = "admin 管理员";
+            pay.PayMoneyAmount = quantity * price; pay.ColMoney = quantity * price; pay.IsDel = 0;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new PaySaleOrderBLL().GetInsertCommand(pay));
+            Assert.True(DBManager.ExecuteNonQueryCmd(cmds).IsSuccessed);
+        }
+
+        private static double Cell(DataTable dt, string typeName, string column)
+        {
+            return Convert.ToDouble(dt.Select("TypeName='" + typeName + "'")[0][column]);
+        }
+
+        [Fact]
+        public void TheDailyReportsCountTheSaleAndThePurchaseOfTheirDayWeekAndMonth()
+        {
+            DateTime sunday = new DateTime(2025, 3, 16);
+            Sale(sunday, "XS-R26", 26, 3, 15, 10);
+            PurchaseOrderModel order = new PurchaseOrderModel();
+            order.FNo = "JH-R26"; order.BillType = BillTypes.PurchaseOrder.ToString(); order.ActDate = new BossDateTime(sunday.AddDays(-6));
+            order.TotalMoney = 200; order.HavePayMoney = 120; order.IsDel = 0;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new PurchaseOrderBLL().GetInsertCommand(order));
+            Assert.True(DBManager.ExecuteNonQueryCmd(cmds).IsSuccessed);
+
+            // 星期日属于从星期一开始的那一周
+            DataTable sale = new SaleIncomeReportBLL().GetData(sunday);
+            Assert.Equal(45, Cell(sale, "销售金额", "Day"));
+            Assert.Equal(45, Cell(sale, "销售金额", "Week"));
+            Assert.Equal(45, Cell(sale, "销售收入", "Week"));
+            Assert.Equal(0, Cell(new SaleIncomeReportBLL().GetData(sunday.AddDays(1)), "销售收入", "Week"));
+
+            DataTable purchase = new PurchasePayReportBLL().GetData(sunday);
+            Assert.Equal(0, Cell(purchase, "进货金额", "Day"));
+            Assert.Equal(200, Cell(purchase, "进货金额", "Week"));
+            Assert.Equal(120, Cell(purchase, "进货付款", "Month"));
+        }
     }
 
     /// <summary>
@@ -118,6 +185,28 @@ namespace DRADELIN.Tests
 
             Form report = main.MdiChildren.Single(f => f is SaleOrder.SaleIncomeReport);
             Assert.Equal("", box.Text);
+            report.Close();
+        }
+
+        [DisplayFact]
+        public void TheProfitListAndTheIncomeReportShowTheSaleInTheirGrids()
+        {
+            SystemJobTests.Sale(DateTime.Today, "XS-W26", 27, 2, 15, 10);
+            GlobalData.MainForm = new MainForm();
+            MainForm main = GlobalData.MainForm;
+            main.Show();
+
+            SaleOrder.GoodsProfitList list = new SaleOrder.GoodsProfitList();
+            main.OpenWindow(list);
+            DataGridView grid = (DataGridView)list.Controls.Find("dgvList", true)[0];
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["cGoodsID"].Value) == 27);
+            Assert.Equal(10.0, Convert.ToDouble(row.Cells["cProfit"].Value));
+            list.Close();
+
+            SaleOrder.SaleIncomeReport report = new SaleOrder.SaleIncomeReport();
+            main.OpenWindow(report);
+            grid = (DataGridView)report.Controls.Find("dgvList", true)[0];
+            Assert.Equal("30", grid.Rows[0].Cells["cMonth"].FormattedValue);
             report.Close();
         }
     }

@@ -30,7 +30,7 @@ namespace DRADELIN.SaleOrder
 
             this.qGoods.DataBind();
 
-            SelectDataSQL select = new SelectDataSQL(DBTables.Goods);
+            SelectDataSQL select = new SelectDataSQL(DBTables.V_GoodsProfit);
             select.GetWhere = new GetWhereEvt(GetWhere);
             // ProfitMoney is computed in SQL so the cProfit column (DataPropertyName
             // "ProfitMoney") has a value; e.g. MoneyAmount 500 and OutStockMoney 320 give 140.
