@@ -288,6 +288,16 @@ namespace DRADELIN.Tests
             }
         }
 
+        private static int NewProvider(string fNo)
+        {
+            ProvidersModel provider = new ProvidersModel();
+            provider.FNo = fNo; provider.FName = "快递"; provider.IsDel = 0; provider.IsLock = 0;
+            provider.AddTime = BossDateTime.Now; provider.AddUserID = 1; provider.AddUserName = "管理员";
+            provider.UpdateTime = BossDateTime.Now; provider.UpdateUserID = 1; provider.UpdateUserName = "管理员";
+            Assert.True(new ProvidersBLL().Insert(provider).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Providers);
+        }
+
         /// <summary>A sale cost of the order as SaleCostModify saves it.</summary>
         private static PurchaseCostModel SaleCost(SaleOrderModel order, int providerID, decimal money)
         {
@@ -330,12 +340,7 @@ namespace DRADELIN.Tests
         [Fact]
         public void ASaleCostCountsForItsSupplierAndKeepsWhatWasPaidWhenEdited()
         {
-            ProvidersModel provider = new ProvidersModel();
-            provider.FNo = "P-S21"; provider.FName = "快递"; provider.IsDel = 0; provider.IsLock = 0;
-            provider.AddTime = BossDateTime.Now; provider.AddUserID = 1; provider.AddUserName = "管理员";
-            provider.UpdateTime = BossDateTime.Now; provider.UpdateUserID = 1; provider.UpdateUserName = "管理员";
-            Assert.True(new ProvidersBLL().Insert(provider).IsSuccessed);
-            int providerID = PublicMethods.GetMaxID(DBTables.Providers);
+            int providerID = NewProvider("P-S21");
             SaleOrderModel order = NewSaleOrder(NewMember("S-COST"), 1, 1, 5);
 
             PurchaseCostModel cost = SaleCost(order, providerID, 12);
@@ -349,6 +354,25 @@ namespace DRADELIN.Tests
             Assert.Equal(5, Scalar("select HavePayMoney from PurchaseCost where ID=" + cost.ID));
             Assert.Equal(1, Scalar("select PaymentProcess from PurchaseCost where ID=" + cost.ID));
             Assert.Equal(15, Scalar("select SaleCostMoneyAmount from Providers where ID=" + providerID));
+        }
+
+        // 新的销售费用单还没有付款：已付金额为0（付款单按 费用-已付 给出应付）
+        [DisplayFact]
+        public void ANewSaleCostFromItsFormHasNothingPaidYet()
+        {
+            SaleOrderModel order = NewSaleOrder(NewMember("S-COST2"), 1, 1, 5);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.SaleCostModify form = new DRADELIN.SaleOrder.SaleCostModify(order.ID, 0))
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                DRADELIN.ControlLib.FindProvider provider = (DRADELIN.ControlLib.FindProvider)form.GetType().GetField("tProvider", flags).GetValue(form);
+                provider.Text = "快递";
+                provider.Value = NewProvider("P-S21B");
+                ((Control)form.GetType().GetField("tActPrice", flags).GetValue(form)).Text = "8";
+                PurchaseCostModel cost = (PurchaseCostModel)form.GetType().GetMethod("GetInputData", flags).Invoke(form, null);
+                Assert.True(new PurchaseCostBLL().Insert(cost).IsSuccessed);
+            }
+            Assert.Equal(0, Scalar("select HavePayMoney from PurchaseCost where ID=" + PublicMethods.GetMaxID(DBTables.PurchaseCost)));
         }
 
         [Fact]

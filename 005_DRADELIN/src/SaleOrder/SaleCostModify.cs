@@ -145,6 +145,7 @@ namespace DRADELIN.SaleOrder
                 purchaseCostModel.FNo = PublicMethods.GetNewNo(DBTables.PurchaseCost);
                 purchaseCostModel.PaymentProcess = 0;
                 purchaseCostModel.PaymentProcessText = EnumManager.GetProcessesText(0);
+                purchaseCostModel.HavePayMoney = 0;
                 purchaseCostModel.IsDel = 0;
                 purchaseCostModel.AddTime = BossDateTime.Now;
                 purchaseCostModel.AddUserID = GlobalData.LoginUser.UserID;
