@@ -21,6 +21,7 @@ namespace DRADELIN.Tests
         public PurchaseJobTests(TestDb db)
         {
             db.Use("");
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
         }
 
         private static double Scalar(string sql)
@@ -162,6 +163,43 @@ namespace DRADELIN.Tests
                 Assert.Contains(kept, numbers);
                 Assert.DoesNotContain(gone, numbers);
             }
+        }
+        /// <summary>
+        /// Runs a form's own save (its SubmitData) inside a main window, as the program does; the windows the save
+        /// opens are closed again.
+        /// </summary>
+        private static void Submit(VELRODEX.Core.ControlLib.FormEx.ModifyForm form)
+        {
+            DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
+            DRADELIN.Global.GlobalData.MainForm.Show();
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
+            form.SubmitData(null, EventArgs.Empty);
+            foreach (Form child in DRADELIN.Global.GlobalData.MainForm.MdiChildren)
+            {
+                child.Close();
+            }
+        }
+
+        // 进货付款(PayMoneyModify)：付款单号逐张不同，进货单的已付款和付款状态、供应商的已付货款和往来账随之更新
+        [DisplayFact]
+        public void PayingOrdersOneByOneSettlesThemAndTheSuppliersAccount()
+        {
+            int provider = NewProvider("P-PAY");
+            int[] orders = { NewOrder(provider, 33, 10, 3), NewOrder(provider, 33, 5, 2), NewOrder(provider, 33, 2, 1) };
+            foreach (int order in orders)
+            {
+                InStock(order, provider, 2);
+                Submit(new DRADELIN.PurchaseOrder.PayMoneyModify((double)order));
+            }
+
+            Assert.Equal(3, Scalar("select count(distinct FNo) from PayPurchaseOrder where ProviderID=" + provider));
+            PurchaseOrderModel first = new PurchaseOrderBLL().GetModelByID(orders[0]);
+            Assert.Equal(6m, first.HavePayMoney);
+            Assert.Equal((int)Processes.Processing, first.PaymentProcess);
+            Assert.Equal((int)Processes.Processed, new PurchaseOrderBLL().GetModelByID(orders[2]).PaymentProcess);
+            V_ProvidersModel account = new V_ProvidersBLL().GetModelByID(provider);
+            Assert.Equal(6 + 4 + 2, account.PayPurchaseMoneyAmount);
+            Assert.Equal(-(30 + 10 + 2) + 12, account.AccountMoney);
         }
     }
 

@@ -152,7 +152,7 @@ namespace DRADELIN.PurchaseOrder
                     VELRODEX.BLL.ProvidersBLL provBLL = new VELRODEX.BLL.ProvidersBLL();
                     // Runs only after a successful delete; the supplier's paid total is rebuilt
                     // from the remaining payments rather than adjusted by this bill's amount.
-                    provBLL.UpdatePayCostMoneyAmount(providerID, VELRODEX.Core.BillTypes.PayPurchase);
+                    provBLL.UpdatePayPurchaseMoneyAmount(providerID);
                     //更新权限对象，否则从此进入其他界面时没有此父界面的权限
                     GlobalData.MainForm.SendMsg(VELRODEX.Core.EventMsgs.UpdateUserRights);
                     VELRODEX.Core.SplashScreen.EndDisplay();

@@ -482,9 +482,9 @@ namespace DRADELIN.PurchaseOrder
                     // payment.
                     if (_oldProviderID != tProvider.Value)
                     {
-                        providerBLL.UpdatePayCostMoneyAmount(_oldProviderID, BillTypes.Buy);
+                        providerBLL.UpdatePayPurchaseMoneyAmount(_oldProviderID);
                     }
-                    providerBLL.UpdatePayCostMoneyAmount(tProvider.Value, BillTypes.Buy);
+                    providerBLL.UpdatePayPurchaseMoneyAmount(tProvider.Value);
 
                     GlobalData.MainForm.SendMsg(EventMsgs.List_Refresh);
                     CloseAndOpenInfoWindow();
@@ -512,7 +512,7 @@ namespace DRADELIN.PurchaseOrder
                 {
                     //更新供应商欠款金额
                     ProvidersBLL providerBLL = new ProvidersBLL();
-                    providerBLL.UpdatePayCostMoneyAmount(tProvider.Value, BillTypes.Buy);
+                    providerBLL.UpdatePayPurchaseMoneyAmount(tProvider.Value);
 
                     GlobalData.MainForm.SendMsg(EventMsgs.List_Refresh);
                     this.CloseAndOpenInfoWindow();
