@@ -186,6 +186,32 @@ namespace DRADELIN.Tests
             System.IO.File.Delete(path);
         }
 
+        // 员工：新增员工同时有其登录用户（默认密码）；在用户信息里停用后，用户列表显示停用，不能再登录
+        [DisplayFact]
+        public void AnEmployeesLoginUserLockedInItsFormShowsAsLockedAndCannotLogIn()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "admin", "888888", "管理员", "admin");
+            if (DRADELIN.Global.GlobalData.MainForm == null)
+            {
+                DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
+            }
+            PsnModel psn = new PsnModel();
+            psn.FNo = "YG-01"; psn.FName = "店员"; psn.Sex = 1; psn.SexText = "男"; psn.IsLock = 0; psn.IsLockText = "否";
+            psn.IsDel = 0; psn.IsSystem = 0; psn.AddTime = BossDateTime.Now; psn.AddUserID = 1; psn.AddUserName = "管理员";
+            psn.UpdateTime = BossDateTime.Now; psn.UpdateUserID = 1; psn.UpdateUserName = "管理员";
+            Assert.True(new PsnBLL().Insert(psn).IsSuccessed);
+            Assert.True(new V_Sys_UsersBLL().CheckLoginUser("YG-01", SystemConfig.DefaultPwd).Read());
+            int userID = Convert.ToInt32(VELRODEX.DAL.DBManager.ExecuteScalar("select ID from Sys_Users where LoginName='YG-01'"));
+
+            using (DRADELIN.UserManager.Modify form = new DRADELIN.UserManager.Modify(userID))
+            {
+                Field<CheckBox>(form, "chkLock").Checked = true;
+                form.SubmitData(null, EventArgs.Empty);
+            }
+            Assert.Equal("是", VELRODEX.DAL.DBManager.ExecuteScalar("select IsLockText from V_User where ID=" + userID));
+            Assert.False(new V_Sys_UsersBLL().CheckLoginUser("YG-01", SystemConfig.DefaultPwd).Read());
+        }
+
         // 导入向导只把必填的字段标成必填色，没对应非必填的Excel列也能导入
         [DisplayFact]
         public void TheImportWizardMarksOnlyTheRequiredFieldsAsRequired()

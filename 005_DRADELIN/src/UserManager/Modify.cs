@@ -131,10 +131,12 @@ namespace DRADELIN.UserManager
             if (this.chkLock.Checked)
             {
                 model.IsLock = (int)EnumUser.Lock;
+                model.IsLockText = "是";
             }
             else
             {
                 model.IsLock = (int)EnumUser.NotLock;
+                model.IsLockText = "否";
             }
             model.Remark = this.tRemark.Text;
 
