@@ -1,9 +1,14 @@
 using System;
+using System.IO;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DRADELIN.ControlLib;
 using DRADELIN.Global;
+using DRADELIN.SoftRegist;
+using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.ToolStripEx;
 using VELRODEX.Core.ObjectLib;
 using Xunit;
 
@@ -68,6 +73,52 @@ namespace DRADELIN.Tests
             {
                 child.Close();
             }
+        }
+
+        [DisplayFact]
+        public void TheRegistrationWindowAnswersNoOnceTheTrialIsOverAndRefusesAWrongCode()
+        {
+            // 注册表放在本测试自己的目录下(Mono 的注册表是文件)，不动本机的试用期
+            string store = Path.Combine(Path.GetTempPath(), "reg-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", store);
+            try
+            {
+                new RegistManager(SystemConfig.ApplicationName).SetData("SetupDate",
+                    new PwdManager().Encode(DateTime.Today.AddDays(-51).ToString()));
+                using (AddRegistCode regist = new AddRegistCode())
+                {
+                    regist.Show();
+                    Assert.Equal("-1天", ((Label)regist.Controls.Find("labEndDays", true)[0]).Text);
+                    regist.Controls.Find("tRegistCodeText", true)[0].Text = "0x41-8-0x1";
+                    Assert.Equal("您请输入的注册码不正确！", typeof(AddRegistCode)
+                        .GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(regist, null));
+                    regist.Close();
+                    Assert.Equal(DialogResult.No, regist.DialogResult);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", null);
+                Directory.Delete(store, true);
+            }
+        }
+
+        [DisplayFact]
+        public void TheModuleCodeBoxShowsAndOpensTheModuleOfTheCodeTypedIntoIt()
+        {
+            GlobalData.MainForm = new MainForm();
+            MainForm main = GlobalData.MainForm;
+            GoToModuleTextBox box = (GoToModuleTextBox)typeof(MainForm)
+                .GetField("tGotoModule", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            Assert.Equal(100, box.GetPreferredSize(Size.Empty).Width);
+
+            box.Text = "050101";
+            typeof(ToolStripControlHost).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+
+            Form report = main.MdiChildren.Single(f => f is SaleOrder.SaleIncomeReport);
+            Assert.Equal("", box.Text);
+            report.Close();
         }
     }
 
