@@ -68,10 +68,8 @@ namespace VELRODEX.Core
         PurchaseCost = 10,
         paymentCost = 10,
 
-        /// <summary>进货费用(红字)</summary>
-        PurchaseCostRed = 11,
-
-        /// <summary>销售费用及其付款，保存为 SaleCost</summary>
+        /// <summary>销售费用及其付款，保存为 SaleCost(费用单不是进货费用时 PurchaseCostBLL 记作 PurchaseCostRed)</summary>
+        PurchaseCostRed = 12,
         SaleCost = 12,
         PayCost = 12,
         SaleOtherExpenses = 12,
@@ -84,6 +82,9 @@ namespace VELRODEX.Core
         Lease = 16,
         Barter = 17,
         Combine = 18,
+
+        /// <summary>库存盘点单(盘盈入库、盘亏出库)</summary>
+        InventoryStock = 19,
 
         /// <summary>不区分单据类型(单据编号)；放在最后：Mono 按无符号值排列成员</summary>
         NUll = -1
