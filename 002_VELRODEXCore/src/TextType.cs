@@ -119,7 +119,6 @@ namespace VELRODEX.Core
         PositiveNumber = 19,
         PositiveNumber2 = 19,
         PositiveDouble = 19,
-        PositiveDecimal = 19,
         /// <summary>负数</summary>
         NumberF = 20,
         /// <summary>正数和0(金额、单价、数量)</summary>
@@ -127,6 +126,7 @@ namespace VELRODEX.Core
         ZeroAndPositiveNumber1 = 21,
         NonNegativeDecimal = 21,
         NonNegativeDouble = 21,
+        PositiveDecimal = 21,
         PlusDouble = 21,
         UnsignedDouble = 21,
         是否非负数 = 21,

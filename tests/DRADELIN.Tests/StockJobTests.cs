@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.BLL;
@@ -103,6 +104,93 @@ namespace DRADELIN.Tests
             Assert.Equal(18, Stock(goods, 1));
             Assert.Equal(0, Scalar("select count(*) from V_PurchaseOrder where BillType='" + BillTypes.PurchaseOrder + "'"));
             Assert.Equal(0, Scalar("select count(*) from V_PurchaseInStock"));
+        }
+
+        private static void Login()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+        }
+
+        /// <summary>A requisition of one line dated 2026-05-01, as OperateRequstModify saves a new one; returns its ID.</summary>
+        private static int NewRequisition(int goodsID, decimal quantity)
+        {
+            SaleOrderModel order = new SaleOrderModel();
+            order.FNo = PublicMethods.GetNewNo(DBTables.SaleOrder, BillTypes.RequstOrder);
+            order.BillType = BillTypes.RequstOrder.ToString();
+            order.ActDate = new BossDateTime("2026-05-01"); order.ActPsnID = 1; order.ActPsnName = "admin 管理员";
+            order.MemberID = 1; order.MemberName = "admin 管理员"; order.MemberNo = "2026-05-10"; order.Remark = "";
+            order.OutStockProcess = 0; order.PaymentProcess = 0; order.IsClose = 0; order.IsDel = 0;
+            SaleOrderDetailModel line = new SaleOrderDetailModel();
+            line.FNo = order.FNo; line.BillType = order.BillType; line.GoodsID = goodsID; line.GoodsNo = "G" + goodsID; line.GoodsName = "物品";
+            line.Quantity = quantity; line.QualityID = 1; line.QualityName = "正品"; line.StockID = 0; line.Remark = "";
+            line.OutStockQuantity = 0; line.OutStockProcess = 0; line.IsDel = 0;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new SaleOrderBLL().GetInsertCommand(order));
+            cmds.Add(new SaleOrderDetailBLL().GetInsertCommand(line));
+            int id;
+            Assert.True(new SaleOrderBLL().Insert(cmds, order.FNo, BillTypes.RequstOrder, out id).IsSuccessed);
+            return id;
+        }
+
+        // 领用单：保存的领用单列在待出库领用单里
+        [DisplayFact]
+        public void ARequisitionIsListedForOutStock()
+        {
+            int id = NewRequisition(NewGoods("S-05"), 3);
+            Login();
+
+            using (DRADELIN.StockManage.OperateRequstList list = new DRADELIN.StockManage.OperateRequstList(1))
+            {
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["cID"].Value.ToString() == id.ToString());
+            }
+        }
+
+        // 领用出库单修改：显示其领用单的日期
+        [DisplayFact]
+        public void AnOutStockOpensForEditWithItsRequisitionDate()
+        {
+            int requisition = NewRequisition(NewGoods("S-06"), 2);
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = "LC-T1"; bill.BillType = BillTypes.OperateRequstOut.ToString(); bill.SourceBillID = requisition; bill.SourceBillNo = "";
+            bill.StockID = 1; bill.StockName = "默认仓库"; bill.ActDate = new BossDateTime("2026-05-02"); bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员";
+            bill.ItemID = 1; bill.ItemNo = ""; bill.ItemName = ""; bill.Remark = ""; bill.PriceAmount = 0; bill.IsDel = 0; bill.IsRed = 0;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new InOutStockBLL().GetInsertCommand(bill));
+            Assert.True(PublicMethods.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            Login();
+
+            using (DRADELIN.InOutStock.OperateRequstOutModify form = new DRADELIN.InOutStock.OperateRequstOutModify(PublicMethods.GetMaxID(DBTables.InOutStock)))
+            {
+                Assert.Equal("2026-05-01", Field<Label>(form, "labRequstDate").Text);
+            }
+        }
+
+        // 归还入库：归还单的明细(单价为0)可以入库
+        [DisplayFact]
+        public void AReturnedLineCanBeBookedIn()
+        {
+            int goods = NewGoods("S-07");
+            Assert.True(InitStock(goods, 1, 5, 2, "2026-01-01").IsSuccessed);
+            PurchaseOrderModel back = new PurchaseOrderModel();
+            back.FNo = "GS-T1"; back.BillType = BillTypes.领用归还申请.ToString(); back.ActDate = new BossDateTime("2026-05-03");
+            back.ActPsnID = 1; back.ActPsnName = "admin 管理员"; back.ProviderID = 1; back.ProviderName = "admin 管理员"; back.IsDel = 0;
+            back.InStockProcess = 0; back.Remark = "";
+            PurchaseOrderDetailModel line = new PurchaseOrderDetailModel();
+            line.FNo = back.FNo; line.BillType = back.BillType; line.GoodsID = goods; line.GoodsNo = "S-07"; line.GoodsName = "物品S-07";
+            line.SinglePrice = 0m; line.Quantity = 2; line.InStockQuantity = 0; line.MoneyAmount = 0m; line.InStockProcess = 0; line.IsDel = 0; line.Remark = "";
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new PurchaseOrderBLL().GetInsertCommand(back));
+            cmds.Add(new PurchaseOrderDetailBLL().GetInsertCommand(line));
+            Assert.True(PublicMethods.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            Login();
+
+            using (DRADELIN.InOutStock.OperateRequstReturnInStockModify form = new DRADELIN.InOutStock.OperateRequstReturnInStockModify((double)PublicMethods.GetMaxID(DBTables.PurchaseOrder)))
+            {
+                form.Show();
+                Assert.Equal("", (string)typeof(DRADELIN.InOutStock.OperateRequstReturnInStockModify).GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+            }
         }
 
         // 库存物品选择(绑定数据源的表格)：选走第1行后，原第3行仍是它自己的数据和勾选

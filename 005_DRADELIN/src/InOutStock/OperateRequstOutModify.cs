@@ -317,6 +317,7 @@ namespace DRADELIN.InOutStock
             labNo.Text = model.FNo;
             labOperateRequstNo.Text = model.OperateRequstNo;
             labOperateRequstNo.Tag = model.OperateRequstID;
+            labRequstDate.Text = model.OperateRequstDate.ShortDate();
 
             datActDate.Text = model.ActDate.ShortDate();
             cbActPsn.SelectItemAtModifyInfo(model.ActPsnID, model.ActPsnName);

@@ -162,9 +162,9 @@ namespace DRADELIN.StockManage
 
         protected override string GetWhere()
         {
-            // Every mode lists only slips of BillType SaleOrder; the query panel's conditions are
+            // Every mode lists only slips of BillType RequstOrder; the query panel's conditions are
             // appended after this base clause, so they can narrow it but never lift it.
-            string where = "BillType='" + BillTypes.SaleOrder + "'";
+            string where = "BillType='" + BillTypes.RequstOrder + "'";
             if (_bForOutStock)
             {
                 where += " and OutStockProcess<>" + EnumManager.EToS(Processes.Finish);
