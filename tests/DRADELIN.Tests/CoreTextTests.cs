@@ -41,7 +41,7 @@ namespace DRADELIN.Tests
         [InlineData(TextType.Decimal, "-1.5", true)]
         [InlineData(TextType.Number, "abc", false)]
         [InlineData(TextType.Number, "1234567.89", false)]
-        [InlineData(TextType.PositiveDecimal, "0", false)]
+        [InlineData(TextType.PositiveDouble, "0", false)]
         [InlineData(TextType.Money, "0", true)]
         [InlineData(TextType.Price, "-0.01", false)]
         [InlineData(TextType.NumberF, "1", false)]
