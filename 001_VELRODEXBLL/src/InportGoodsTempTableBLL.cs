@@ -313,8 +313,8 @@ namespace VELRODEX.BLL
 
             sList.Add(
               string.Format(
-                  "update {0},{1} set {0}.OriginID={1}.FValue where {0}.TempID = {2} and {1}.ProvincesName = {0}.OriginText",
-                  DBTables.InportGoodsTempTable, DBTables.CommonDataType_Provinces, TempID));
+                  "update {0},{1} set {0}.OriginID={1}.FValue where {0}.TempID = {2} and {1}.CitysName = {0}.OriginText",
+                  DBTables.InportGoodsTempTable, DBTables.CommonDataType_Citys, TempID));
             sList.Add(
                 string.Format("update {0} set IsLockText=iif(IsLock=1,'是','否') where {0}.TempID = {1} ",
                   DBTables.InportGoodsTempTable, TempID));

@@ -207,7 +207,7 @@ namespace VELRODEX.BLL
             list.Add(string.Format("update {0} set IsLockText=iif(IsLock=1,'是','否') where {0}.TempID = {1} ", DBTables.InportProvidersTempTable, tempID));
             list.Add(string.Format("update {0} set AccountMoney=InitMoney where {0}.TempID = {1} ",DBTables.InportProvidersTempTable, tempID));
             list.Add(string.Format("update {0},{1} set {0}.BankID={1}.FValue where {0}.TempID = {2} and {1}.BankName = {0}.BankName", DBTables.InportProvidersTempTable, DBTables.CommonDataType_Bank, tempID));
-            list.Add(string.Format("update {0},{1} set {0}.ProvincesID={1}.FValue where {0}.TempID = {2} and {1}.ProvincesName = {0}.ProvincesText", DBTables.InportProvidersTempTable, DBTables.CommonDataType_Provinces, tempID));
+            list.Add(string.Format("update {0},{1} set {0}.ProvincesID={1}.FValue where {0}.TempID = {2} and {1}.CitysName = {0}.ProvincesText", DBTables.InportProvidersTempTable, DBTables.CommonDataType_Citys, tempID));
             sql = string.Format("insert into Providers({0},AddUserID,AddUserName,UpdateUserID,UpdateUserName) select {0},'{2}' as AddUserID,'{3}' as AddUserName,'{2}' as UpdateUserID,'{3}' as UpdateUserName from InportProvidersTempTable where TempID = {1}", "[AccountMoney],[Address],[BankAccount],[BankID],[BankName],[Contact],[EMail],[Fax],[FName],[FNo],[InitMoney],[IsLock],[IsLockText],[Phone],[ProviderTypeID],[ProviderTypeName],[ProvincesID],[ProvincesText],[Remark],[Tel]", tempID, addUserID, (addUserName ?? "").Replace("'", "''"));
             list.Add(sql);
 

@@ -76,16 +76,16 @@ namespace DRADELIN.Tests
             return path;
         }
 
-        // 物品导入：xlsx的表按列对应导入，编号为空的按类别自动编号，没有的类别、单位自动添加，添加时间为导入时
+        // 物品导入：xlsx的表按列对应导入，编号为空的按类别自动编号，没有的类别、单位、产地自动添加，添加时间为导入时
         [Fact]
         public void GoodsImportedFromAnXlsxSheetAreNumberedTypedAndDated()
         {
-            string path = Workbook("xlsx", new[] { "类别", "编号", "名称", "单位", "进货参考价" },
-                new[] { "导入类", "", "订书机", "台", "18" }, new[] { "导入类", "DR-02", "订书钉", "盒", "2.5" });
+            string path = Workbook("xlsx", new[] { "类别", "编号", "名称", "单位", "进货参考价", "产地" },
+                new[] { "导入类", "", "订书机", "台", "18", "苏州" }, new[] { "导入类", "DR-02", "订书钉", "盒", "2.5", "" });
             InportExcel excel = new InportExcel(path);
             Assert.Equal("导入", excel.GetShees().Rows[0][0].ToString());
 
-            ExecuteInfo info = excel.InportByAddGoods("导入", "类别,编号,名称,单位,进货参考价", "GoodsTypeName,FNo,FName,UnitName,BuyInReferPrice", true, true, 1, "管理员");
+            ExecuteInfo info = excel.InportByAddGoods("导入", "类别,编号,名称,单位,进货参考价,产地", "GoodsTypeName,FNo,FName,UnitName,BuyInReferPrice,OriginText", true, true, 1, "管理员");
             Assert.True(info.IsSuccessed, info.Message);
             Assert.Equal("2", info.Message);
 
@@ -96,6 +96,7 @@ namespace DRADELIN.Tests
             Assert.Equal(18, Convert.ToDouble(goods.Rows[0]["BuyInReferPrice"]));
             Assert.IsType<DateTime>(goods.Rows[0]["AddTime"]);
             Assert.Equal(10, Convert.ToDouble(goods.Rows[0]["InRoadDay"]));   // 未导入的进货周期默认10天
+            Assert.Equal(new CommonDataBLL(CommonDataTypes.Origin).GetMaxValue(), Convert.ToInt32(goods.Rows[0]["OriginID"]));   // 新产地“苏州”
             Assert.Equal("DR-02", goods.Rows[1]["FNo"]);
             Assert.Equal("盒", goods.Rows[1]["UnitName"]);
             Assert.True(Convert.ToInt32(goods.Rows[1]["UnitID"]) > 0);
@@ -123,14 +124,15 @@ namespace DRADELIN.Tests
             string no = PublicMethods.GetNewNo(DBTables.Provider);
             Assert.True(new ProvidersBLL().Insert(Provider(no, "甲供应商")).IsSuccessed);
 
-            string path = Workbook("xls", new[] { "类别", "名称", "帐户初始金额" }, new[] { "默认类型", "乙供应商", "300" });
-            ExecuteInfo info = new InportExcel(path).InportByAddProviders("导入", "类别,名称,帐户初始金额", "ProviderTypeName,FName,InitMoney", true, true, 1, "管理员");
+            string path = Workbook("xls", new[] { "类别", "名称", "帐户初始金额", "城市" }, new[] { "默认类型", "乙供应商", "300", "杭州" });
+            ExecuteInfo info = new InportExcel(path).InportByAddProviders("导入", "类别,名称,帐户初始金额,城市", "ProviderTypeName,FName,InitMoney,ProvincesText", true, true, 1, "管理员");
             Assert.True(info.IsSuccessed, info.Message);
 
-            System.Data.DataTable imported = VELRODEX.DAL.DBManager.GetDataTable("select FNo,AccountMoney from V_Providers where FName='乙供应商'");
+            System.Data.DataTable imported = VELRODEX.DAL.DBManager.GetDataTable("select FNo,AccountMoney,ProvincesID from V_Providers where FName='乙供应商'");
             Assert.Equal(1, imported.Rows.Count);
             Assert.NotEqual(no, imported.Rows[0]["FNo"].ToString());
             Assert.Equal(300, Convert.ToDouble(imported.Rows[0]["AccountMoney"]));
+            Assert.Equal(new CommonDataBLL(CommonDataTypes.Citys).GetMaxValue(), Convert.ToInt32(imported.Rows[0]["ProvincesID"]));   // 新城市“杭州”
             Assert.NotEqual(imported.Rows[0]["FNo"].ToString(), PublicMethods.GetNewNo(DBTables.Provider));
             // 期初欠款（供应商期初欠款列表的“期初欠款”列）
             System.Data.DataTable opening = VELRODEX.DAL.DBManager.GetDataTable("select AddMoney,MinusMoney,ActMoney from ProviderAccount where ProviderName='乙供应商' and IsDel=0");
