@@ -375,6 +375,20 @@ namespace DRADELIN.Tests
             Assert.Equal(0, Scalar("select HavePayMoney from PurchaseCost where ID=" + PublicMethods.GetMaxID(DBTables.PurchaseCost)));
         }
 
+        // 销售费用付款信息的“付款总额”是这张付款单付的钱
+        [DisplayFact]
+        public void ASaleCostPaymentShowsWhatItPaidAsItsTotal()
+        {
+            PurchaseCostModel cost = SaleCost(NewSaleOrder(NewMember("S-PAYC"), 1, 1, 5), NewProvider("P-S21C"), 8);
+            PayCost(cost, 3);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.PayCostInfo form = new DRADELIN.SaleOrder.PayCostInfo(PublicMethods.GetMaxID(DBTables.PayablePurchase)))
+            {
+                Control total = (Control)form.GetType().GetField("labPriceAmount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("3", total.Text);
+            }
+        }
+
         [Fact]
         public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
         {

@@ -114,7 +114,7 @@ namespace DRADELIN.SaleOrder {
             labActPsn.Text = model.ActPsnName;
             likProvider.Text = model.ProviderName;
             likProvider.Tag = model.ProviderID;
-            labPriceAmount.Text = model.HavePayMoneyAmount.ToString();
+            labPriceAmount.Text = model.ActMoneyAmount.ToString();
             tRemark.Text = model.Remark;
             // The add-person and add-date labels set in InitUI are overwritten here with the
             // record's last updater and update time.
