@@ -147,6 +147,33 @@ namespace DRADELIN.Tests
             }
         }
 
+        /// <summary>Runs a form's own save (its SubmitData) inside a main window, as the program does.</summary>
+        private static void Submit(VELRODEX.Core.ControlLib.FormEx.ModifyForm form)
+        {
+            DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
+            DRADELIN.Global.GlobalData.MainForm.Show();
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
+            form.SubmitData(null, EventArgs.Empty);
+            foreach (Form child in DRADELIN.Global.GlobalData.MainForm.MdiChildren)
+            {
+                child.Close();
+            }
+        }
+
+        // 修改领用单：归还状态仍是未开始
+        [DisplayFact]
+        public void AnEditedRequisitionIsStillNotReturned()
+        {
+            int id = NewRequisition(NewGoods("S-08"), 2);
+            Login();
+
+            Submit(new DRADELIN.StockManage.OperateRequstModify(id));
+
+            SaleOrderModel saved = new SaleOrderBLL().GetModelByID(id);
+            Assert.NotNull(saved.UpdateTime);
+            Assert.Equal((int)Processes.NotStart, saved.PaymentProcess);
+        }
+
         // 领用出库单修改：显示其领用单的日期
         [DisplayFact]
         public void AnOutStockOpensForEditWithItsRequisitionDate()

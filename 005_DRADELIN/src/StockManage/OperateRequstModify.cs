@@ -328,6 +328,8 @@ namespace DRADELIN.StockManage
                     }
                 }
                 info = bll.Update(cmdList, BillTypes.RequstOrder, _ID);
+                // 领用单的 PaymentProcess 是归还状态(Update 按销售单的付款重算了它)
+                bll.UpdateRequstHaveReturnProcess(_ID);
             }
             else
             {
