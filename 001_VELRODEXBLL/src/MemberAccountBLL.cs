@@ -949,10 +949,11 @@ namespace VELRODEX.BLL
         /// 根据营业销售ID获取会员帐户模类
         /// </summary>
         /// <param name="sourceBillID">会员营业销售ID</param>
+        /// <param name="billType">来源单据的类型(不同类型的单据ID会相同)</param>
         /// <returns></returns>
-        public MemberAccountModel GetModelBySourceBillID(int sourceBillID)
+        public MemberAccountModel GetModelBySourceBillID(int sourceBillID, string billType)
         {
-            DataTable dt = GetData(string.Format("SourceBillID={0}", sourceBillID));
+            DataTable dt = GetData(string.Format("SourceBillID={0} and BillType='{1}'", sourceBillID, billType));
             MemberAccountModel[] models = GetModel(dt);
 
             return models != null ? models[0] : null;

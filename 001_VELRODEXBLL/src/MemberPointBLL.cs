@@ -1075,9 +1075,9 @@ namespace VELRODEX.BLL
             return ei;
         }
 
-        public MemberPointModel GetModelBySourceBillID(int sourceBillID)
+        public MemberPointModel GetModelBySourceBillID(int sourceBillID, string billType)
         {
-            DataTable dt = GetData(string.Format("SourceBillID={0}", sourceBillID));
+            DataTable dt = GetData(string.Format("SourceBillID={0} and BillType='{1}'", sourceBillID, billType));
             MemberPointModel[] models = GetModel(dt);
             if (models != null)
             {

@@ -389,6 +389,29 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 退货扣积分记为退货单自己的一行，不改掉与退货单ID相同的收款单的销售积分
+        [DisplayFact]
+        public void ASaleReturnDeductsPointsInItsOwnRowAndLeavesTheSalesPoints()
+        {
+            V_MembersModel member = NewMember("S-RET");
+            SaleOrderModel order = NewSaleOrder(member, 1, 3, 5);
+            int payID = Pay(order, 15, 0, 15);
+            int outID = SaleOut("CK-S22", order, 1, 3, 3);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)outID))
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                // 新退货单保存后 _ID 是它的ID，这里与收款单的ID相同
+                typeof(VELRODEX.Core.ControlLib.FormEx.ModifyForm).GetField("_ID", flags).SetValue(form, payID);
+                ((Control)form.GetType().GetField("tMinusPoints", flags).GetValue(form)).Text = "5";
+                form.GetType().GetMethod("AddMinusPoints", flags).Invoke(form, new object[] { "XT-S22", new MembersBLL().GetModelByID(member.ID) });
+            }
+            Assert.Equal(15, Scalar("select ActPoints from MemberPoint where IsDel=0 and BillType='SaleOrder' and SourceBillID=" + payID));
+            Assert.Equal(-5, Scalar("select ActPoints from MemberPoint where IsDel=0 and BillType='" + MemberPointTypes.SaleReturn + "' and SourceBillID=" + payID));
+            Assert.Equal(10, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+        }
+
         [Fact]
         public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
         {

@@ -962,7 +962,7 @@ namespace DRADELIN.SaleOrder
             {
                 // On edit the earlier points entry for this bill is reused so it is updated rather
                 // than duplicated.
-                model = mpBLL.GetModelBySourceBillID(this._ID);
+                model = mpBLL.GetModelBySourceBillID(this._ID, MemberPointTypes.销售退货单.ToString());
             }
             if (model == null)
             {
@@ -1023,7 +1023,7 @@ namespace DRADELIN.SaleOrder
             MemberAccountModel model = null;
             if (this._ID > 0)
             {
-                model = bll.GetModelBySourceBillID(this._ID);
+                model = bll.GetModelBySourceBillID(this._ID, MemberAccountBillTypes.销售退货单.ToString());
             }
 
             if (model == null)
