@@ -2814,11 +2814,11 @@ CREATE VIEW PurchaseReturn AS SELECT * FROM V_PurchaseReturn;
 
 CREATE VIEW [Account_Provider] AS SELECT * FROM V_Providers WHERE IsDel = 0;
 
-CREATE VIEW [AmtBillMast] AS SELECT * FROM V_SaleOrder;
+CREATE VIEW [AmtBillMast] AS SELECT * FROM V_SaleOrder WHERE IsDel = 0;
 
-CREATE VIEW [B_SaleOutView] AS SELECT * FROM V_SaleOutStock;
+CREATE VIEW [B_SaleOutView] AS SELECT * FROM V_SaleOutStock WHERE IsDel = 0;
 
-CREATE VIEW [BOSS_XL_DTL_Sale] AS SELECT * FROM VV_SaleOrderDetail;
+CREATE VIEW [BOSS_XL_DTL_Sale] AS SELECT * FROM VV_SaleOrderDetail WHERE IsDel = 0;
 
 CREATE VIEW [Member_VW_CPoints] AS SELECT * FROM V_Members WHERE IsDel = 0;
 
@@ -2838,9 +2838,9 @@ CREATE VIEW [PurchaseReturnItemOutIndex] AS SELECT * FROM VV_PurchaseReturnOutSt
 
 CREATE VIEW [ReturnPayMoney] AS SELECT * FROM V_PurchaseReturnMoney;
 
-CREATE VIEW [SaleReturnIn] AS SELECT * FROM V_SaleReturnInStock;
+CREATE VIEW [SaleReturnIn] AS SELECT * FROM V_SaleReturnInStock WHERE IsDel = 0;
 
-CREATE VIEW [SaleReturnList] AS SELECT * FROM V_SaleReturn;
+CREATE VIEW [SaleReturnList] AS SELECT * FROM V_SaleReturn WHERE IsDel = 0;
 
 CREATE VIEW [t_Lcd_OperateRequstReturn] AS SELECT * FROM V_OperateRequstReturnInStock;
 
@@ -2854,27 +2854,27 @@ CREATE VIEW [View_Stock_QueryBalance] AS SELECT * FROM V_ImmediateStock;
 
 CREATE VIEW [V_Member] AS SELECT * FROM V_Members WHERE IsDel = 0;
 
-CREATE VIEW [V_MemberAccountDetail] AS SELECT * FROM V_MemberAccount;
+CREATE VIEW [V_MemberAccountDetail] AS SELECT * FROM V_MemberAccount WHERE IsDel = 0;
 
 CREATE VIEW [VMemberInitAccount] AS SELECT * FROM V_MemberAccount;
 
 CREATE VIEW [V_PurchaseReturnOut] AS SELECT * FROM V_PurchaseReturnOutStock;
 
-CREATE VIEW [V_SaleOutOrder] AS SELECT * FROM V_SaleOutStock;
+CREATE VIEW [V_SaleOutOrder] AS SELECT * FROM V_SaleOutStock WHERE IsDel = 0;
 
 CREATE VIEW [V_User] AS SELECT * FROM V_Sys_Users WHERE IsDel = 0;
 
-CREATE VIEW [VHMembersPoint] AS SELECT * FROM V_MemberPoint;
+CREATE VIEW [VHMembersPoint] AS SELECT * FROM V_MemberPoint WHERE IsDel = 0;
 
 CREATE VIEW [View_PayMoney] AS SELECT * FROM VV_PayPurchaseOrderDetail;
 
 CREATE VIEW [View_PurchaseIn] AS SELECT * FROM V_PurchaseInStock;
 
-CREATE VIEW [view_SaleOrderReturnList] AS SELECT * FROM V_SaleReturn;
+CREATE VIEW [view_SaleOrderReturnList] AS SELECT * FROM V_SaleReturn WHERE IsDel = 0;
 
-CREATE VIEW [vSaleOrder] AS SELECT * FROM V_SaleOrder;
+CREATE VIEW [vSaleOrder] AS SELECT * FROM V_SaleOrder WHERE IsDel = 0;
 
-CREATE VIEW [XL_VIEW_SALECOST_PAY] AS SELECT * FROM VV_PaySaleCostDetail;
+CREATE VIEW [XL_VIEW_SALECOST_PAY] AS SELECT * FROM VV_PaySaleCostDetail WHERE IsDel = 0;
 
 CREATE VIEW [领用归还单] AS SELECT * FROM V_OperateRequstReturn;
 

@@ -412,6 +412,67 @@ namespace DRADELIN.Tests
             Assert.Equal(10, new V_MembersBLL().GetModelByID(member.ID).CPoints);
         }
 
+        private static int Listed(DBTables gridSource, string where)
+        {
+            SelectDataSQL list = new SelectDataSQL(gridSource);
+            list.Where = where;
+            int pages, rows;
+            return new SplitPage().GetData(1, 50, list, out pages, out rows).Rows.Count;
+        }
+
+        // 删除的单据不再出现在销售的各个列表里（列表的查询条件不带 IsDel）
+        [Fact]
+        public void DeletedSaleBillsLeaveTheirLists()
+        {
+            V_MembersModel member = NewMember("S-GONE");
+            SaleOrderModel order = NewSaleOrder(member, 1, 2, 5);
+            int outID = SaleOut("CK-GONE", order, 1, 2, 3);
+            int payID = Pay(order, 10, 0, 10);
+            Assert.Equal(1, Listed(DBTables.AmtBillMast, "ID=" + order.ID));
+            Assert.Equal(1, Listed(DBTables.B_SaleOutView, "ID=" + outID));
+
+            Assert.True(new PaySaleOrderBLL().Delete(payID, 1, "管理员").IsSuccessed);
+            Assert.True(PublicMethods.SetDataIsDel(DBTables.InOutStock, outID).IsSuccessed);
+            Assert.True(PublicMethods.SetDataIsDel(DBTables.SaleOrder, order.ID).IsSuccessed);
+
+            Assert.Equal(0, Listed(DBTables.AmtBillMast, "ID=" + order.ID));            // 销售单列表
+            Assert.Equal(0, Listed(DBTables.vSaleOrder, "ID=" + order.ID));             // 待出库销售单
+            Assert.Equal(0, Listed(DBTables.B_SaleOutView, "ID=" + outID));             // 销售出库单列表
+            Assert.Equal(0, Listed(DBTables.V_SaleOutOrder, "ID=" + outID));           // 退货选出库单
+            Assert.Equal(0, Listed(DBTables.VHMembersPoint, "SourceBillID=" + payID + " and MemberID=" + member.ID));  // 积分明细
+        }
+
+        // 退货入库单信息显示原销售单的销售日期
+        [DisplayFact]
+        public void ASaleReturnInStockShowsTheSaleDateOfItsOrder()
+        {
+            V_MembersModel member = NewMember("S-RIN");
+            SaleOrderModel order = NewSaleOrder(member, 1, 1, 5);
+            SaleOrderReturnModel ret = new SaleOrderReturnModel();
+            ret.FNo = "XT-RIN"; ret.ActDate = BossDateTime.NowDate; ret.ActPsnID = 1; ret.ActPsnName = "admin 管理员";
+            ret.MemberID = member.ID; ret.MemberNo = member.FNo; ret.MemberName = member.FName;
+            ret.SaleOrderID = order.ID; ret.SaleOrderNo = order.FNo; ret.SaleOrderActDate = new BossDateTime(new DateTime(2026, 3, 5));
+            ret.IsDel = 0; ret.AddUserID = 1; ret.AddUserName = "管理员"; ret.AddTime = BossDateTime.Now;
+            ret.UpdateUserID = 1; ret.UpdateUserName = "管理员"; ret.UpdateTime = BossDateTime.Now;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new SaleOrderReturnBLL().GetInsertCommand(ret));
+            int returnID;
+            Assert.True(new SaleOrderReturnBLL().Insert(cmds, ret.FNo, out returnID).IsSuccessed);
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = "TR-RIN"; bill.BillType = BillTypes.SaleReturnInStock.ToString(); bill.SourceBillID = returnID; bill.SourceBillNo = ret.FNo;
+            bill.ItemID = member.ID; bill.StockID = 1; bill.StockName = "默认仓库"; bill.ActDate = BossDateTime.NowDate; bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员";
+            bill.PriceAmount = 0; bill.Remark = ""; bill.IsDel = 0; bill.AddUserID = 1; bill.AddUserName = "管理员"; bill.AddTime = BossDateTime.Now;
+            bill.UpdateUserID = 1; bill.UpdateUserName = "管理员"; bill.UpdateTime = BossDateTime.Now;
+            Assert.True(DBManager.ExecuteNonQueryCmd(new InOutStockBLL().GetInsertCommand(bill)).IsSuccessed);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.InOutStock.SaleReturnInInfo form = new DRADELIN.InOutStock.SaleReturnInInfo(PublicMethods.GetMaxID(DBTables.InOutStock)))
+            {
+                Control saleDate = (Control)form.GetType().GetField("labSaleDate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("2026-03-05", saleDate.Text);
+            }
+        }
+
         [Fact]
         public void ACashPaymentSettlesTheSaleOrderAndGivesTheMemberItsPoints()
         {

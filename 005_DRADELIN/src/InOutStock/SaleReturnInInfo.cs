@@ -118,6 +118,7 @@ namespace DRADELIN.InOutStock
             // also be a boxed int.
             likSaleOrderReturnNo.Tag = model.SourceBillID;
 
+            labSaleDate.Text = model.SaleOrderActDate.ShortDate();
             labReturnDate.Text = model.SaleOrderReturnActDate.ShortDate();
             likMemberNo.Text = model.MemberNo;
             likMemberNo.Tag = model.MemberID;
