@@ -6,6 +6,7 @@ using VELRODEX.BLL;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.DAL;
 using VELRODEX.Model;
 using Xunit;
@@ -172,6 +173,40 @@ namespace DRADELIN.Tests
             SaleOrderModel saved = new SaleOrderBLL().GetModelByID(id);
             Assert.NotNull(saved.UpdateTime);
             Assert.Equal((int)Processes.NotStart, saved.PaymentProcess);
+        }
+
+        private static string[] ListedNumbers(ListForm list)
+        {
+            BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+            Assert.True(grid.DataBind().IsSuccessed);
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cNo"].Value.ToString()).ToArray();
+        }
+
+        // 删除的领用单、领用出库单、归还单、归还入库单(IsDel=1)不再列出
+        [DisplayFact]
+        public void DeletedRequisitionBillsLeaveTheirLists()
+        {
+            int requisition = NewRequisition(NewGoods("S-09"), 1);
+            string requisitionNo = new SaleOrderBLL().GetModelByID(requisition).FNo;
+            Assert.True(PublicMethods.SetDataIsDel(DBTables.SaleOrder, requisition).IsSuccessed);
+            OleDbCommandList cmds = new OleDbCommandList();
+            foreach (string type in new string[] { BillTypes.OperateRequstOut.ToString(), BillTypes.RequstReturn.ToString() })
+            {
+                InOutStockModel bill = new InOutStockModel();
+                bill.FNo = "DEL-" + type; bill.BillType = type; bill.SourceBillID = requisition; bill.StockID = 1;
+                bill.ActDate = new BossDateTime("2026-05-02"); bill.IsDel = 1; bill.IsRed = 0;
+                cmds.Add(new InOutStockBLL().GetInsertCommand(bill));
+            }
+            PurchaseOrderModel back = new PurchaseOrderModel();
+            back.FNo = "DEL-GS"; back.BillType = BillTypes.领用归还申请.ToString(); back.ActDate = new BossDateTime("2026-05-03"); back.IsDel = 1;
+            cmds.Add(new PurchaseOrderBLL().GetInsertCommand(back));
+            Assert.True(PublicMethods.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            Login();
+
+            Assert.DoesNotContain(requisitionNo, ListedNumbers(new DRADELIN.StockManage.OperateRequstList()));
+            Assert.DoesNotContain("DEL-" + BillTypes.OperateRequstOut, ListedNumbers(new DRADELIN.InOutStock.OperateRequstOutList()));
+            Assert.DoesNotContain("DEL-GS", ListedNumbers(new DRADELIN.StockManage.OperateRequstReturnList()));
+            Assert.DoesNotContain("DEL-" + BillTypes.RequstReturn, ListedNumbers(new DRADELIN.InOutStock.OperateRequstReturnInStockList()));
         }
 
         // 领用出库单修改：显示其领用单的日期

@@ -164,7 +164,7 @@ namespace DRADELIN.StockManage
         {
             // Every mode lists only slips of BillType RequstOrder; the query panel's conditions are
             // appended after this base clause, so they can narrow it but never lift it.
-            string where = "BillType='" + BillTypes.RequstOrder + "'";
+            string where = "IsDel=0 and BillType='" + BillTypes.RequstOrder + "'";
             if (_bForOutStock)
             {
                 where += " and OutStockProcess<>" + EnumManager.EToS(Processes.Finish);

@@ -162,7 +162,7 @@ namespace DRADELIN.StockManage
         {
             // The base filter always restricts to this bill type; the query panel's condition is
             // appended after it, so it is expected to begin with its own " and".
-            string where = string.Format("BillType='{0}'", BillTypes.领用归还单.ToString());
+            string where = string.Format("IsDel=0 and BillType='{0}'", BillTypes.领用归还单.ToString());
 
             if (this._bForReturnInStock)
             {

@@ -63,7 +63,7 @@ namespace DRADELIN.QueryLib.UI
             // Every filter starts from the bill-type condition, so each optional clause below can
             // be appended with a leading " and ". With nothing else set, only slips of this type
             // match.
-            string w = "BillType='" + BillTypes.领用出库单.ToString() + "'";
+            string w = "IsDel=0 and BillType='" + BillTypes.领用出库单.ToString() + "'";
 
             if (cbActPsn.ValueIsEffect())
             {

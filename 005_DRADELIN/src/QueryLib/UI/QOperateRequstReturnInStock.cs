@@ -35,7 +35,7 @@ namespace DRADELIN.QueryLib.UI
 
         public string GetWhere()
         {
-            string where="1=1";
+            string where="IsDel=0";
             
             if (cbReturnPsn.ValueIsEffect())
                 where += " and RequstReturnPsnID=" + cbReturnPsn.Value;
