@@ -16,7 +16,8 @@ namespace VELRODEX.BLL
         }
 
         /// <summary>
-        /// 列表页：查询条件置为初始值(文本清空、下拉框选第一项、复选框不选、查找框和日期区间清空)
+        /// 列表页：查询条件置为初始值(文本清空、下拉框选第一项、复选框不选、查找框和日期区间清空)；
+        /// 工具条(分页条的页码框)不动
         /// </summary>
         /// <param name="form">窗体</param>
         public void GetData(Form form)
@@ -31,6 +32,10 @@ namespace VELRODEX.BLL
         {
             foreach (Control ctrl in control.Controls)
             {
+                if (ctrl is ToolStrip)
+                {
+                    continue;
+                }
                 if (ctrl is TextBox)
                 {
                     ctrl.Text = "";

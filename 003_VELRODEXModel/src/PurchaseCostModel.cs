@@ -81,10 +81,10 @@ namespace VELRODEX.Model
         private string _billType; //单据类型
         private string _fNo; //单据编号
         /// <summary>
-        /// Starts at -1 like ActMoney. With both still at -1, any subtraction between them gives 0
-        /// rather than a meaningful balance.
+        /// Starts unset (decimal.MinValue), which the insert and update commands leave out: the
+        /// paid amount is written only by PurchaseCostBLL.UpdatePayProcess.
         /// </summary>
-        private decimal _havePayMoney = -1; //应付金
+        private decimal _havePayMoney = decimal.MinValue; //应付金
         private int _iD = int.MinValue; //自动标识
         private int _isDel = int.MinValue; //删除
         /// <summary>
@@ -202,7 +202,7 @@ namespace VELRODEX.Model
         /// </summary>
         public decimal HavePayMoney
         {
-            // Returns -1 until it is assigned.
+            // Returns decimal.MinValue until it is assigned.
             set { _havePayMoney = value; }
             get { return _havePayMoney; }
         }

@@ -201,6 +201,54 @@ namespace DRADELIN.Tests
             Assert.Equal(6 + 4 + 2, account.PayPurchaseMoneyAmount);
             Assert.Equal(-(30 + 10 + 2) + 12, account.AccountMoney);
         }
+        // 进货费用(PurchaseCostModify)与费用付款(PayCostModify)：新费用未付款，付清后费用完成、供应商已付费用增加；
+        // 付款信息显示本次付款额，费用的付款明细列表列出这笔付款
+        [DisplayFact]
+        public void ACostOfAnOrderStartsUnpaidAndIsSettledByItsPayment()
+        {
+            int provider = NewProvider("P-COST");
+            int order = NewOrder(provider, 34, 4, 5);
+
+            DRADELIN.PurchaseOrder.PurchaseCostModify cost = new DRADELIN.PurchaseOrder.PurchaseCostModify(order, 0);
+            Field<Control>(cost, "tActPrice").Text = "5";
+            Submit(cost);
+            int costID = PublicMethods.GetMaxID(DBTables.PurchaseCost);
+            PurchaseCostModel saved = new PurchaseCostBLL().GetModelByID(costID);
+            Assert.Equal(0m, saved.HavePayMoney);
+            Assert.Equal(5, new V_ProvidersBLL().GetModelByID(provider).CostMoneyAmount);
+
+            // 进货费用列表不按默认费用类型筛选：其他费用也列出
+            DRADELIN.PurchaseOrder.PurchaseCostModify other = new DRADELIN.PurchaseOrder.PurchaseCostModify(order, 0);
+            Field<Control>(other, "tActPrice").Text = "2";
+            Field<VELRODEX.Core.ControlLib.ComboBoxEx.BossComboBox>(other, "cbCostType").SelectByValue("2");
+            Submit(other);
+            using (DRADELIN.PurchaseOrder.PurchaseCostList costs = new DRADELIN.PurchaseOrder.PurchaseCostList())
+            {
+                BossDataGridView grid = Field<BossDataGridView>(costs, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(3, grid.Rows.Count);
+            }
+
+            Submit(new DRADELIN.PurchaseOrder.PayCostModify((double)costID));
+            PurchaseCostModel paid = new PurchaseCostBLL().GetModelByID(costID);
+            Assert.Equal(5m, paid.HavePayMoney);
+            Assert.Equal((int)Processes.Process2, paid.PaymentProcess);
+            Assert.Equal(5, new V_ProvidersBLL().GetModelByID(provider).PayCostMoneyAmount);
+
+            int payID = PublicMethods.GetMaxID(DBTables.PayablePurchase);
+            using (DRADELIN.PurchaseOrder.PayCostInfo info = new DRADELIN.PurchaseOrder.PayCostInfo(payID))
+            {
+                Assert.Equal("5", Field<Control>(info, "labPriceAmount").Text);
+            }
+            using (DRADELIN.PurchaseOrder.PayCostDetailList list = new DRADELIN.PurchaseOrder.PayCostDetailList(saved.FNo))
+            {
+                VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit pager = Field<VELRODEX.Core.ControlLib.ToolStripEx.ToolStripPageSplit>(list, "tsPageSplit");
+                Assert.NotEqual("", Field<ToolStripTextBox>(pager, "tCurrentPage").Text);
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                Assert.True(grid.DataBind().IsSuccessed);
+                Assert.Equal(new PayPurchaseOrderBLL().GetModelByID(payID).FNo, grid.Rows[0].Cells["cNo"].Value);
+            }
+        }
     }
 
     /// <summary>The bill grids of the purchase forms.</summary>

@@ -120,7 +120,7 @@ namespace DRADELIN.PurchaseOrder
                 // Tag holds the supplier ID that the link handler converts and opens.
                 this.likProvider.Tag = payCostModel.ProviderID;
 
-                this.labPriceAmount.Text = payCostModel.HavePayMoneyAmount.ToString();
+                this.labPriceAmount.Text = payCostModel.ActMoneyAmount.ToString();
                 this.tRemark.Text = payCostModel.Remark;
                 // Replaces the login-user and today defaults set in InitUI with the values stored
                 // on the record.
