@@ -214,6 +214,44 @@ namespace DRADELIN.Tests
             Assert.False(new V_Sys_UsersBLL().CheckLoginUser("YG-01", SystemConfig.DefaultPwd).Read());
         }
 
+        // 物品图片：图片窗口打开时接连设了几次图片路径，每次都显示出图片，不出异常
+        [DisplayFact]
+        public void ThePictureWindowShowsAGoodsPictureEachTimeItOpens()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "admin", "888888", "管理员", "admin");
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N")) + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            using (Bitmap picture = new Bitmap(40, 30))
+            {
+                picture.Save(folder + "DefalutGoods.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                picture.Save(folder + "p1.png", System.Drawing.Imaging.ImageFormat.Png);
+            }
+            string oldFolder = SystemConfig.GoodsPicturePath;
+            SystemConfig.GoodsPicturePath = folder;
+            try
+            {
+                PictureModel model = new PictureModel();
+                model.PicturePath = "p1.png"; model.PictureGroup = PictureGroups.Goods.ToString(); model.SizeMode = "Zoom"; model.IsDel = 0;
+                model.AddTime = BossDateTime.Now; model.AddUserID = 1; model.AddUserName = "管理员";
+                model.UpdateTime = BossDateTime.Now; model.UpdateUserID = 1; model.UpdateUserName = "管理员";
+                Assert.True(new PictureBLL().Insert(model).IsSuccessed);
+                int id = PublicMethods.GetMaxID(DBTables.Picture);
+                for (int i = 0; i < 5; i++)
+                {
+                    using (DRADELIN.Picture.Modify window = new DRADELIN.Picture.Modify(id, PictureGroups.Goods))
+                    {
+                        VELRODEX.Core.ControlLib.PictureBox.BossPictureBox box = Field<VELRODEX.Core.ControlLib.PictureBox.BossPictureBox>(window, "picBox");
+                        Assert.Equal(folder + "p1.png", box.ImageLocation);
+                        Assert.Equal(40, box.Image.Width);
+                    }
+                }
+            }
+            finally
+            {
+                SystemConfig.GoodsPicturePath = oldFolder;
+            }
+        }
+
         // 导入向导只把必填的字段标成必填色，没对应非必填的Excel列也能导入
         [DisplayFact]
         public void TheImportWizardMarksOnlyTheRequiredFieldsAsRequired()

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace VELRODEX.Core.ControlLib.PictureBox
@@ -24,6 +26,33 @@ namespace VELRODEX.Core.ControlLib.PictureBox
             : base()
         {
             SizeMode = PictureBoxSizeMode.Zoom;
+        }
+
+        private string _imageLocation;
+        /// <summary>
+        /// 图片文件路径。Mono在后台用同一个WebClient读图，上一张还没读完又设路径就抛出异常(图片窗口打开时接连设了三次)，
+        /// 所以在Mono下同步读入；读不到时显示ErrorImage，如后台读取失败时
+        /// </summary>
+        public new string ImageLocation
+        {
+            get { return _imageLocation; }
+            set
+            {
+                _imageLocation = value;
+                if (Type.GetType("Mono.Runtime") == null || string.IsNullOrEmpty(value))
+                {
+                    base.ImageLocation = value;
+                    return;
+                }
+                try
+                {
+                    Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(value)));
+                }
+                catch (Exception)
+                {
+                    Image = ErrorImage;
+                }
+            }
         }
 
         /// <summary>
