@@ -288,6 +288,16 @@ namespace DRADELIN.Tests
             }
         }
 
+        private static int NewProvider(string fNo)
+        {
+            ProvidersModel provider = new ProvidersModel();
+            provider.FNo = fNo; provider.FName = "快递"; provider.IsDel = 0; provider.IsLock = 0;
+            provider.AddTime = BossDateTime.Now; provider.AddUserID = 1; provider.AddUserName = "管理员";
+            provider.UpdateTime = BossDateTime.Now; provider.UpdateUserID = 1; provider.UpdateUserName = "管理员";
+            Assert.True(new ProvidersBLL().Insert(provider).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Providers);
+        }
+
         /// <summary>A sale cost of the order as SaleCostModify saves it.</summary>
         private static PurchaseCostModel SaleCost(SaleOrderModel order, int providerID, decimal money)
         {
@@ -330,12 +340,7 @@ namespace DRADELIN.Tests
         [Fact]
         public void ASaleCostCountsForItsSupplierAndKeepsWhatWasPaidWhenEdited()
         {
-            ProvidersModel provider = new ProvidersModel();
-            provider.FNo = "P-S21"; provider.FName = "快递"; provider.IsDel = 0; provider.IsLock = 0;
-            provider.AddTime = BossDateTime.Now; provider.AddUserID = 1; provider.AddUserName = "管理员";
-            provider.UpdateTime = BossDateTime.Now; provider.UpdateUserID = 1; provider.UpdateUserName = "管理员";
-            Assert.True(new ProvidersBLL().Insert(provider).IsSuccessed);
-            int providerID = PublicMethods.GetMaxID(DBTables.Providers);
+            int providerID = NewProvider("P-S21");
             SaleOrderModel order = NewSaleOrder(NewMember("S-COST"), 1, 1, 5);
 
             PurchaseCostModel cost = SaleCost(order, providerID, 12);
@@ -349,6 +354,123 @@ namespace DRADELIN.Tests
             Assert.Equal(5, Scalar("select HavePayMoney from PurchaseCost where ID=" + cost.ID));
             Assert.Equal(1, Scalar("select PaymentProcess from PurchaseCost where ID=" + cost.ID));
             Assert.Equal(15, Scalar("select SaleCostMoneyAmount from Providers where ID=" + providerID));
+        }
+
+        // 新的销售费用单还没有付款：已付金额为0（付款单按 费用-已付 给出应付）
+        [DisplayFact]
+        public void ANewSaleCostFromItsFormHasNothingPaidYet()
+        {
+            SaleOrderModel order = NewSaleOrder(NewMember("S-COST2"), 1, 1, 5);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.SaleCostModify form = new DRADELIN.SaleOrder.SaleCostModify(order.ID, 0))
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                DRADELIN.ControlLib.FindProvider provider = (DRADELIN.ControlLib.FindProvider)form.GetType().GetField("tProvider", flags).GetValue(form);
+                provider.Text = "快递";
+                provider.Value = NewProvider("P-S21B");
+                ((Control)form.GetType().GetField("tActPrice", flags).GetValue(form)).Text = "8";
+                PurchaseCostModel cost = (PurchaseCostModel)form.GetType().GetMethod("GetInputData", flags).Invoke(form, null);
+                Assert.True(new PurchaseCostBLL().Insert(cost).IsSuccessed);
+            }
+            Assert.Equal(0, Scalar("select HavePayMoney from PurchaseCost where ID=" + PublicMethods.GetMaxID(DBTables.PurchaseCost)));
+        }
+
+        // 销售费用付款信息的“付款总额”是这张付款单付的钱
+        [DisplayFact]
+        public void ASaleCostPaymentShowsWhatItPaidAsItsTotal()
+        {
+            PurchaseCostModel cost = SaleCost(NewSaleOrder(NewMember("S-PAYC"), 1, 1, 5), NewProvider("P-S21C"), 8);
+            PayCost(cost, 3);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.PayCostInfo form = new DRADELIN.SaleOrder.PayCostInfo(PublicMethods.GetMaxID(DBTables.PayablePurchase)))
+            {
+                Control total = (Control)form.GetType().GetField("labPriceAmount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("3", total.Text);
+            }
+        }
+
+        // 退货扣积分记为退货单自己的一行，不改掉与退货单ID相同的收款单的销售积分
+        [DisplayFact]
+        public void ASaleReturnDeductsPointsInItsOwnRowAndLeavesTheSalesPoints()
+        {
+            V_MembersModel member = NewMember("S-RET");
+            SaleOrderModel order = NewSaleOrder(member, 1, 3, 5);
+            int payID = Pay(order, 15, 0, 15);
+            int outID = SaleOut("CK-S22", order, 1, 3, 3);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)outID))
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                // 新退货单保存后 _ID 是它的ID，这里与收款单的ID相同
+                typeof(VELRODEX.Core.ControlLib.FormEx.ModifyForm).GetField("_ID", flags).SetValue(form, payID);
+                ((Control)form.GetType().GetField("tMinusPoints", flags).GetValue(form)).Text = "5";
+                form.GetType().GetMethod("AddMinusPoints", flags).Invoke(form, new object[] { "XT-S22", new MembersBLL().GetModelByID(member.ID) });
+            }
+            Assert.Equal(15, Scalar("select ActPoints from MemberPoint where IsDel=0 and BillType='SaleOrder' and SourceBillID=" + payID));
+            Assert.Equal(-5, Scalar("select ActPoints from MemberPoint where IsDel=0 and BillType='" + MemberPointTypes.SaleReturn + "' and SourceBillID=" + payID));
+            Assert.Equal(10, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+        }
+
+        private static int Listed(DBTables gridSource, string where)
+        {
+            SelectDataSQL list = new SelectDataSQL(gridSource);
+            list.Where = where;
+            int pages, rows;
+            return new SplitPage().GetData(1, 50, list, out pages, out rows).Rows.Count;
+        }
+
+        // 删除的单据不再出现在销售的各个列表里（列表的查询条件不带 IsDel）
+        [Fact]
+        public void DeletedSaleBillsLeaveTheirLists()
+        {
+            V_MembersModel member = NewMember("S-GONE");
+            SaleOrderModel order = NewSaleOrder(member, 1, 2, 5);
+            int outID = SaleOut("CK-GONE", order, 1, 2, 3);
+            int payID = Pay(order, 10, 0, 10);
+            Assert.Equal(1, Listed(DBTables.AmtBillMast, "ID=" + order.ID));
+            Assert.Equal(1, Listed(DBTables.B_SaleOutView, "ID=" + outID));
+
+            Assert.True(new PaySaleOrderBLL().Delete(payID, 1, "管理员").IsSuccessed);
+            Assert.True(PublicMethods.SetDataIsDel(DBTables.InOutStock, outID).IsSuccessed);
+            Assert.True(PublicMethods.SetDataIsDel(DBTables.SaleOrder, order.ID).IsSuccessed);
+
+            Assert.Equal(0, Listed(DBTables.AmtBillMast, "ID=" + order.ID));            // 销售单列表
+            Assert.Equal(0, Listed(DBTables.vSaleOrder, "ID=" + order.ID));             // 待出库销售单
+            Assert.Equal(0, Listed(DBTables.B_SaleOutView, "ID=" + outID));             // 销售出库单列表
+            Assert.Equal(0, Listed(DBTables.V_SaleOutOrder, "ID=" + outID));           // 退货选出库单
+            Assert.Equal(0, Listed(DBTables.VHMembersPoint, "SourceBillID=" + payID + " and MemberID=" + member.ID));  // 积分明细
+        }
+
+        // 退货入库单信息显示原销售单的销售日期
+        [DisplayFact]
+        public void ASaleReturnInStockShowsTheSaleDateOfItsOrder()
+        {
+            V_MembersModel member = NewMember("S-RIN");
+            SaleOrderModel order = NewSaleOrder(member, 1, 1, 5);
+            SaleOrderReturnModel ret = new SaleOrderReturnModel();
+            ret.FNo = "XT-RIN"; ret.ActDate = BossDateTime.NowDate; ret.ActPsnID = 1; ret.ActPsnName = "admin 管理员";
+            ret.MemberID = member.ID; ret.MemberNo = member.FNo; ret.MemberName = member.FName;
+            ret.SaleOrderID = order.ID; ret.SaleOrderNo = order.FNo; ret.SaleOrderActDate = new BossDateTime(new DateTime(2026, 3, 5));
+            ret.IsDel = 0; ret.AddUserID = 1; ret.AddUserName = "管理员"; ret.AddTime = BossDateTime.Now;
+            ret.UpdateUserID = 1; ret.UpdateUserName = "管理员"; ret.UpdateTime = BossDateTime.Now;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new SaleOrderReturnBLL().GetInsertCommand(ret));
+            int returnID;
+            Assert.True(new SaleOrderReturnBLL().Insert(cmds, ret.FNo, out returnID).IsSuccessed);
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = "TR-RIN"; bill.BillType = BillTypes.SaleReturnInStock.ToString(); bill.SourceBillID = returnID; bill.SourceBillNo = ret.FNo;
+            bill.ItemID = member.ID; bill.StockID = 1; bill.StockName = "默认仓库"; bill.ActDate = BossDateTime.NowDate; bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员";
+            bill.PriceAmount = 0; bill.Remark = ""; bill.IsDel = 0; bill.AddUserID = 1; bill.AddUserName = "管理员"; bill.AddTime = BossDateTime.Now;
+            bill.UpdateUserID = 1; bill.UpdateUserName = "管理员"; bill.UpdateTime = BossDateTime.Now;
+            Assert.True(DBManager.ExecuteNonQueryCmd(new InOutStockBLL().GetInsertCommand(bill)).IsSuccessed);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.InOutStock.SaleReturnInInfo form = new DRADELIN.InOutStock.SaleReturnInInfo(PublicMethods.GetMaxID(DBTables.InOutStock)))
+            {
+                Control saleDate = (Control)form.GetType().GetField("labSaleDate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("2026-03-05", saleDate.Text);
+            }
         }
 
         [Fact]
