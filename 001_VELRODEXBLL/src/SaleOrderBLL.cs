@@ -248,9 +248,9 @@ namespace VELRODEX.BLL
             if (modelSale != null)
             {
                 decimal havePayMoney = new decimal(0);
-                // Purchase bills take their paid amount from the provider account rather than from
-                // PaySaleOrder.
-                if (modelSale.BillType == BillTypes.Purchase.ToString())
+                // Purchase returns take their refunded amount from the provider account rather
+                // than from PaySaleOrder.
+                if (modelSale.BillType == BillTypes.PurchaseReturn.ToString())
                 {
                     ProviderAccountBLL bllProviderAccount = new ProviderAccountBLL();
                     havePayMoney = (decimal)bllProviderAccount.GetPurchserReturnMoney(saleOrderID);

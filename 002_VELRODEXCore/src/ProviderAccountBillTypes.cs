@@ -11,10 +11,8 @@ namespace VELRODEX.Core
         InitMoney = 0,
         BeforeAmount = 0,
 
-        /// <summary>进货退货</summary>
+        /// <summary>进货退货的退款(退货时记下，ReturnPayMoneyModify 修改)，保存为 PurchaseReturn</summary>
         PurchaseReturn = 1,
-
-        /// <summary>供应商退回货款</summary>
-        退回货款 = 2
+        退回货款 = 1
     }
 }

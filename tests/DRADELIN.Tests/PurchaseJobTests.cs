@@ -45,6 +45,15 @@ namespace DRADELIN.Tests
             return PublicMethods.GetMaxID(DBTables.Provider);
         }
 
+        private static int NewGoods(string fNo)
+        {
+            GoodsModel goods = new GoodsModel();
+            goods.FNo = fNo; goods.FName = "物品" + fNo; goods.NamePinYin = fNo; goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1;
+            goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
+            Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Goods);
+        }
+
         /// <summary>A purchase order of one line, saved as PurchaseOrder.Modify saves a new one; returns its ID.</summary>
         private static int NewOrder(int providerID, int goodsID, decimal quantity, decimal price)
         {
@@ -248,6 +257,39 @@ namespace DRADELIN.Tests
                 Assert.True(grid.DataBind().IsSuccessed);
                 Assert.Equal(new PayPurchaseOrderBLL().GetModelByID(payID).FNo, grid.Rows[0].Cells["cNo"].Value);
             }
+        }
+        // 进货退货(PurchaseReturnModify，直接出库)：出库扣库存，供应商的退货出库额更新，退款记下后退货单已退款；
+        // 退款修改(ReturnPayMoneyModify)后仍算作这张退货单的退款；退款明细只列退款
+        [DisplayFact]
+        public void AReturnedReceiptLeavesStockAndItsRefundStaysWithTheReturn()
+        {
+            int provider = NewProvider("P-RET");
+            int goods = NewGoods("G-RET");
+            int order = NewOrder(provider, goods, 10, 2);
+            InStock(order, provider, 10);
+            int inStock = PublicMethods.GetMaxID(DBTables.InOutStock);
+
+            DRADELIN.PurchaseOrder.PurchaseReturnModify form = new DRADELIN.PurchaseOrder.PurchaseReturnModify((double)inStock);
+            Field<BossDataGridViewForModify>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 4;
+            form.GetType().GetMethod("UpdateReturnMoney", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Submit(form);
+
+            int returnID = PublicMethods.GetMaxID(DBTables.SaleOrder);
+            SaleOrderModel returned = new SaleOrderBLL().GetModelByID(returnID);
+            Assert.Equal(BillTypes.PurchaseReturn.ToString(), returned.BillType);
+            Assert.Equal(8m, returned.FinalMoney);
+            Assert.Equal(6, Stock(goods));
+            Assert.Equal(8, new V_ProvidersBLL().GetModelByID(provider).ReturnOutStockMoney);
+            Assert.Equal(8m, returned.HavePayMoney);
+            Assert.Equal((int)Processes.Finish, returned.PaymentProcess);
+
+            int refund = PublicMethods.GetMaxID(DBTables.ProviderAccount);
+            DRADELIN.PurchaseOrder.ReturnPayMoneyModify edit = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify(refund);
+            Field<Control>(edit, "tReturnMoney").Text = "5";
+            Submit(edit);
+            Assert.Equal(5, new ProviderAccountBLL().GetPurchserReturnMoney(returnID));
+            Assert.Equal(5m, new SaleOrderBLL().GetModelByID(returnID).HavePayMoney);
+            Assert.Equal(1, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
         }
     }
 

@@ -757,6 +757,8 @@ namespace DRADELIN.PurchaseOrder
 
             if (eInfo.IsSuccessed)
             {
+                // 与退货出库单(PurchaseReturnOutModify)一样，重算供应商的退货出库金额
+                new VELRODEX.BLL.ProvidersBLL().UpdateReturnOutStockMoney(Convert.ToInt32(labProviderName.Tag));
                 DRADELIN.Global.GlobalData.MainForm.SendMsg(VELRODEX.Core.EventMsgs.OutStockListWindow);
             }
             else
