@@ -97,7 +97,7 @@ namespace VELRODEX.Core
                 }
             }
             //文件目标目录不存在则创建
-            string destDir = destPath.Substring(0, destPath.LastIndexOf("\\"));
+            string destDir = Path.GetDirectoryName(destPath);
             if (!Directory.Exists(destDir))
             {
                 if (destDir.Length > 3 && destDir.Substring(0, 2) != "\\\\")
@@ -133,7 +133,7 @@ namespace VELRODEX.Core
                 }
             }
             //文件目标目录不存在则创建
-            string destDir = destPath.Substring(0, destPath.LastIndexOf("\\"));
+            string destDir = Path.GetDirectoryName(destPath);
             if (!Directory.Exists(destDir))
             {
                 if (destDir.Length > 3 && destDir.Substring(0, 2) != "\\\\")
