@@ -277,8 +277,11 @@ namespace DRADELIN.SystemSet
                     {
                         if (decodePwd != oldPwd)
                         {
+                            // 还原的文件只能以备份时的密码打开
+                            SystemConfig.DataBase.Pwd = decodePwd;
                             Sys_SettingBLL bll = new Sys_SettingBLL();
                             bll.ChangeDbPwd(oldPwd, decodePwd);
+                            SystemConfig.DataBase.Pwd = oldPwd;
                         }
                     }
 
