@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using DRADELIN.Global;
 using DRADELIN.SoftRegist;
@@ -15,6 +16,18 @@ namespace DRADELIN
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 界面上未处理的异常同 .NET 的默认做法：报告后由用户选择继续或退出
+            // (Mono 认为程序不是交互式的，不报告就关闭所有窗体)
+            Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
+            {
+                using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+                {
+                    if (dialog.ShowDialog() == DialogResult.Abort)
+                    {
+                        Environment.Exit(0);
+                    }
+                }
+            };
 
             // 登录成功时设置了数据库与登录用户
             using (Login login = new Login())

@@ -105,7 +105,15 @@ namespace DRADELIN.SystemSet
             VELRODEX.Core.SystemConfig.DataBase.DBPath = this.labDBPath.Text;
             VELRODEX.Core.SystemConfig.DataBase.Pwd = this.tDBPwd.Text;
             VELRODEX.BLL.Sys_UsersBLL objBLL = new VELRODEX.BLL.Sys_UsersBLL();
-            System.Data.DataTable dt = objBLL.GetData("");
+            System.Data.DataTable dt = null;
+            try
+            {
+                dt = objBLL.GetData("");
+            }
+            catch (System.Data.OleDb.OleDbException)
+            {
+                // 数据库打不开(文件不在、密码不对)，按连接失败处理
+            }
             // A null or empty users table counts as a failed connection, and the settings are then
             // left unsaved.
             if (dt == null || dt.Rows.Count <= 0)
