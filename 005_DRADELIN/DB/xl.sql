@@ -2536,14 +2536,9 @@ CREATE TRIGGER [TB_POSItem_update] INSTEAD OF UPDATE ON [TB_POSItem] BEGIN
 END;
 CREATE TRIGGER [TB_POSItem_delete] INSTEAD OF DELETE ON [TB_POSItem] BEGIN DELETE FROM SaleOrderDetail WHERE ID = OLD.ID; END;
 
--- InitSystemBLL.ClearBills: bill numbering
-CREATE VIEW [TB_BillNo] AS SELECT * FROM Sys_Items;
-CREATE TRIGGER [TB_BillNo_update] INSTEAD OF UPDATE ON [TB_BillNo] BEGIN
-  UPDATE Sys_Items SET BillType = NEW.BillType, FNo = NEW.FNo, NumberLength = NEW.NumberLength, Prefix = NEW.Prefix,
-    Remark = NEW.Remark, TableName = NEW.TableName, YYYYMMDD = NEW.YYYYMMDD
-  WHERE ID = OLD.ID;
-END;
-CREATE TRIGGER [TB_BillNo_delete] INSTEAD OF DELETE ON [TB_BillNo] BEGIN DELETE FROM Sys_Items WHERE ID = OLD.ID; END;
+-- InitSystemBLL.ClearBills: bill numbering. Not Sys_Items: that keeps each number's prefix and format (the numbers of
+-- the goods, members and suppliers it keeps too), and a cleared kind of bill starts again from 1 by itself
+CREATE TABLE TB_BillNo (ID INTEGER PRIMARY KEY AUTOINCREMENT);
 
 -- InitSystemBLL.ClearBills: sale payments
 CREATE VIEW [TB_BillPayRecord] AS SELECT * FROM PaySaleOrder;

@@ -50,14 +50,15 @@ namespace System.Data.OleDb
                 }
                 else if (JetSql.IsCounterReset(statement, out table, out seed))
                 {
-                    // AUTOINCREMENT keeps its counter in sqlite_sequence (there is none before the first such table).
+                    // AUTOINCREMENT keeps its counter in sqlite_sequence (there is none before the first such table);
+                    // an old name that xl.sql keeps as a view resets the table the view reads.
                     if (Connection.HasTable("sqlite_sequence"))
                     {
                         using (SqliteCommand cmd = new SqliteCommand("update sqlite_sequence set seq=? where name=?", Connection.Sqlite))
                         {
                             cmd.Transaction = Transaction == null ? null : Transaction.Sqlite;
                             cmd.Parameters.Add(new SqliteParameter { Value = seed - 1 });
-                            cmd.Parameters.Add(new SqliteParameter { Value = table });
+                            cmd.Parameters.Add(new SqliteParameter { Value = Connection.BaseTable(table) });
                             cmd.ExecuteNonQuery();
                         }
                     }

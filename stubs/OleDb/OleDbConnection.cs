@@ -3,6 +3,7 @@
 // through Mono.Data.Sqlite. As with Jet, a missing file or a wrong database password fails to open;
 // the password lives in the file's one-row table MSysDatabasePassword (absent = no password).
 using System.IO;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -165,6 +166,17 @@ namespace System.Data.OleDb
             {
                 cmd.Parameters.Add(new SqliteParameter { Value = name });
                 return Convert.ToInt64(cmd.ExecuteScalar()) > 0;
+            }
+        }
+
+        /// <summary>The table a view of the old names ("select * from T") reads, else the name itself.</summary>
+        internal string BaseTable(string name)
+        {
+            using (SqliteCommand cmd = new SqliteCommand("select sql from sqlite_master where type='view' and name=?", Sqlite))
+            {
+                cmd.Parameters.Add(new SqliteParameter { Value = name });
+                Match m = Regex.Match(Convert.ToString(cmd.ExecuteScalar()), @"\bselect\s+\*\s+from\s+\[?(\w+)\]?\s*;?\s*$", RegexOptions.IgnoreCase);
+                return m.Success ? m.Groups[1].Value : name;
             }
         }
 
