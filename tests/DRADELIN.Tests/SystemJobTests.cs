@@ -67,17 +67,70 @@ namespace DRADELIN.Tests
             return Convert.ToDouble(dt.Select("TypeName='" + typeName + "'")[0][column]);
         }
 
+        private static int NewPurchaseOrder(string fNo, DateTime date, decimal total, decimal paid)
+        {
+            PurchaseOrderModel order = new PurchaseOrderModel();
+            order.FNo = fNo; order.BillType = BillTypes.PurchaseOrder.ToString(); order.ActDate = new BossDateTime(date);
+            order.TotalMoney = total; order.HavePayMoney = paid; order.IsDel = 0;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new PurchaseOrderBLL().GetInsertCommand(order));
+            Assert.True(DBManager.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.PurchaseOrder);
+        }
+
+        [Fact]
+        public void ClearingTheBillsEmptiesThemRestartsTheirIDsAndKeepsTheirNumbering()
+        {
+            string no = PublicMethods.GetNewNo(DBTables.DT_PurchaseOrder, BillTypes.采购单);
+            Assert.StartsWith("JH", no);
+            NewPurchaseOrder(no, DateTime.Today, 100, 0);
+            Sale(DateTime.Today, "XS-C27", 28, 1, 15, 10);
+
+            Assert.True(new InitSystemBLL().ClearBills().IsSuccessed);
+
+            Assert.Equal(0, Convert.ToInt32(DBManager.ExecuteScalar("select count(*) from PurchaseOrder")));
+            Assert.Equal(0, Convert.ToInt32(DBManager.ExecuteScalar("select count(*) from InOutStockDetail")));
+            Assert.Equal(0, Convert.ToInt32(DBManager.ExecuteScalar("select count(*) from PaySaleOrder")));
+            Assert.Equal(no, PublicMethods.GetNewNo(DBTables.DT_PurchaseOrder, BillTypes.采购单));
+            Assert.Equal(1, NewPurchaseOrder(no, DateTime.Today, 100, 0));
+        }
+
+        [Fact]
+        public void ARestoreMovesTheDatabaseAsideAndWritesTheBackedUpOneInItsPlace()
+        {
+            string dbPath = SystemConfig.DataBase.DBPath;
+            NewPurchaseOrder("JH-B27", DateTime.Today, 50, 0);
+            // 备份(DataBaseSetting)：备份信息，再是数据库文件的长度与内容
+            MemoryStream backup = new MemoryStream();
+            BinaryWriter writer = new BinaryWriter(backup);
+            DBBackupModel info = new DBBackupModel();
+            info.AddTime = DateTime.Now.ToString(); info.AddUserID = 1; info.AddUserName = "管理员";
+            info.DBPwd = new PwdManager().Encode(""); info.DBVersion = "1.0.0.0";
+            info.ProcessorID = new PwdManager().Encode(ComputerDevices.GetProcessor()); info.SoftName = SystemConfig.ApplicationName;
+            Assert.True(new DBBackupBLL().Write(info, writer).IsSuccessed);
+            byte[] db = File.ReadAllBytes(dbPath);
+            writer.Write(db.Length);
+            writer.Write(db);
+            Assert.True(DBManager.ExecuteNonQuerySql("delete from PurchaseOrder").IsSuccessed);
+
+            // 还原：原数据库先移到旁边的 .old，再写入备份的数据库
+            backup.Position = 0;
+            BinaryReader reader = new BinaryReader(backup);
+            Assert.Equal(info.ProcessorID, new DBBackupBLL().Read(reader).ProcessorID);
+            FileOperation.MoveFile(dbPath, dbPath + ".old", true);
+            Assert.True(File.Exists(dbPath + ".old"));
+            File.WriteAllBytes(dbPath, reader.ReadBytes(reader.ReadInt32()));
+            File.Delete(dbPath + ".old");
+
+            Assert.Equal(1, Convert.ToInt32(DBManager.ExecuteScalar("select count(*) from PurchaseOrder where FNo='JH-B27'")));
+        }
+
         [Fact]
         public void TheDailyReportsCountTheSaleAndThePurchaseOfTheirDayWeekAndMonth()
         {
             DateTime sunday = new DateTime(2025, 3, 16);
             Sale(sunday, "XS-R26", 26, 3, 15, 10);
-            PurchaseOrderModel order = new PurchaseOrderModel();
-            order.FNo = "JH-R26"; order.BillType = BillTypes.PurchaseOrder.ToString(); order.ActDate = new BossDateTime(sunday.AddDays(-6));
-            order.TotalMoney = 200; order.HavePayMoney = 120; order.IsDel = 0;
-            OleDbCommandList cmds = new OleDbCommandList();
-            cmds.Add(new PurchaseOrderBLL().GetInsertCommand(order));
-            Assert.True(DBManager.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            NewPurchaseOrder("JH-R26", sunday.AddDays(-6), 200, 120);
 
             // 星期日属于从星期一开始的那一周
             DataTable sale = new SaleIncomeReportBLL().GetData(sunday);
