@@ -171,16 +171,35 @@ namespace DRADELIN.Tests
                 }
                 Assert.Contains(kept, numbers);
                 Assert.DoesNotContain(gone, numbers);
+
+                // 明细打开该进货入库单
+                ShowMainForm();
+                grid.Rows[Array.IndexOf(numbers, kept)].Selected = true;
+                list.OpenDetailWindow();
+                Form[] opened = DRADELIN.Global.GlobalData.MainForm.MdiChildren;
+                Assert.Contains(opened, f => f is DRADELIN.InOutStock.PurchaseInInfo && f.Text.Contains(kept));
+                foreach (Form child in opened)
+                {
+                    child.Close();
+                }
             }
         }
+        private static void ShowMainForm()
+        {
+            if (DRADELIN.Global.GlobalData.MainForm == null)
+            {
+                DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
+            }
+            DRADELIN.Global.GlobalData.MainForm.Show();
+        }
+
         /// <summary>
         /// Runs a form's own save (its SubmitData) inside a main window, as the program does; the windows the save
         /// opens are closed again.
         /// </summary>
         private static void Submit(VELRODEX.Core.ControlLib.FormEx.ModifyForm form)
         {
-            DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
-            DRADELIN.Global.GlobalData.MainForm.Show();
+            ShowMainForm();
             DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
             form.SubmitData(null, EventArgs.Empty);
             foreach (Form child in DRADELIN.Global.GlobalData.MainForm.MdiChildren)

@@ -195,7 +195,7 @@ namespace DRADELIN.InOutStock
             {
                 DataGridViewRow row = this.dgvList.Rows[this.dgvList.SelectedRows[0].Index];
                 string id = row.Cells[this.cID.Name].Value.ToString();
-                Global.GlobalData.MainForm.OpenWindow(new SaleOutModify(Convert.ToInt32(id)));
+                Global.GlobalData.MainForm.OpenWindow(new PurchaseInInfo(Convert.ToInt32(id)));
             }
         }
 
