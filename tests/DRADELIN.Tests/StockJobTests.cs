@@ -255,6 +255,26 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 库存预警：低于最低库存的列在下限预警里，高于最高库存的列在上限预警里
+        [DisplayFact]
+        public void StockWarningsListGoodsOutsideTheirLimits()
+        {
+            GoodsModel goods = new GoodsModel();
+            goods.FNo = "S-10"; goods.FName = "预警物品"; goods.Barcode = ""; goods.GoodsTypeID = 1; goods.UnitID = 1; goods.IsLock = 0; goods.IsDel = 0;
+            goods.LowStockWarning = 1; goods.LowStockNum = 5; goods.HighStockWarning = 1; goods.HighStockNum = 10;
+            goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
+            Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
+            int low = PublicMethods.GetMaxID(DBTables.Goods);
+            Assert.True(InitStock(low, 1, 3, 1, "2026-06-01").IsSuccessed);
+            goods.FNo = "S-11";
+            Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
+            Assert.True(InitStock(PublicMethods.GetMaxID(DBTables.Goods), 1, 12, 1, "2026-06-01").IsSuccessed);
+            Login();
+
+            Assert.Equal(new string[] { "S-10" }, ListedNumbers(new DRADELIN.StockManage.LowStockWarning()).Where(n => n.StartsWith("S-1")).ToArray());
+            Assert.Equal(new string[] { "S-11" }, ListedNumbers(new DRADELIN.StockManage.HighStockWarning()).Where(n => n.StartsWith("S-1")).ToArray());
+        }
+
         // 库存物品选择(绑定数据源的表格)：选走第1行后，原第3行仍是它自己的数据和勾选
         [DisplayFact]
         public void ARowTakenFromABoundGridTakesItsItemAlong()
