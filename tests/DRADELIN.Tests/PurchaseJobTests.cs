@@ -309,6 +309,38 @@ namespace DRADELIN.Tests
             Assert.Equal(5, new ProviderAccountBLL().GetPurchserReturnMoney(returnID));
             Assert.Equal(5m, new SaleOrderBLL().GetModelByID(returnID).HavePayMoney);
             Assert.Equal(1, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
+
+            // 删除退款后退货单回到未退款
+            using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify delete = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify(refund))
+            {
+                ShowMainForm();
+                AnswerYes(() => delete.DelData(null, EventArgs.Empty));
+            }
+            SaleOrderModel reopened = new SaleOrderBLL().GetModelByID(returnID);
+            Assert.Equal(0m, reopened.HavePayMoney);
+            Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
+            Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
+        }
+
+        /// <summary>Runs an action that asks a yes/no question and answers it with yes.</summary>
+        private static void AnswerYes(Action action)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
+                        {
+                            open.DialogResult = DialogResult.Yes;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
         }
     }
 

@@ -910,6 +910,8 @@ namespace DRADELIN.PurchaseOrder
                 ProviderAccountBLL db = new ProviderAccountBLL();
                 ProviderAccountModel model = new ProviderAccountModel();
                 model.ID = _ID;
+                // The return order's refunded amount is recalculated from the refunds that remain.
+                model.SourceBillID = Convert.ToInt32(likReturnOrderNo.Tag);
                 // Deleting only marks the record with IsDel = 1 instead of removing the row. The
                 // supplier total is then recalculated from what remains.
                 model.IsDel = 1;
