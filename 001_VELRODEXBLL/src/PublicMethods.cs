@@ -86,7 +86,7 @@ namespace VELRODEX.BLL
 
                     if (n > 1)
                     {
-                        if (moveDirection == IndexMoveDirection.Top)
+                        if (moveDirection == IndexMoveDirection.Buttom)
                         {
                             sqlList.Add("update " + bossTable.TableName + " set RIndex=" + n.ToString() + " where id=" + bossTable.ID.ToString());
                         }

@@ -275,6 +275,21 @@ namespace DRADELIN.Tests
             Assert.Equal(new string[] { "S-11" }, ListedNumbers(new DRADELIN.StockManage.HighStockWarning()).Where(n => n.StartsWith("S-1")).ToArray());
         }
 
+        // 调整默认排序(列表按 RIndex 升序)：移到最顶端的排在最前，移到最底端的排在最后
+        [Fact]
+        public void MovingARowToTheTopPutsItFirst()
+        {
+            int first = NewGoods("S-12");
+            int second = NewGoods("S-13");
+            SelectDataSQL move = new SelectDataSQL(DBTables.Goods);
+            move.ID = second;
+            move.Where = "ID in (" + first + "," + second + ")";
+
+            Assert.True(PublicMethods.MoveDataIndex(move, IndexMoveDirection.Top).IsSuccessed);
+
+            Assert.True(Scalar("select RIndex from Goods where ID=" + second) < Scalar("select RIndex from Goods where ID=" + first));
+        }
+
         // 库存物品选择(绑定数据源的表格)：选走第1行后，原第3行仍是它自己的数据和勾选
         [DisplayFact]
         public void ARowTakenFromABoundGridTakesItsItemAlong()
