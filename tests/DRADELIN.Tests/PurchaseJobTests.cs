@@ -228,6 +228,14 @@ namespace DRADELIN.Tests
             V_ProvidersModel account = new V_ProvidersBLL().GetModelByID(provider);
             Assert.Equal(6 + 4 + 2, account.PayPurchaseMoneyAmount);
             Assert.Equal(-(30 + 10 + 2) + 12, account.AccountMoney);
+
+            // 删除付款(PayMoneyInfo)：进货单回到未付款，供应商的已付货款减去这笔
+            using (DRADELIN.PurchaseOrder.PayMoneyInfo info = new DRADELIN.PurchaseOrder.PayMoneyInfo(PublicMethods.GetMaxID(DBTables.PayablePurchase)))
+            {
+                AnswerYes(() => info.DelData(null, EventArgs.Empty));
+            }
+            Assert.Equal((int)Processes.WithoutProcess, new PurchaseOrderBLL().GetModelByID(orders[2]).PaymentProcess);
+            Assert.Equal(6 + 4, new V_ProvidersBLL().GetModelByID(provider).PayPurchaseMoneyAmount);
         }
         // 进货费用(PurchaseCostModify)与费用付款(PayCostModify)：新费用未付款，付清后费用完成、供应商已付费用增加；
         // 付款信息显示本次付款额，费用的付款明细列表列出这笔付款
