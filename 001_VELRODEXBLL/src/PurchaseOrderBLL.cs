@@ -865,7 +865,7 @@ namespace VELRODEX.BLL
                  "INNER JOIN PurchaseOrderDetail ON InOutStockDetail.ID = PurchaseOrderDetail.SourceBillDetailID " +
                  "WHERE  InOutStockDetail.ID=" + outStockDetailID +
                  " and PurchaseOrderDetail.ID<>" + requstDetailID + " and InOutStockDetail.IsDel=0 and PurchaseOrderDetail.IsDel=0 " +
-                 "and InOutStockDetail.BillType='" + VELRODEX.Core.BillTypes.PurchaseReturn + "' and PurchaseOrderDetail.BillType='" + VELRODEX.Core.BillTypes.PurchaseReturnRequest + "'";
+                 "and InOutStockDetail.BillType='" + VELRODEX.Core.BillTypes.OperateRequstOut + "' and PurchaseOrderDetail.BillType='" + VELRODEX.Core.BillTypes.PurchaseReturnRequest + "'";
             return (Double)DBManager.ExecuteScalar(safeSql);
         }
 

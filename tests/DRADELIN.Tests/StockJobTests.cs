@@ -255,6 +255,17 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 领用归还：出库明细已归还的数量是指向它的归还申请明细之和
+        [Fact]
+        public void ARequisitionOutLineCountsItsReturnedQuantity()
+        {
+            DBManager.ExecuteNonQuerySql("insert into InOutStockDetail(FNo,BillType,GoodsID,Quantity,IsDel) values('LC-R1','" + BillTypes.OperateRequstOut + "',1,5,0)");
+            int outLine = PublicMethods.GetMaxID(DBTables.InOutStockDetail);
+            DBManager.ExecuteNonQuerySql("insert into PurchaseOrderDetail(FNo,BillType,GoodsID,Quantity,SourceBillDetailID,IsDel) values('GS-R1','" + BillTypes.PurchaseReturnRequest + "',1,2,"+ outLine + ",0)");
+
+            Assert.Equal(2, new PurchaseOrderBLL().GetRequstHaveReturnQuantity(outLine, 0));
+        }
+
         // 库存预警：低于最低库存的列在下限预警里，高于最高库存的列在上限预警里
         [DisplayFact]
         public void StockWarningsListGoodsOutsideTheirLimits()
