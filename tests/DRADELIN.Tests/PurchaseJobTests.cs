@@ -171,16 +171,35 @@ namespace DRADELIN.Tests
                 }
                 Assert.Contains(kept, numbers);
                 Assert.DoesNotContain(gone, numbers);
+
+                // 明细打开该进货入库单
+                ShowMainForm();
+                grid.Rows[Array.IndexOf(numbers, kept)].Selected = true;
+                list.OpenDetailWindow();
+                Form[] opened = DRADELIN.Global.GlobalData.MainForm.MdiChildren;
+                Assert.Contains(opened, f => f is DRADELIN.InOutStock.PurchaseInInfo && f.Text.Contains(kept));
+                foreach (Form child in opened)
+                {
+                    child.Close();
+                }
             }
         }
+        private static void ShowMainForm()
+        {
+            if (DRADELIN.Global.GlobalData.MainForm == null)
+            {
+                DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
+            }
+            DRADELIN.Global.GlobalData.MainForm.Show();
+        }
+
         /// <summary>
         /// Runs a form's own save (its SubmitData) inside a main window, as the program does; the windows the save
         /// opens are closed again.
         /// </summary>
         private static void Submit(VELRODEX.Core.ControlLib.FormEx.ModifyForm form)
         {
-            DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
-            DRADELIN.Global.GlobalData.MainForm.Show();
+            ShowMainForm();
             DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
             form.SubmitData(null, EventArgs.Empty);
             foreach (Form child in DRADELIN.Global.GlobalData.MainForm.MdiChildren)
@@ -209,6 +228,14 @@ namespace DRADELIN.Tests
             V_ProvidersModel account = new V_ProvidersBLL().GetModelByID(provider);
             Assert.Equal(6 + 4 + 2, account.PayPurchaseMoneyAmount);
             Assert.Equal(-(30 + 10 + 2) + 12, account.AccountMoney);
+
+            // 删除付款(PayMoneyInfo)：进货单回到未付款，供应商的已付货款减去这笔
+            using (DRADELIN.PurchaseOrder.PayMoneyInfo info = new DRADELIN.PurchaseOrder.PayMoneyInfo(PublicMethods.GetMaxID(DBTables.PayablePurchase)))
+            {
+                AnswerYes(() => info.DelData(null, EventArgs.Empty));
+            }
+            Assert.Equal((int)Processes.WithoutProcess, new PurchaseOrderBLL().GetModelByID(orders[2]).PaymentProcess);
+            Assert.Equal(6 + 4, new V_ProvidersBLL().GetModelByID(provider).PayPurchaseMoneyAmount);
         }
         // 进货费用(PurchaseCostModify)与费用付款(PayCostModify)：新费用未付款，付清后费用完成、供应商已付费用增加；
         // 付款信息显示本次付款额，费用的付款明细列表列出这笔付款
@@ -290,6 +317,38 @@ namespace DRADELIN.Tests
             Assert.Equal(5, new ProviderAccountBLL().GetPurchserReturnMoney(returnID));
             Assert.Equal(5m, new SaleOrderBLL().GetModelByID(returnID).HavePayMoney);
             Assert.Equal(1, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
+
+            // 删除退款后退货单回到未退款
+            using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify delete = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify(refund))
+            {
+                ShowMainForm();
+                AnswerYes(() => delete.DelData(null, EventArgs.Empty));
+            }
+            SaleOrderModel reopened = new SaleOrderBLL().GetModelByID(returnID);
+            Assert.Equal(0m, reopened.HavePayMoney);
+            Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
+            Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
+        }
+
+        /// <summary>Runs an action that asks a yes/no question and answers it with yes.</summary>
+        private static void AnswerYes(Action action)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
+                        {
+                            open.DialogResult = DialogResult.Yes;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
         }
     }
 
