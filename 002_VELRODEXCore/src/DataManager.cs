@@ -378,7 +378,7 @@ namespace VELRODEX.Core
         /// </summary>
         public static void ThisQuarter(DateTime date, ref DateTime sDate, ref DateTime eDate)
         {
-            sDate = date.AddMonths(-((date.Month - 1) % 3)).AddDays(1 - date.Day);
+            sDate = date.AddDays(1 - date.Day).AddMonths(-((date.Month - 1) % 3));
             eDate = sDate.AddMonths(3).AddDays(-1);
         }
 
