@@ -73,9 +73,6 @@ namespace DRADELIN.ClassLib
             //再设置索引和宽度
             if (ShowColumnModelArray != null)
             {
-                // Display index is applied in saved order, so each assignment may shift columns
-                // set earlier; the final order follows the saved list only when its indexes are
-                // consistent.
                 for (int i = 0; i < ShowColumnModelArray.Length; i++)
                 {
                     for (int index = 0; index < this._dgv.Columns.Count; index++)
@@ -86,7 +83,9 @@ namespace DRADELIN.ClassLib
                             {
                                 // An out-of-range DisplayIndex or invalid width throws here and is
                                 // swallowed, leaving the rest of that column's settings unapplied.
-                                this._dgv.Columns[index].DisplayIndex = ShowColumnModelArray[i].ColIndex;
+                                // Mono 的 DisplayIndex 只记下这一列的新序号再把各列按序号重排，与它同序号的列谁在前不定(前移常不生效)：
+                                // 在 Mono 下按保存的顺序把各列依次移到最后
+                                this._dgv.Columns[index].DisplayIndex = Type.GetType("Mono.Runtime") != null ? this._dgv.Columns.Count : ShowColumnModelArray[i].ColIndex;
                                 this._dgv.Columns[index].Width = ShowColumnModelArray[i].ColWidth;
                                 this._dgv.Columns[index].Visible = ShowColumnModelArray[i].IsShow == 1;
                             }
