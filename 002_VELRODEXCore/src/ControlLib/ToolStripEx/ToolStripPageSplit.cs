@@ -143,6 +143,8 @@ namespace VELRODEX.Core.ControlLib.ToolStripEx
             this.tCurrentPage.MaxLength = 5;
             this.tCurrentPage.Name = "tCurrentPage";
             this.tCurrentPage.Size = new System.Drawing.Size(20, 27);
+            // 框宽至少为所设的宽度(.NET 的 ToolStripTextBox 按所设宽度排；Mono 按文字量，框只剩 1 像素宽，页码看不见)
+            this.tCurrentPage.TextBox.MinimumSize = new System.Drawing.Size(20, 0);
             this.tCurrentPage.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tCurrentPage_KeyUp);
             // Starting at FirstPage means the first DataBind opens on page 1.
             this.tCurrentPage.Text = FirstPage.ToString();

@@ -1,0 +1,37 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using VELRODEX.Core.ControlLib.ToolStripEx;
+using Xunit;
+
+namespace DRADELIN.Tests
+{
+    /// <summary>What the Core controls must show under Mono as they do on .NET for the user to do a job.</summary>
+    public class MonoUiTests
+    {
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        // 列表的分页条：页码框宽得能显示页码，翻页后显示新的页码
+        [DisplayFact]
+        public void ThePagerShowsThePageNumberItMovedTo()
+        {
+            using (Form form = new Form())
+            {
+                ToolStripPageSplit pager = new ToolStripPageSplit();
+                pager.PageChanged = delegate { return null; };
+                form.Controls.Add(pager);
+                form.Show();
+                pager.DataBind(50, 120);
+                typeof(ToolStripPageSplit).GetMethod("butMoveNext_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pager, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+
+                ToolStripTextBox box = Field<ToolStripTextBox>(pager, "tCurrentPage");
+                Assert.Equal("2", box.Text);
+                Assert.True(box.TextBox.Width >= TextRenderer.MeasureText(box.Text, box.Font).Width, "page box " + box.TextBox.Width + " px wide");
+            }
+        }
+    }
+}
