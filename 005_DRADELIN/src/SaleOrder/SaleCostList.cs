@@ -60,7 +60,7 @@ namespace DRADELIN.SaleOrder
             this.dgvList.UniqueColumn = this.cID;
             this.dgvList.PageChanger = this.tsPageSplit;
 
-            this.cbCostType.DataBindWithValueAndFName(new CommonDataBLL(CommonDataTypes.CostType).GetDataWithOutLock());
+            this.cbCostType.DataBindWithValueAndFNameNoDefault(new CommonDataBLL(CommonDataTypes.CostType).GetDataWithOutLock());
 
             SelectDataSQL selectSql = new SelectDataSQL(DBTables.V_SaleCost);
             selectSql.GetWhere = new GetWhereEvt(this.GetWhere);
