@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.DgvEx;
+using VELRODEX.Core.ObjectLib;
 using VELRODEX.DAL;
 using Xunit;
 
@@ -69,6 +71,23 @@ namespace DRADELIN.Tests
             }
             // 表格自己的列配置(XML\ColumnInfo)：测试不带 MONO_IOMAP，那是名字里带反斜杠的一个文件夹
             Directory.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"XML\ColumnInfo"), true);
+        }
+
+        // 快捷键存进 XML\HotKeyConfig 后读得回来(主窗口按 MainForm.xml 里的快捷键打开模块)
+        [Fact]
+        public void AHotKeySavedToItsConfigFileIsReadBack()
+        {
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"XML\HotKeyConfig");
+            try
+            {
+                new HotKeyConfigManager("SettingsJobTests").Save(new List<HotKeyConfig> { new HotKeyConfig("010101", Keys.F3) });
+                List<HotKeyConfig> read = new HotKeyConfigManager("SettingsJobTests").GetConfig(Path.Combine(dir, "SettingsJobTests.xml"));
+                Assert.Equal("010101", read.Find(k => k.HotKey == Keys.F3).ControlName);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }

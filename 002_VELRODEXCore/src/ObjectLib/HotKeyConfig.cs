@@ -21,6 +21,13 @@ namespace VELRODEX.Core.ObjectLib
         private Keys _hotKey;
 
         /// <summary>
+        /// 从xml读出时用(XmlSerializer 要无参构造函数和可写的属性)
+        /// </summary>
+        public HotKeyConfig()
+        {
+        }
+
+        /// <summary>
         /// 有快捷键的控件构造函数
         /// </summary>
         /// <param name="controlName"></param>
@@ -37,6 +44,7 @@ namespace VELRODEX.Core.ObjectLib
         public string ControlName
         {
             get { return _controlName; }
+            set { _controlName = value; }
         }
 
         /// <summary>
@@ -45,6 +53,7 @@ namespace VELRODEX.Core.ObjectLib
         public Keys HotKey
         {
             get { return _hotKey; }
+            set { _hotKey = value; }
         }
 
         #endregion
