@@ -392,6 +392,8 @@ namespace VELRODEX.BLL
                 }
                 else //进行编号分配处理
                 {
+                    // 接着表中当天最大的编号往下编(不是每种单据保存时都记下了它的编号)
+                    sys_ItemsModel.FNo = rltDT.Rows[0]["FNo"].ToString();
                     // Slices by the length of the format name, not the date text: "YYMM" is 4 and
                     // "2403" is 4 so they line up, but any name whose length differs from its
                     // output misplaces the cut.

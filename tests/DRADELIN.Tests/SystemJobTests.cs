@@ -96,6 +96,27 @@ namespace DRADELIN.Tests
         }
 
         [Fact]
+        public void ANewBillIsNumberedAfterTheLargestNumberOfItsKindThatDay()
+        {
+            // 销售退货单(ReturnGoodsModify)：编号按 SaleReturnOrder 分配，保存时记下的是 SaleOrderReturn 的编号
+            string[] nos = new string[3];
+            for (int i = 0; i < nos.Length; i++)
+            {
+                SaleOrderReturnModel bill = new SaleOrderReturnModel();
+                bill.FNo = PublicMethods.GetNewNo(DBTables.SaleReturnOrder);
+                bill.ActDate = BossDateTime.Now; bill.IsDel = 0;
+                SaleOrderReturnBLL bll = new SaleOrderReturnBLL();
+                OleDbCommandList cmds = new OleDbCommandList();
+                cmds.Add(bll.GetInsertCommand(bill));
+                int id;
+                Assert.True(bll.Insert(cmds, bill.FNo, out id).IsSuccessed);
+                nos[i] = bill.FNo;
+            }
+            string day = "XT" + DateTime.Now.ToString("yyMMdd");
+            Assert.Equal(new[] { day + "001", day + "002", day + "003" }, nos);
+        }
+
+        [Fact]
         public void ARestoreMovesTheDatabaseAsideAndWritesTheBackedUpOneInItsPlace()
         {
             string dbPath = SystemConfig.DataBase.DBPath;
