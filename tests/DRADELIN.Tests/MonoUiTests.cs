@@ -7,8 +7,14 @@ using Xunit;
 namespace DRADELIN.Tests
 {
     /// <summary>What the Core controls must show under Mono as they do on .NET for the user to do a job.</summary>
-    public class MonoUiTests
+    [Collection(TestDb.Collection)]
+    public class MonoUiTests : IClassFixture<TestDb>
     {
+        public MonoUiTests(TestDb db)
+        {
+            db.Use("");
+        }
+
         private static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
@@ -31,6 +37,19 @@ namespace DRADELIN.Tests
                 ToolStripTextBox box = Field<ToolStripTextBox>(pager, "tCurrentPage");
                 Assert.Equal("2", box.Text);
                 Assert.True(box.TextBox.Width >= TextRenderer.MeasureText(box.Text, box.Font).Width, "page box " + box.TextBox.Width + " px wide");
+            }
+        }
+
+        // 进货明细的查询面板：第三行(付款方式、进货物品类型、预计到货)在面板之内，能用来查询
+        [DisplayFact]
+        public void ThePurchaseDetailQueryPanelShowsItsThirdRow()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.PurchaseOrder.DetailList list = new DRADELIN.PurchaseOrder.DetailList())
+            {
+                Control panel = Field<Control>(list, "orderInfoForQuery");
+                Control thirdRow = Field<Control>(panel, "datePlanArriveDate");
+                Assert.True(thirdRow.Bottom <= panel.Height, thirdRow.Bottom + " > " + panel.Height);
             }
         }
     }

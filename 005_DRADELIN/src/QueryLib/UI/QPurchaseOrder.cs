@@ -161,8 +161,10 @@ namespace DRADELIN.QueryLib.UI
 
             if (showDetail)
             {
-                // A height of 84 uncovers the third row, whose controls sit at y 58 to 83.
-                this.Height = 84;
+                // A height reaching just below the third row (y 58 to 83 as designed: 84) uncovers it.
+                // It is set after the form has scaled the panel, so it is taken from the row as scaled
+                // (Mono scales by its fallback font; a fixed 84 clipped the row).
+                this.Height = this.datePlanArriveDate.Bottom + 1;
             }
             else
             {
