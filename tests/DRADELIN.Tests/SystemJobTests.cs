@@ -217,6 +217,35 @@ namespace DRADELIN.Tests
         }
 
         [DisplayFact]
+        public void ADatabaseSelectionThatWillNotOpenLeavesTheLoginOnTheDatabaseInUse()
+        {
+            string dbPath = SystemConfig.DataBase.DBPath;
+            using (SystemSet.SelectDB select = new SystemSet.SelectDB())
+            using (Timer timer = new Timer())
+            {
+                select.Controls.Find("labDBPath", true)[0].Text = dbPath + ".missing";
+                select.Controls.Find("tDBPwd", true)[0].Text = "pwd";
+                // 关掉“数据库连接失败！”
+                timer.Interval = 100;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
+                        {
+                            open.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                select.SubmitData(null, EventArgs.Empty);
+            }
+            // 退出选择后登录
+            Assert.Equal(dbPath, SystemConfig.DataBase.DBPath);
+            Assert.True(new V_Sys_UsersBLL().CheckLoginUser("admin", "888888").Read());
+        }
+
+        [DisplayFact]
         public void TheRegistrationWindowAnswersNoOnceTheTrialIsOverAndRefusesAWrongCode()
         {
             // 注册表放在本测试自己的目录下(Mono 的注册表是文件)，不动本机的试用期

@@ -102,6 +102,8 @@ namespace DRADELIN.SystemSet
         {
             // The chosen path and password go into the shared SystemConfig first, so the test
             // query below runs against the new file before anything is saved.
+            string dbPath = VELRODEX.Core.SystemConfig.DataBase.DBPath;
+            string dbPwd = VELRODEX.Core.SystemConfig.DataBase.Pwd;
             VELRODEX.Core.SystemConfig.DataBase.DBPath = this.labDBPath.Text;
             VELRODEX.Core.SystemConfig.DataBase.Pwd = this.tDBPwd.Text;
             VELRODEX.BLL.Sys_UsersBLL objBLL = new VELRODEX.BLL.Sys_UsersBLL();
@@ -118,6 +120,9 @@ namespace DRADELIN.SystemSet
             // left unsaved.
             if (dt == null || dt.Rows.Count <= 0)
             {
+                // 连不上的数据库不留在当前设置里，登录仍用原来的数据库
+                VELRODEX.Core.SystemConfig.DataBase.DBPath = dbPath;
+                VELRODEX.Core.SystemConfig.DataBase.Pwd = dbPwd;
                 base.ShowErrorMsg("数据库连接失败！");
                 return;
             }
