@@ -174,8 +174,6 @@ namespace VELRODEX.BLL
 			// This key is "PsnWorkType_..." while Update clears "GetDefaultPsnID_...", so entries
 			// stored here are not removed by Update.
 			string key = string.Format("PsnWorkType_{0}", psnWorkType);
-			// On a cache hit this returns null rather than the cached model; only a miss returns a
-			// value.
 			if (!DataCashe.IsContainsKey(key))
 			{
 				Sys_DefaultPsnModel[] model = GetModel(GetData(" PsnWorkType='" + psnWorkType + "'"));
@@ -186,7 +184,7 @@ namespace VELRODEX.BLL
 					return model[0];
 				}
 			}
-			return null;
+			return DataCashe.Get(key) as Sys_DefaultPsnModel;
 		}
 		#endregion
 		#region 业务用更新
@@ -219,8 +217,6 @@ namespace VELRODEX.BLL
             string defaultPsnKey = string.Format("GetDefaultPsnID_{0}", psnWorkType);
             if (!DataCashe.IsContainsKey(defaultPsnKey))
 			{
-				// A second GetModel call for the same type hits the model cache and returns null,
-				// so a cleared ID entry leads to -100 until the model entry goes away.
 				Sys_DefaultPsnBLL sys_DefaultPsnBLL = new Sys_DefaultPsnBLL();
                 Sys_DefaultPsnModel sys_DefaultPsnModel = sys_DefaultPsnBLL.GetModel(psnWorkType);
                 if (sys_DefaultPsnModel != null && sys_DefaultPsnModel.ID > 0)

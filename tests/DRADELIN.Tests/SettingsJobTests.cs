@@ -3,10 +3,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using VELRODEX.BLL;
 using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.ComboBoxEx;
+using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Core.ObjectLib;
 using VELRODEX.DAL;
+using VELRODEX.Model;
 using Xunit;
 
 namespace DRADELIN.Tests
@@ -36,6 +40,44 @@ namespace DRADELIN.Tests
                 }
             }
             return -1;
+        }
+
+        private static int NewPsn(string fNo)
+        {
+            PsnModel psn = new PsnModel();
+            psn.FNo = fNo; psn.FName = "店员" + fNo; psn.Sex = 1; psn.SexText = "男"; psn.IsLock = 0; psn.IsLockText = "否";
+            psn.IsDel = 0; psn.IsSystem = 0; psn.AddTime = BossDateTime.Now; psn.AddUserID = 1; psn.AddUserName = "管理员";
+            psn.UpdateTime = BossDateTime.Now; psn.UpdateUserID = 1; psn.UpdateUserName = "管理员";
+            Assert.True(new PsnBLL().Insert(psn).IsSuccessed);
+            return PublicMethods.GetMaxID(DBTables.Psn);
+        }
+
+        /// <summary>The default person of a work type chosen in DefaultPsn (its list) and saved with 确定.</summary>
+        private static void SetDefaultPsn(PsnWorkTypes psnWorkType, int psnID)
+        {
+            using (DRADELIN.SystemSet.DefaultPsn dialog = new DRADELIN.SystemSet.DefaultPsn(psnWorkType))
+            {
+                dialog.Show();
+                ListBox list = Field<ListBox>(dialog, "liPsn");
+                foreach (ComboBoxItem item in list.Items)
+                {
+                    if (item.ID == psnID.ToString())
+                    {
+                        list.SelectedItem = item;
+                    }
+                }
+                dialog.SubmitData(null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+        }
+
+        /// <summary>The salesperson a new sale order (SaleOrder.Modify) starts with.</summary>
+        private static int NewSaleOrderActPsn()
+        {
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                return Convert.ToInt32(Field<BossComboBox>(form, "cbActPsn").Value);
+            }
         }
 
         // 列显示设置：在物品列表上把“类别”上移到“名称”前、“名称”列宽改为200、隐藏“品牌”，再打开物品列表时照此显示
@@ -88,6 +130,28 @@ namespace DRADELIN.Tests
             {
                 Directory.Delete(dir, true);
             }
+        }
+
+        // 默认售货员：在销售单的“默认售货员”里选定后，此后每张新销售单都以他为售货员
+        [DisplayFact]
+        public void EveryNewSaleOrderTakesTheDefaultSalespersonSetInItsDialog()
+        {
+            int psnID = NewPsn("YG-S1");
+            SetDefaultPsn(PsnWorkTypes.Sale, psnID);
+            Assert.Equal(psnID, NewSaleOrderActPsn());
+            Assert.Equal(psnID, NewSaleOrderActPsn());
+        }
+
+        // 改了默认售货员，新销售单取的是新设的那个，不是先前读过的
+        [DisplayFact]
+        public void ANewSaleOrderTakesTheDefaultSalespersonAsChangedNotAsReadBefore()
+        {
+            int first = NewPsn("YG-S2");
+            int second = NewPsn("YG-S3");
+            SetDefaultPsn(PsnWorkTypes.Sale, first);
+            Assert.Equal(first, NewSaleOrderActPsn());
+            SetDefaultPsn(PsnWorkTypes.Sale, second);
+            Assert.Equal(second, NewSaleOrderActPsn());
         }
     }
 }

@@ -105,6 +105,8 @@ namespace DRADELIN.SystemSet
             ExecuteInfo executeInfo = PublicMethods.ExecuteNonQueryCmd(cmdList);
             if (executeInfo.IsSuccessed)
             {
+                // 缓存里还是原来的默认人员：清掉，再取时读新设的
+                DataCashe.Remove(string.Format("PsnWorkType_{0}", _psnWorkType));
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
