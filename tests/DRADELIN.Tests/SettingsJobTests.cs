@@ -153,5 +153,45 @@ namespace DRADELIN.Tests
             SetDefaultPsn(PsnWorkTypes.Sale, second);
             Assert.Equal(second, NewSaleOrderActPsn());
         }
+
+        // 销售默认设置：设了默认会员和默认折扣，新销售单开出时就是这个会员、这个折扣
+        [DisplayFact]
+        public void ANewSaleOrderStartsWithTheMemberAndDiscountOfTheSaleDefaults()
+        {
+            MembersModel member = new MembersModel();
+            member.FNo = "HY-D1"; member.FName = "默认会员"; member.MemberTypeID = 1; member.MemberTypeName = "普通会员";
+            member.IsDel = 0; member.IsLock = 0; member.AddTime = BossDateTime.Now; member.UpdateTime = BossDateTime.Now;
+            member.AddUserID = 1; member.AddUserName = "管理员"; member.UpdateUserID = 1; member.UpdateUserName = "管理员";
+            Assert.True(new MembersBLL().Insert(member).IsSuccessed);
+            int memberID = PublicMethods.GetMaxID(DBTables.Members);
+
+            using (DRADELIN.SaleOrder.DefaultDataConfig dialog = new DRADELIN.SaleOrder.DefaultDataConfig())
+            using (Timer timer = new Timer())
+            {
+                dialog.Show();
+                Field<DRADELIN.ControlLib.FindMember>(dialog, "tMemberNo").SetMemberInfo(memberID);
+                Field<Control>(dialog, "tDiscount").Text = "90";
+                // 保存后的“设置成功”消息框按确定
+                timer.Interval = 100;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
+                        {
+                            open.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                dialog.SubmitData(null, EventArgs.Empty);
+            }
+
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                Assert.Equal(memberID, Field<VELRODEX.Core.ControlLib.TextBoxEx.FindControl>(form, "tMemberNo").Value);
+                Assert.Equal(90.0, Field<double>(form, "_difDiscountRate"));
+            }
+        }
     }
 }
