@@ -193,5 +193,30 @@ namespace DRADELIN.Tests
                 Assert.Equal(90.0, Field<double>(form, "_difDiscountRate"));
             }
         }
+
+        // 默认值设置：在质量变更单上把默认质量设为“次品”，新的质量变更单就以它为(批量选择)现质量
+        [DisplayFact]
+        public void ANewQualityChangeTakesTheDefaultQualitySetInItsDialog()
+        {
+            using (DRADELIN.SystemSet.DefaultObject dialog = new DRADELIN.SystemSet.DefaultObject(typeof(DRADELIN.StockManage.QualityChangeModify), DefaultObjectTypes.Quality))
+            {
+                dialog.Show();
+                ListBox list = Field<ListBox>(dialog, "liObject");
+                foreach (ComboBoxItem item in list.Items)
+                {
+                    if (item.Name == "次品")
+                    {
+                        list.SelectedItem = item;
+                    }
+                }
+                dialog.SubmitData(null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+
+            using (DRADELIN.StockManage.QualityChangeModify form = new DRADELIN.StockManage.QualityChangeModify())
+            {
+                Assert.Equal("次品", Field<BossComboBox>(form, "cbQuality").Text);
+            }
+        }
     }
 }
