@@ -96,6 +96,21 @@ namespace DRADELIN.Tests
         }
 
         [Fact]
+        public void AfterAPasswordChangeTheDatabaseOpensWithTheNewPasswordOnlyAndCanBeSetBackToNone()
+        {
+            Sys_SettingBLL bll = new Sys_SettingBLL();
+            Assert.True(bll.ChangeDbPwd("pw1", "").IsSuccessed);
+            Assert.ThrowsAny<System.Data.Common.DbException>(() => new V_Sys_UsersBLL().CheckLoginUser("admin", "888888"));
+            SystemConfig.DataBase.Pwd = "pw1";
+            Assert.True(new V_Sys_UsersBLL().CheckLoginUser("admin", "888888").Read());
+
+            Assert.False(bll.ChangeDbPwd("pw2", "wrong").IsSuccessed);
+            Assert.True(bll.ChangeDbPwd("", "pw1").IsSuccessed);
+            SystemConfig.DataBase.Pwd = "";
+            Assert.True(new V_Sys_UsersBLL().CheckLoginUser("admin", "888888").Read());
+        }
+
+        [Fact]
         public void ANewBillIsNumberedAfterTheLargestNumberOfItsKindThatDay()
         {
             // 销售退货单(ReturnGoodsModify)：编号按 SaleReturnOrder 分配，保存时记下的是 SaleOrderReturn 的编号
