@@ -96,6 +96,42 @@ namespace DRADELIN.Tests
         }
 
         [Fact]
+        public void AfterAPasswordChangeTheDatabaseOpensWithTheNewPasswordOnlyAndCanBeSetBackToNone()
+        {
+            Sys_SettingBLL bll = new Sys_SettingBLL();
+            Assert.True(bll.ChangeDbPwd("pw1", "").IsSuccessed);
+            Assert.ThrowsAny<System.Data.Common.DbException>(() => new V_Sys_UsersBLL().CheckLoginUser("admin", "888888"));
+            SystemConfig.DataBase.Pwd = "pw1";
+            Assert.True(new V_Sys_UsersBLL().CheckLoginUser("admin", "888888").Read());
+
+            Assert.False(bll.ChangeDbPwd("pw2", "wrong").IsSuccessed);
+            Assert.True(bll.ChangeDbPwd("", "pw1").IsSuccessed);
+            SystemConfig.DataBase.Pwd = "";
+            Assert.True(new V_Sys_UsersBLL().CheckLoginUser("admin", "888888").Read());
+        }
+
+        [Fact]
+        public void ANewBillIsNumberedAfterTheLargestNumberOfItsKindThatDay()
+        {
+            // 销售退货单(ReturnGoodsModify)：编号按 SaleReturnOrder 分配，保存时记下的是 SaleOrderReturn 的编号
+            string[] nos = new string[3];
+            for (int i = 0; i < nos.Length; i++)
+            {
+                SaleOrderReturnModel bill = new SaleOrderReturnModel();
+                bill.FNo = PublicMethods.GetNewNo(DBTables.SaleReturnOrder);
+                bill.ActDate = BossDateTime.Now; bill.IsDel = 0;
+                SaleOrderReturnBLL bll = new SaleOrderReturnBLL();
+                OleDbCommandList cmds = new OleDbCommandList();
+                cmds.Add(bll.GetInsertCommand(bill));
+                int id;
+                Assert.True(bll.Insert(cmds, bill.FNo, out id).IsSuccessed);
+                nos[i] = bill.FNo;
+            }
+            string day = "XT" + DateTime.Now.ToString("yyMMdd");
+            Assert.Equal(new[] { day + "001", day + "002", day + "003" }, nos);
+        }
+
+        [Fact]
         public void ARestoreMovesTheDatabaseAsideAndWritesTheBackedUpOneInItsPlace()
         {
             string dbPath = SystemConfig.DataBase.DBPath;
@@ -193,6 +229,35 @@ namespace DRADELIN.Tests
             {
                 child.Close();
             }
+        }
+
+        [DisplayFact]
+        public void ADatabaseSelectionThatWillNotOpenLeavesTheLoginOnTheDatabaseInUse()
+        {
+            string dbPath = SystemConfig.DataBase.DBPath;
+            using (SystemSet.SelectDB select = new SystemSet.SelectDB())
+            using (Timer timer = new Timer())
+            {
+                select.Controls.Find("labDBPath", true)[0].Text = dbPath + ".missing";
+                select.Controls.Find("tDBPwd", true)[0].Text = "pwd";
+                // 关掉“数据库连接失败！”
+                timer.Interval = 100;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
+                        {
+                            open.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                select.SubmitData(null, EventArgs.Empty);
+            }
+            // 退出选择后登录
+            Assert.Equal(dbPath, SystemConfig.DataBase.DBPath);
+            Assert.True(new V_Sys_UsersBLL().CheckLoginUser("admin", "888888").Read());
         }
 
         [DisplayFact]
