@@ -218,5 +218,29 @@ namespace DRADELIN.Tests
                 Assert.Equal("次品", Field<BossComboBox>(form, "cbQuality").Text);
             }
         }
+
+        // 单据的表格(不弹右键菜单)：点左上角的表头格打开“列显示设置”
+        [DisplayFact]
+        public void ClickingTheTopLeftHeaderOfABillGridOpensTheColumnDialog()
+        {
+            using (Form form = new Form())
+            {
+                BossDataGridViewForModify grid = new BossDataGridViewForModify();
+                grid.Dock = DockStyle.Fill;
+                grid.Columns.Add("cGoodsNo", "物品编号");
+                grid.AllowUserToSetColumnInfo = true;
+                int opened = 0;
+                grid.OpenCloumnShowDlg += () => opened++;
+                form.Controls.Add(grid);
+                form.Show();
+
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0);
+                foreach (string handler in new string[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                {
+                    typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+                }
+                Assert.Equal(1, opened);
+            }
+        }
     }
 }

@@ -1162,6 +1162,19 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             }
         }
 
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            // Mono点左上角的表头格不发CellClick(-1,-1)（.NET发，见OnCellClick；Mono的CellClick也取不到这一格）：
+            // 列显示设置在单据表格里只从这里打开
+            if (Type.GetType("Mono.Runtime") != null && HitTest(e.X, e.Y).Type == DataGridViewHitTestType.TopLeftHeader
+                && _allowUserToSetColumnInfo && OpenCloumnShowDlg != null)
+            {
+                ClearSelection();
+                OpenCloumnShowDlg();
+            }
+        }
+
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
             base.OnColumnWidthChanged(e);
