@@ -149,19 +149,19 @@ namespace VELRODEX.BLL
             System.Data.DataTable dt;
             if (sDate == "" && eDate == "")
             {
-                sqlCmd = string.Format("SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} ", PurchaseOrderBLL.FieldNames.purchaseMoney, PurchaseOrderBLL.FieldNames.havePayMoney, DBTables.PurchaseOrder);
+                sqlCmd = string.Format("SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where IsDel=0 ", PurchaseOrderBLL.FieldNames.purchaseMoney, PurchaseOrderBLL.FieldNames.havePayMoney, DBTables.PurchaseOrder);
 
             }
             else if (sDate == eDate)
             {
                 // The dates are formatted straight into the SQL text unquoted, so sDate and eDate
                 // must already be in a form the database accepts as a date literal.
-                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}={4} ";
+                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where IsDel=0 and {3}={4} ";
                 sqlCmd = string.Format(sqlCmd, PurchaseOrderBLL.FieldNames.purchaseMoney, PurchaseOrderBLL.FieldNames.havePayMoney, DBTables.PurchaseOrder, PurchaseOrderBLL.FieldNames.actDate, sDate);
             }
             else
             {
-                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}>={4} and {3} <={5} ";
+                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumOrderMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where IsDel=0 and {3}>={4} and {3} <={5} ";
                 sqlCmd = string.Format(sqlCmd, PurchaseOrderBLL.FieldNames.purchaseMoney, PurchaseOrderBLL.FieldNames.havePayMoney, DBTables.PurchaseOrder, PurchaseOrderBLL.FieldNames.actDate, sDate, eDate);
             }
 
@@ -234,17 +234,17 @@ namespace VELRODEX.BLL
             System.Data.DataTable dt;
             if (sDate == "" && eDate == "")
             {
-                sqlCmd = string.Format("SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} ", PurchaseCostBLL.FieldNames.actMoney, PurchaseCostBLL.FieldNames.havePayMoney, DBTables.PurchaseCost);
+                sqlCmd = string.Format("SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where IsDel=0 ", PurchaseCostBLL.FieldNames.actMoney, PurchaseCostBLL.FieldNames.havePayMoney, DBTables.PurchaseCost);
 
             }
             else if (sDate == eDate)
             {
-                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}={4} ";
+                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where IsDel=0 and {3}={4} ";
                 sqlCmd = string.Format(sqlCmd, PurchaseCostBLL.FieldNames.actMoney, PurchaseCostBLL.FieldNames.havePayMoney, DBTables.PurchaseCost, PurchaseCostBLL.FieldNames.actDate, sDate);
             }
             else
             {
-                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where {3}>={4} and {3} <={5} ";
+                sqlCmd = @"SELECT iif(sum({0}),sum({0}),0) as SumCostMoney,iif(sum({1}),sum({1}),0) as SumPayMoney FROM {2} where IsDel=0 and {3}>={4} and {3} <={5} ";
                 sqlCmd = string.Format(sqlCmd, PurchaseCostBLL.FieldNames.actMoney, PurchaseCostBLL.FieldNames.havePayMoney, DBTables.PurchaseCost, PurchaseCostBLL.FieldNames.actDate, sDate, eDate);
             }
 

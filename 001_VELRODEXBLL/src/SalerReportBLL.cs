@@ -163,14 +163,14 @@ namespace VELRODEX.BLL
             {
                 //查询收款金额
                 sqlText = String.Format("SELECT sum(PayMoneyAmount) as PayMoney, SaleOrderActPsnID as ActPsnID"
-                                        + "  FROM V_PaySaleOrder where ActDate = {0}"
+                                        + "  FROM V_PaySaleOrder where IsDel=0 and ActDate = {0}"
                                         + " group by SaleOrderActPsnID", sDate);
             }
             else
             {
                 //查询收款金额
                 sqlText = String.Format("SELECT sum(PayMoneyAmount) as PayMoney, SaleOrderActPsnID as ActPsnID"
-                                        + " FROM V_PaySaleOrder where ActDate >= {0} and ActDate <= {1}"
+                                        + " FROM V_PaySaleOrder where IsDel=0 and ActDate >= {0} and ActDate <= {1}"
                                         + " group by SaleOrderActPsnID", sDate, eDate);
             }
             return DBManager.GetDataTable(sqlText);
@@ -183,14 +183,14 @@ namespace VELRODEX.BLL
             {
                 //查询回款金额
                 sqlText = String.Format("SELECT V_SaleReturn.SaleOrderActPsnID as ActPsnID, sum(V_SaleReturn.ReturnMoney) as HaveReturnMoney "
-                            + "FROM V_SaleReturn where V_SaleReturn.ActDate={0} "
+                            + "FROM V_SaleReturn where V_SaleReturn.IsDel=0 and V_SaleReturn.ActDate={0} "
                             + "GROUP BY V_SaleReturn.SaleOrderActPsnID ORDER BY V_SaleReturn.SaleOrderActPsnID", sDate);
             }
             else
             {
                 //查询销售回款
                 sqlText = String.Format("SELECT V_SaleReturn.SaleOrderActPsnID as ActPsnID, sum(V_SaleReturn.ReturnMoney) as HaveReturnMoney "
-                            + "FROM V_SaleReturn where V_SaleReturn.ActDate>={0} and V_SaleReturn.ActDate<={1} "
+                            + "FROM V_SaleReturn where V_SaleReturn.IsDel=0 and V_SaleReturn.ActDate>={0} and V_SaleReturn.ActDate<={1} "
                             + "GROUP BY V_SaleReturn.SaleOrderActPsnID ORDER BY V_SaleReturn.SaleOrderActPsnID", sDate, eDate);
             }
             return DBManager.GetDataTable(sqlText);

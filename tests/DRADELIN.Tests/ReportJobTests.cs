@@ -5,6 +5,7 @@ using VELRODEX.BLL;
 using VELRODEX.Core;
 using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ObjectLib;
+using VELRODEX.DAL;
 using VELRODEX.Model;
 using Xunit;
 
@@ -51,6 +52,34 @@ namespace DRADELIN.Tests
             Assert.Equal(0, row["MinusMonth"]);
             Assert.Equal(1, row["MinusQuarter"]);
             Assert.Equal(1, row["All"]);
+        }
+            // 删除的单据不计入报表：删除的进货单不算进货金额，删除的收款不算销售员业绩
+        [Fact]
+        public void DeletedBillsAreLeftOutOfThePurchaseSpendingAndTheSalespersonReports()
+        {
+            DateTime day = new DateTime(2023, 7, 12);
+            SystemJobTests.NewPurchaseOrder("JH-D26", day, 70, 0);
+            int deleted = SystemJobTests.NewPurchaseOrder("JH-D27", day, 30, 0);
+            Assert.True(new PurchaseOrderBLL().DeletePurchaseOrder(deleted, 1, "管理员").IsSuccessed);
+            Assert.Equal(70, Convert.ToDouble(Row(new PurchasePayReportBLL().GetData(day), "TypeName", "进货金额")["Day"]));
+
+            SaleOrderModel order = new SaleOrderModel();
+            order.FNo = "XS-D26"; order.BillType = BillTypes.SaleOrder.ToString(); order.ActDate = new BossDateTime(day);
+            order.ActPsnID = 1; order.ActPsnName = "admin 管理员"; order.FinalMoney = 50; order.IsDel = 0;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new SaleOrderBLL().GetInsertCommand(order));
+            Assert.True(DBManager.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            cmds = new OleDbCommandList();
+            for (int i = 0; i < 2; i++)
+            {
+                PaySaleOrderModel pay = new PaySaleOrderModel();
+                pay.FNo = "SK-D26" + i; pay.SourceBillID = PublicMethods.GetMaxID(DBTables.SaleOrder); pay.ActDate = new BossDateTime(day);
+                pay.PayMoneyAmount = 20 + 10 * i; pay.MemberID = 0; pay.IsDel = 0;
+                cmds.Add(new PaySaleOrderBLL().GetInsertCommand(pay));
+            }
+            Assert.True(DBManager.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            Assert.True(new PaySaleOrderBLL().Delete(PublicMethods.GetMaxID(DBTables.PaySaleOrder), 1, "管理员").IsSuccessed);
+            Assert.Equal(20, Convert.ToDouble(new SalerReportBLL().GetData(day).Select("TypeID='1'")[0]["AddDay"]));
         }
     }
 }

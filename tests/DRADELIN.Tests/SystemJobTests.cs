@@ -67,7 +67,7 @@ namespace DRADELIN.Tests
             return Convert.ToDouble(dt.Select("TypeName='" + typeName + "'")[0][column]);
         }
 
-        private static int NewPurchaseOrder(string fNo, DateTime date, decimal total, decimal paid)
+        internal static int NewPurchaseOrder(string fNo, DateTime date, decimal total, decimal paid)
         {
             PurchaseOrderModel order = new PurchaseOrderModel();
             order.FNo = fNo; order.BillType = BillTypes.PurchaseOrder.ToString(); order.ActDate = new BossDateTime(date);
