@@ -9,6 +9,7 @@ using VELRODEX.Core.ControlLib.DateTimeEx;
 using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.Model;
 using Xunit;
+using static DRADELIN.Tests.FormAccess;
 
 namespace DRADELIN.Tests
 {
@@ -28,11 +29,6 @@ namespace DRADELIN.Tests
             goods.IsLock = 0; goods.IsDel = 0; goods.AddTime = BossDateTime.Now; goods.AddUserID = 1; goods.AddUserName = "管理员";
             Assert.True(new GoodsBLL().Insert(goods).IsSuccessed);
             return PublicMethods.GetMaxID(DBTables.Goods);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         // 删除的物品（IsDel=1）不再出现在物品列表里

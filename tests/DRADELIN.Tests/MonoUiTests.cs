@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.Core.ControlLib.ToolStripEx;
 using Xunit;
+using static DRADELIN.Tests.FormAccess;
 
 namespace DRADELIN.Tests
 {
@@ -13,11 +14,6 @@ namespace DRADELIN.Tests
         public MonoUiTests(TestDb db)
         {
             db.Use("");
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
         // 列表的分页条：页码框宽得能显示页码，翻页后显示新的页码

@@ -8,6 +8,7 @@ using VELRODEX.Core.ControlLib.DgvEx;
 using VELRODEX.DAL;
 using VELRODEX.Model;
 using Xunit;
+using static DRADELIN.Tests.FormAccess;
 
 namespace DRADELIN.Tests
 {
@@ -144,11 +145,6 @@ namespace DRADELIN.Tests
             Assert.Equal(30m, done.InStockMoney);
             Assert.Equal(30, new V_ProvidersBLL().GetModelByID(provider).InStockMoneyAmount);
         }
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         // 入库单查询（进货管理>入库与退货）：未选入库类型时列出所有入库单，删除的不列出
         [DisplayFact]
         public void TheInStockQueryListsEveryInStockBillButTheDeletedOnes()
@@ -184,30 +180,6 @@ namespace DRADELIN.Tests
                 }
             }
         }
-        private static void ShowMainForm()
-        {
-            if (DRADELIN.Global.GlobalData.MainForm == null)
-            {
-                DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
-            }
-            DRADELIN.Global.GlobalData.MainForm.Show();
-        }
-
-        /// <summary>
-        /// Runs a form's own save (its SubmitData) inside a main window, as the program does; the windows the save
-        /// opens are closed again.
-        /// </summary>
-        private static void Submit(VELRODEX.Core.ControlLib.FormEx.ModifyForm form)
-        {
-            ShowMainForm();
-            DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
-            form.SubmitData(null, EventArgs.Empty);
-            foreach (Form child in DRADELIN.Global.GlobalData.MainForm.MdiChildren)
-            {
-                child.Close();
-            }
-        }
-
         // 进货付款(PayMoneyModify)：付款单号逐张不同，进货单的已付款和付款状态、供应商的已付货款和往来账随之更新
         [DisplayFact]
         public void PayingOrdersOneByOneSettlesThemAndTheSuppliersAccount()
@@ -232,7 +204,7 @@ namespace DRADELIN.Tests
             // 删除付款(PayMoneyInfo)：进货单回到未付款，供应商的已付货款减去这笔
             using (DRADELIN.PurchaseOrder.PayMoneyInfo info = new DRADELIN.PurchaseOrder.PayMoneyInfo(PublicMethods.GetMaxID(DBTables.PayablePurchase)))
             {
-                AnswerYes(() => info.DelData(null, EventArgs.Empty));
+                Answer(DialogResult.Yes, () => info.DelData(null, EventArgs.Empty));
             }
             Assert.Equal((int)Processes.WithoutProcess, new PurchaseOrderBLL().GetModelByID(orders[2]).PaymentProcess);
             Assert.Equal(6 + 4, new V_ProvidersBLL().GetModelByID(provider).PayPurchaseMoneyAmount);
@@ -322,7 +294,7 @@ namespace DRADELIN.Tests
             using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify delete = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify(refund))
             {
                 ShowMainForm();
-                AnswerYes(() => delete.DelData(null, EventArgs.Empty));
+                Answer(DialogResult.Yes, () => delete.DelData(null, EventArgs.Empty));
             }
             SaleOrderModel reopened = new SaleOrderBLL().GetModelByID(returnID);
             Assert.Equal(0m, reopened.HavePayMoney);
@@ -330,26 +302,6 @@ namespace DRADELIN.Tests
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
         }
 
-        /// <summary>Runs an action that asks a yes/no question and answers it with yes.</summary>
-        private static void AnswerYes(Action action)
-        {
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 100;
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-                    {
-                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
-                        {
-                            open.DialogResult = DialogResult.Yes;
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
-        }
     }
 
     /// <summary>The bill grids of the purchase forms.</summary>

@@ -12,6 +12,7 @@ using VELRODEX.Core.ObjectLib;
 using VELRODEX.DAL;
 using VELRODEX.Model;
 using Xunit;
+using static DRADELIN.Tests.FormAccess;
 
 namespace DRADELIN.Tests
 {
@@ -23,11 +24,6 @@ namespace DRADELIN.Tests
         {
             db.Use("");
             DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         private static int RowOf(DataGridView grid, string colName)
@@ -166,25 +162,12 @@ namespace DRADELIN.Tests
             int memberID = PublicMethods.GetMaxID(DBTables.Members);
 
             using (DRADELIN.SaleOrder.DefaultDataConfig dialog = new DRADELIN.SaleOrder.DefaultDataConfig())
-            using (Timer timer = new Timer())
             {
                 dialog.Show();
                 Field<DRADELIN.ControlLib.FindMember>(dialog, "tMemberNo").SetMemberInfo(memberID);
                 Field<Control>(dialog, "tDiscount").Text = "90";
                 // 保存后的“设置成功”消息框按确定
-                timer.Interval = 100;
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-                    {
-                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
-                        {
-                            open.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                timer.Start();
-                dialog.SubmitData(null, EventArgs.Empty);
+                Answer(DialogResult.OK, () => dialog.SubmitData(null, EventArgs.Empty));
             }
 
             using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())

@@ -10,6 +10,7 @@ using VELRODEX.Core.ControlLib.FormEx;
 using VELRODEX.DAL;
 using VELRODEX.Model;
 using Xunit;
+using static DRADELIN.Tests.FormAccess;
 
 namespace DRADELIN.Tests
 {
@@ -46,11 +47,6 @@ namespace DRADELIN.Tests
         private static double Stock(int goodsID, int qualityID)
         {
             return Scalar("select ifnull(sum(QuantityAmount),0) from ImmediateStock where GoodsID=" + goodsID + " and QualityID=" + qualityID);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         // 期初库存：保存后即时库存为期初数量，金额为数量×单价
@@ -145,19 +141,6 @@ namespace DRADELIN.Tests
                 BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
                 Assert.True(grid.DataBind().IsSuccessed);
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["cID"].Value.ToString() == id.ToString());
-            }
-        }
-
-        /// <summary>Runs a form's own save (its SubmitData) inside a main window, as the program does.</summary>
-        private static void Submit(VELRODEX.Core.ControlLib.FormEx.ModifyForm form)
-        {
-            DRADELIN.Global.GlobalData.MainForm = new DRADELIN.MainForm();
-            DRADELIN.Global.GlobalData.MainForm.Show();
-            DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
-            form.SubmitData(null, EventArgs.Empty);
-            foreach (Form child in DRADELIN.Global.GlobalData.MainForm.MdiChildren)
-            {
-                child.Close();
             }
         }
 

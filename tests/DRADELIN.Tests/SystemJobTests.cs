@@ -236,24 +236,11 @@ namespace DRADELIN.Tests
         {
             string dbPath = SystemConfig.DataBase.DBPath;
             using (SystemSet.SelectDB select = new SystemSet.SelectDB())
-            using (Timer timer = new Timer())
             {
                 select.Controls.Find("labDBPath", true)[0].Text = dbPath + ".missing";
                 select.Controls.Find("tDBPwd", true)[0].Text = "pwd";
                 // 关掉“数据库连接失败！”
-                timer.Interval = 100;
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-                    {
-                        if (open is VELRODEX.Core.ControlLib.BossMessageBox)
-                        {
-                            open.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                timer.Start();
-                select.SubmitData(null, EventArgs.Empty);
+                FormAccess.Answer(DialogResult.OK, () => select.SubmitData(null, EventArgs.Empty));
             }
             // 退出选择后登录
             Assert.Equal(dbPath, SystemConfig.DataBase.DBPath);
