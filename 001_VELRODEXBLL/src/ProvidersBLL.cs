@@ -1200,7 +1200,7 @@ namespace VELRODEX.BLL
         /// <returns>操作结果</returns>
         public ExecuteInfo UpdateAccountMoney(int providerID)
         {
-            string sql = @"update Providers set {1}={2}-{3}+{4}-{5}+{6}-{7}+{8}-{9}+{10} where ID={0}";
+            string sql = @"update Providers set {1}={2}-{3}+{4}-{5}+{6}+{7}-{8}-{9}+{10} where ID={0}";
             sql = string.Format(sql, providerID, "AccountMoney", "InitMoney", "PurchaseMoneyAmount", "PayPurchaseMoneyAmount", "CostMoneyAmount", "PayCostMoneyAmount", "PurchaseReturnMoneyAmount"
                 , "ReturnPayMoneyAmount", "SaleCostMoneyAmount", "PaySaleCostMoneyAmount");
             return DBManager.ExecuteNonQuerySql(sql);

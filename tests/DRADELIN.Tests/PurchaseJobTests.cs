@@ -257,7 +257,7 @@ namespace DRADELIN.Tests
                 Assert.Equal(new PayPurchaseOrderBLL().GetModelByID(payID).FNo, grid.Rows[0].Cells["cNo"].Value);
             }
         }
-        // 进货退货(PurchaseReturnModify，直接出库)：出库扣库存，供应商的退货出库额更新，退款记下后退货单已退款；
+        // 进货退货(PurchaseReturnModify，直接出库，已退回货款)：出库扣库存，供应商的退货出库额更新，退款记下后退货单已退款；
         // 退款修改(ReturnPayMoneyModify)后仍算作这张退货单的退款；退款明细只列退款
         [DisplayFact]
         public void AReturnedReceiptLeavesStockAndItsRefundStaysWithTheReturn()
@@ -270,6 +270,7 @@ namespace DRADELIN.Tests
 
             DRADELIN.PurchaseOrder.PurchaseReturnModify form = new DRADELIN.PurchaseOrder.PurchaseReturnModify((double)inStock);
             Field<BossDataGridViewForModify>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 4;
+            Field<CheckBox>(form, "chkHaveReturnMoney").Checked = true;
             form.GetType().GetMethod("UpdateReturnMoney", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
             Submit(form);
 
@@ -300,6 +301,31 @@ namespace DRADELIN.Tests
             Assert.Equal(0m, reopened.HavePayMoney);
             Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
+        }
+        // 进货退货未勾选已退回货款：不记退款，退货额算作供应商欠我们的（账户余额为正）；退款 5 后余额显示他还欠我们 7
+        [DisplayFact]
+        public void AReturnWithoutRefundLeavesTheSupplierOwingUsWhatIsNotRefunded()
+        {
+            int provider = NewProvider("P-OWE");
+            int order = NewOrder(provider, NewGoods("G-OWE"), 1, 12);
+            InStock(order, provider, 1);
+            int inStock = PublicMethods.GetMaxID(DBTables.InOutStock);
+            Submit(new DRADELIN.PurchaseOrder.PayMoneyModify((double)order));
+            Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).AccountMoney);
+
+            DRADELIN.PurchaseOrder.PurchaseReturnModify form = new DRADELIN.PurchaseOrder.PurchaseReturnModify((double)inStock);
+            Field<BossDataGridViewForModify>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 1;
+            form.GetType().GetMethod("UpdateReturnMoney", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Submit(form);
+            Assert.Equal(0, Scalar("select count(*) from ProviderAccount where BillType='PurchaseReturn' and ProviderID=" + provider));
+            V_ProvidersModel account = new V_ProvidersBLL().GetModelByID(provider);
+            Assert.Equal(0, account.ReturnPayMoneyAmount);
+            Assert.Equal(12, account.AccountMoney);
+
+            DRADELIN.PurchaseOrder.ReturnPayMoneyModify refund = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify((double)PublicMethods.GetMaxID(DBTables.SaleOrder));
+            Field<Control>(refund, "tReturnMoney").Text = "5";
+            Submit(refund);
+            Assert.Equal(7, new V_ProvidersBLL().GetModelByID(provider).AccountMoney);
         }
 
     }

@@ -327,7 +327,7 @@ namespace DRADELIN.Providers
             dt.Rows.Add(r2);
 
             DataRow r3 = dt.NewRow();
-            r3["InitMoney"] = "小于0表示他欠我们的钱";
+            r3["InitMoney"] = "小于0表示我们欠他的钱";
             dt.Rows.Add(r3);
 
             DataTableExportExcel de = new DataTableExportExcel("供应商帐户初始金额导入模板", dt, columns);

@@ -261,7 +261,7 @@ public class InportProviders : VELRODEX.Core.ControlLib.FormEx.ModifyForm {
     // The first row holds example values and the second holds explanations for the same columns.
     dt.Rows.Add(dr);
     DataRow dr2 = dt.NewRow();
-    dr2["InitMoney"] = "大于0表示我们欠他的钱，小于0表示他欠我们的钱";
+    dr2["InitMoney"] = "大于0表示他欠我们的钱，小于0表示我们欠他的钱";
     dr2["IsLock"] = "数值表示：1是  0否";
     dt.Rows.Add(dr2);
 

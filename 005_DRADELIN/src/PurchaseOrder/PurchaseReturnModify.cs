@@ -833,11 +833,16 @@ namespace DRADELIN.PurchaseOrder
         }
 
         /// <summary>
-        /// Writes the refund against the supplier's account. Only if that insert succeeds is the
-        /// supplier's payable total refreshed.
+        /// Writes the refund against the supplier's account when 已退回货款 is ticked. Only if that
+        /// insert succeeds is the supplier's payable total refreshed.
         /// </summary>
         private VELRODEX.Core.ExecuteInfo AutoPayMoney(VELRODEX.Model.SaleOrderModel saleOrderModel)
         {
+            if (!chkHaveReturnMoney.Checked)
+            {
+                return new VELRODEX.Core.ExecuteInfo();
+            }
+
             VELRODEX.Model.ProviderAccountModel providerAccountModel = GetPayMoneyData(saleOrderModel);
             VELRODEX.BLL.ProviderAccountBLL providerAccountBLL = new VELRODEX.BLL.ProviderAccountBLL();
             VELRODEX.Core.ExecuteInfo execInfo = providerAccountBLL.Insert(providerAccountModel);
@@ -866,8 +871,6 @@ namespace DRADELIN.PurchaseOrder
             // The refund is stored as a negative movement and also as a positive deduction. A
             // return of 36 gives ActMoney -36 and MinusMoney 36.
             providerAccountModel.ActMoney = saleOrderModel.PriceAmount*-1;
-            // The receiver and refund type are read from the combos whether or not the refund
-            // checkbox is ticked.
             providerAccountModel.ActPsnID = cbReciveMoneyPsn.ValueToInt();
             providerAccountModel.ActPsnName = cbReciveMoneyPsn.Text;
             providerAccountModel.AddMoney = 0m;
