@@ -473,7 +473,7 @@ namespace DRADELIN.InOutStock
                 this.dgvList.Rows[i].Cells[this.cGoodsID.Name].Value = detailModels[i].GoodsID.ToString();
                 this.dgvList.Rows[i].Cells[this.cSaleOrderDetailID.Name].Value = detailModels[i].ID.ToString();
                 this.dgvList.Rows[i].Cells[this.cSaleOrderDetailNo.Name].Value = detailModels[i].FNo.ToString();
-                this.dgvList.Rows[i].Cells[this.cPurchaseGoodsTypeName.Name].Value = detailModels[i].GoodsTypeName;
+                this.dgvList.Rows[i].Cells[this.cPurchaseGoodsTypeName.Name].Value = detailModels[i].SaleGoodsTypeText;
                 // By default, a new bill proposes the whole quantity still to go out on each
                 // return line.
                 this.dgvList.Rows[i].Cells[this.cQuantity.Name].Value = (detailModels[i].Quantity - detailModels[i].HaveOutStockQuantity).ToString();

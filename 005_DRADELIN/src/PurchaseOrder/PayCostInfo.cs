@@ -665,7 +665,7 @@ namespace DRADELIN.PurchaseOrder
             // 
             // cNo
             // 
-            this.cNo.DataPropertyName = "FNo";
+            this.cNo.DataPropertyName = "PurchaseCostFNo";
             this.cNo.HeaderText = "进货费用单号";
             this.cNo.InitTag = "-100";
             this.cNo.InitValue = "";

@@ -739,7 +739,7 @@ namespace DRADELIN.PurchaseOrder
             // amounts pass.
             if (Convert.ToDouble(labReturnMoney.Text) < Convert.ToDouble(tReturnMoney.Text))
             {
-                return "退款金额不不能大于付款金额！";
+                return "退款金额不能大于付款金额！";
             }
             if (cbMoneyType.ValueIsEffect() == false)
             {
