@@ -512,5 +512,28 @@ namespace DRADELIN.Tests
             Assert.Equal(0m, reopened.HavePayMoney);
             Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
         }
+
+        // 销售开单直接出库：出库按库存平均成本计价，商品利润 = 售价 - 成本（3 × (10 - 6) = 12）
+        [DisplayFact]
+        public void ADirectOutStockOfASaleIsValuedAtTheStockCostSoTheSaleShowsItsProfit()
+        {
+            Assert.True(new InOutStockBLL().PurchaseInStockInsert(StockLines("RK-S16", BillTypes.PurchaseInStock.ToString(), InOutStockTypes.采购进货, 16, 10, 6, 0, 0), "RK-S16", 0, 0).IsSuccessed);
+            V_MembersModel member = NewMember("S-DIRECT");
+            SaleOrderModel order = NewSaleOrder(member, 16, 3, 10);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            FormAccess.ShowMainForm();
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                Control auto = FormAccess.Field<Control>(form, "autoInOutStock");
+                FormAccess.Field<CheckBox>(auto, "chkAutoInOutStock").Checked = true;
+                FormAccess.Field<VELRODEX.Core.ControlLib.ComboBoxEx.BossComboBox>(auto, "cbStock").SelectByValue("1");
+                FormAccess.Field<VELRODEX.Core.ControlLib.TextBoxEx.FindControl>(form, "tMemberNo").Value = member.ID;
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(VELRODEX.Core.ControlLib.FormEx.ModifyForm).GetField("_ID", flags).SetValue(form, order.ID);
+                form.GetType().GetMethod("AutoOutStock", flags).Invoke(form, new object[] { order });
+            }
+            Assert.Equal(12, Scalar("select sum(GoodsProfit) from V_SaleOutStockDetail where SaleOrderNo='" + order.FNo + "'"));
+        }
     }
 }

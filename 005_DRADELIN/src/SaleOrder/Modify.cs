@@ -889,9 +889,11 @@ namespace DRADELIN.SaleOrder
             model.QualityName = v_SaleOrderDetailModel.QualityName;
             model.StockID = autoInOutStock.StockID;
             model.StockName = autoInOutStock.StockName;
-            model.SinglePrice = Convert.ToDecimal(v_SaleOrderDetailModel.SinglePrice);
-            // The stock line is valued at the undiscounted single price times quantity, not at the
-            // line's final money.
+            // Valued like the out-stock window (SaleOutModify): the average stock cost (stock value
+            // over stock quantity on the sale date), rounded before it is multiplied.
+            double stockQuantity, stockPriceAmount;
+            new GoodsStockQueryBLL(new BossDateTime(this.datActDate.Value.Date)).GetStockQuanlityAndPriceAmount(v_SaleOrderDetailModel.GoodsID, model.QualityID, model.StockID, 0, out stockQuantity, out stockPriceAmount);
+            model.SinglePrice = DataManager.Round(DataManager.GetRound(stockPriceAmount / stockQuantity));
             model.PriceCount = model.SinglePrice * model.Quantity;
             model.GoodsID = v_SaleOrderDetailModel.GoodsID;
             model.InOutType = inOutTypeName;
