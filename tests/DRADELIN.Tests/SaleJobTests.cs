@@ -535,5 +535,21 @@ namespace DRADELIN.Tests
             }
             Assert.Equal(12, Scalar("select sum(GoodsProfit) from V_SaleOutStockDetail where SaleOrderNo='" + order.FNo + "'"));
         }
+
+        // 收款小票：90 付 70 找零 20；现总积分是会员这次销售后的积分
+        [DisplayFact]
+        public void TheSaleReceiptPrintsTheChangeOfWhatWasTenderedAndTheMembersPointsAfterTheSale()
+        {
+            V_MembersModel member = NewMember("S-RCPT");
+            int payID = Pay(NewSaleOrder(member, 1, 7, 10), 90, 0, 70);
+
+            SystemConfig.PrintConfigPath = System.IO.Path.GetTempPath();
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.PayMoneyPrintSet form = new DRADELIN.SaleOrder.PayMoneyPrintSet(payID))
+            {
+                Assert.Equal("找零:20", FormAccess.Field<Control>(form, "labGiveChange").Text);
+                Assert.Equal("现总积分:70", FormAccess.Field<Control>(form, "labPointAmount").Text);
+            }
+        }
     }
 }

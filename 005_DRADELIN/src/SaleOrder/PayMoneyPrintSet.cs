@@ -216,9 +216,8 @@ namespace DRADELIN.SaleOrder
             labPriceAmount.Text = string.Format("应收:{0}", vpayModel.ColMoney);
             labMember.Text = string.Format("会员:{0}  {1}", vpayModel.MemberNo, vpayModel.MemberName);
             labPoint.Text = string.Format("本次积分:{0}", vpayModel.ActPoints);
-            // Shows the points total after this sale: the earlier total plus the points earned
-            // now, rounded.
-            labPointAmount.Text = string.Format("现总积分:{0}", DataManager.GetRound(vpayModel.PointsAmount + vpayModel.ActPoints));
+            // Shows the member's points total now, which takes in the points earned by this sale.
+            labPointAmount.Text = string.Format("现总积分:{0}", DataManager.GetRound(new MembersBLL().GetModelByID(vpayModel.MemberID).CPoints));
 
             Sys_SettingBLL settingBLL = new Sys_SettingBLL();
             string memberIDStr = settingBLL.GetValue("AddSaleOrderDefaultData", "MemberID");
@@ -240,8 +239,9 @@ namespace DRADELIN.SaleOrder
             }
 
             labPayMoney.Text = string.Format("付款:{0}", vpayModel.PayMoneyAmount);
-            // Change = paid - receivable, e.g. 100.00 - 99.00 = 1.00.
-            labGiveChange.Text = string.Format("找零:{0}", DataManager.GetRound(vpayModel.PayMoneyAmount - vpayModel.ColMoney));
+            // Change = tendered - receivable, e.g. 100.00 - 99.00 = 1.00. The payment screens keep
+            // the tendered amount in PointsAmount (PayMoneyAmount is capped at the receivable).
+            labGiveChange.Text = string.Format("找零:{0}", DataManager.GetRound(vpayModel.PointsAmount - vpayModel.ColMoney));
 
             SaleOrderBLL soBLL = new SaleOrderBLL();
             SaleOrderModel soModel = soBLL.GetModelByID(vpayModel.SourceBillID);
