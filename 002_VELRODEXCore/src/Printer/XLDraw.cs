@@ -610,10 +610,11 @@ namespace VELRODEX.Core.Printer
                         }
 
                         // This matches the measuring step: rows sized to their text draw inside
-                        // the cell box.
+                        // the cell box. NoClip as for the header: under Mono a printer page clips
+                        // text laid out in a box away (its clip bounds are empty).
                         if (wrapState != DataGridViewTriState.True)
                         {
-                            format.FormatFlags = StringFormatFlags.FitBlackBox;
+                            format.FormatFlags = StringFormatFlags.FitBlackBox | StringFormatFlags.NoClip;
                             g.DrawString(dgv.Rows[rIndex].Cells[i].EditedFormattedValue.ToString(), font, tBrush, new RectangleF(currentX, currentY, cWidth, dgv.Rows[rIndex].Height), format);
                         }
                         else

@@ -135,7 +135,9 @@ namespace DRADELIN.SaleOrder
                 panelSet.Visible = false;
 
                 // Print raises printDoc_PrintPage, which renders panelContent. The panel must
-                // already hold the sale data.
+                // already hold the sale data. The paper and orientation saved for this form's type
+                // are set before the job starts: the page of the job is made from them.
+                PrinterSet.GetPrintDocumentSet(ref xlPrintDoc, this.GetType().FullName);
                 xlPrintDoc.Print();
 
                 this.Close();
@@ -412,6 +414,7 @@ namespace DRADELIN.SaleOrder
                 printCount = 1;
             }
 
+            PrinterSet.GetPrintDocumentSet(ref xlPrintDoc, this.GetType().FullName);
             for (int i = 0; i < printCount; i++)
             {
                 xlPrintDoc.Print();
@@ -420,11 +423,9 @@ namespace DRADELIN.SaleOrder
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            // Printer selection is loaded for this form's type before each page is rendered.
-            PrinterSet.GetPrintDocumentSet(ref xlPrintDoc, this.GetType().FullName);
             xlPrintDoc.DocumentName = this.Text;
 
-            xlPrintDoc.DefaultPageSettings.Margins = new Margins(Convert.ToInt32(tTopMargin.Text), Convert.ToInt32(tLeftMargin.Text), 0, 0);
+            xlPrintDoc.DefaultPageSettings.Margins = new Margins(Convert.ToInt32(tLeftMargin.Text), 0, Convert.ToInt32(tTopMargin.Text), 0);
             // Renders the current preview panel as it is shown on screen, so unsaved edits in the
             // preview are printed too.
             PrintDocMid printDocMid = new PrintDocMid(xlPrintDoc, this.panelContent, true, null, null, null);
