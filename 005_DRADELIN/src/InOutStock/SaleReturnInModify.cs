@@ -206,7 +206,7 @@ namespace DRADELIN.InOutStock
                 dgvList.Rows[i].Cells[cGoodsID.Name].Value = details[i].GoodsID;
                 dgvList.Rows[i].Cells[cSaleReturnDetailID.Name].Value = details[i].SourceBillDetailID;
                 dgvList.Rows[i].Cells[cSaleReturnDetailNo.Name].Value = details[i].SaleReturnNo;
-                dgvList.Rows[i].Cells[cSaleGoodsTypeName.Name].Value = details[i].GoodsTypeName;
+                dgvList.Rows[i].Cells[cSaleGoodsTypeName.Name].Value = details[i].SaleGoodsTypeText;
                 dgvList.Rows[i].Cells[cId.Name].Value = details[i].ID;
                 // This receipt's own quantity goes into the editable column.
                 dgvList.Rows[i].Cells[cQuantity.Name].Value = DataManager.GetRound(details[i].Quantity);
@@ -354,8 +354,8 @@ namespace DRADELIN.InOutStock
                 dgvList.Rows[i].Cells[cGoodsID.Name].Value = details[i].GoodsID;
                 dgvList.Rows[i].Cells[cSaleReturnDetailID.Name].Value = details[i].ID;
                 dgvList.Rows[i].Cells[cSaleReturnDetailNo.Name].Value = details[i].FNo;
-                dgvList.Rows[i].Cells[cSaleGoodsTypeName.Name].Tag = details[i].GoodsTypeID;
-                dgvList.Rows[i].Cells[cSaleGoodsTypeName.Name].Value = details[i].GoodsTypeName;
+                dgvList.Rows[i].Cells[cSaleGoodsTypeName.Name].Tag = details[i].SaleGoodsTypeID;
+                dgvList.Rows[i].Cells[cSaleGoodsTypeName.Name].Value = details[i].SaleGoodsTypeText;
                 dgvList.Rows[i].Cells[cReturnQuality.Name].Tag = details[i].ReturnGoodsQualityID;
                 dgvList.Rows[i].Cells[cReturnQuality.Name].Value = details[i].ReturnGoodsQualityName;             
                 // Suggested quantity is what is still outstanding. Example: 10 returned minus 4
