@@ -218,8 +218,10 @@ namespace DRADELIN.SaleOrder
             labPriceAmount.Text = string.Format("应收:{0}", vpayModel.ColMoney);
             labMember.Text = string.Format("会员:{0}  {1}", vpayModel.MemberNo, vpayModel.MemberName);
             labPoint.Text = string.Format("本次积分:{0}", vpayModel.ActPoints);
-            // Shows the member's points total now, which takes in the points earned by this sale.
-            labPointAmount.Text = string.Format("现总积分:{0}", DataManager.GetRound(new MembersBLL().GetModelByID(vpayModel.MemberID).CPoints));
+            // Shows the member's points total after this sale: the running total of the points row
+            // this payment wrote (a reprint shows the same), or the member's total when it earned none.
+            MemberPointModel salePoints = new MemberPointBLL().GetModelBySourceBillID(_ID, MemberPointTypes.SaleOrder.ToString());
+            labPointAmount.Text = string.Format("现总积分:{0}", DataManager.GetRound(salePoints != null ? salePoints.PointsAmount : new MembersBLL().GetModelByID(vpayModel.MemberID).CPoints));
 
             Sys_SettingBLL settingBLL = new Sys_SettingBLL();
             string memberIDStr = settingBLL.GetValue("AddSaleOrderDefaultData", "MemberID");
