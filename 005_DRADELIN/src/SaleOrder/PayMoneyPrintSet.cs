@@ -135,7 +135,9 @@ namespace DRADELIN.SaleOrder
                 panelSet.Visible = false;
 
                 // Print raises printDoc_PrintPage, which renders panelContent. The panel must
-                // already hold the sale data.
+                // already hold the sale data. The paper and orientation saved for this form's type
+                // are set before the job starts: the page of the job is made from them.
+                PrinterSet.GetPrintDocumentSet(ref xlPrintDoc, this.GetType().FullName);
                 xlPrintDoc.Print();
 
                 this.Close();
@@ -216,9 +218,10 @@ namespace DRADELIN.SaleOrder
             labPriceAmount.Text = string.Format("应收:{0}", vpayModel.ColMoney);
             labMember.Text = string.Format("会员:{0}  {1}", vpayModel.MemberNo, vpayModel.MemberName);
             labPoint.Text = string.Format("本次积分:{0}", vpayModel.ActPoints);
-            // Shows the points total after this sale: the earlier total plus the points earned
-            // now, rounded.
-            labPointAmount.Text = string.Format("现总积分:{0}", DataManager.GetRound(vpayModel.PointsAmount + vpayModel.ActPoints));
+            // Shows the member's points total after this sale: the running total of the points row
+            // this payment wrote (a reprint shows the same), or the member's total when it earned none.
+            MemberPointModel salePoints = new MemberPointBLL().GetModelBySourceBillID(_ID, MemberPointTypes.SaleOrder.ToString());
+            labPointAmount.Text = string.Format("现总积分:{0}", DataManager.GetRound(salePoints != null ? salePoints.PointsAmount : new MembersBLL().GetModelByID(vpayModel.MemberID).CPoints));
 
             Sys_SettingBLL settingBLL = new Sys_SettingBLL();
             string memberIDStr = settingBLL.GetValue("AddSaleOrderDefaultData", "MemberID");
@@ -240,8 +243,9 @@ namespace DRADELIN.SaleOrder
             }
 
             labPayMoney.Text = string.Format("付款:{0}", vpayModel.PayMoneyAmount);
-            // Change = paid - receivable, e.g. 100.00 - 99.00 = 1.00.
-            labGiveChange.Text = string.Format("找零:{0}", DataManager.GetRound(vpayModel.PayMoneyAmount - vpayModel.ColMoney));
+            // Change = tendered - receivable, e.g. 100.00 - 99.00 = 1.00. The payment screens keep
+            // the tendered amount in PointsAmount (PayMoneyAmount is capped at the receivable).
+            labGiveChange.Text = string.Format("找零:{0}", DataManager.GetRound(vpayModel.PointsAmount - vpayModel.ColMoney));
 
             SaleOrderBLL soBLL = new SaleOrderBLL();
             SaleOrderModel soModel = soBLL.GetModelByID(vpayModel.SourceBillID);
@@ -412,6 +416,7 @@ namespace DRADELIN.SaleOrder
                 printCount = 1;
             }
 
+            PrinterSet.GetPrintDocumentSet(ref xlPrintDoc, this.GetType().FullName);
             for (int i = 0; i < printCount; i++)
             {
                 xlPrintDoc.Print();
@@ -420,11 +425,9 @@ namespace DRADELIN.SaleOrder
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            // Printer selection is loaded for this form's type before each page is rendered.
-            PrinterSet.GetPrintDocumentSet(ref xlPrintDoc, this.GetType().FullName);
             xlPrintDoc.DocumentName = this.Text;
 
-            xlPrintDoc.DefaultPageSettings.Margins = new Margins(Convert.ToInt32(tTopMargin.Text), Convert.ToInt32(tLeftMargin.Text), 0, 0);
+            xlPrintDoc.DefaultPageSettings.Margins = new Margins(Convert.ToInt32(tLeftMargin.Text), 0, Convert.ToInt32(tTopMargin.Text), 0);
             // Renders the current preview panel as it is shown on screen, so unsaved edits in the
             // preview are printed too.
             PrintDocMid printDocMid = new PrintDocMid(xlPrintDoc, this.panelContent, true, null, null, null);
