@@ -17,12 +17,14 @@ namespace VELRODEX.Core
         EditGoods = 1,
         DeleteGoods = 1,
 
-        /// <summary>进货单保存、删除；进货/销售费用及其付款保存、删除(obj:单据ID)</summary>
+        /// <summary>进货单保存、删除；进货付款单保存、删除；进货费用及其付款、销售费用的付款保存、删除(obj:单据ID)</summary>
         PurchaseOrder_Saved = 2,
+        List_Refresh = 2,
+        UpdateUserRights = 2,
+        ReflushPage = 2,
         ModifyPurchaseCostInfo = 2,
         AddOrEditPayPurchaseOrderSuccess = 2,
         OrderForm_ModifyPayCost = 2,
-        SaleCostRefresh = 2,
         PayPurchaseOrderRefresh = 2,
         UpdateMenuAndButton = 2,
         PurchaseOrderChanged = 2,
@@ -47,14 +49,10 @@ namespace VELRODEX.Core
         AddInfo_OK = 3,
         Msg_ControlChange = 3,
 
-        /// <summary>进货付款单保存、删除</summary>
-        List_Refresh = 4,
-        UpdateUserRights = 4,
-        ReflushPage = 4,
-        ModifyInfo_OK = 4,
-
-        /// <summary>进货退货单及其出库单保存、删除</summary>
+        /// <summary>进货退货单及其出库单、供应商退款单保存、删除</summary>
         PurchaseReturnListWindow = 5,
+        editReturnPayMoney = 5,
+        DataHaveChanged = 5,
         OutStockListWindow = 5,
         UpdatePurchaseReturnOutStockInfo = 5,
         OnReturnSuccess = 5,
@@ -65,21 +63,17 @@ namespace VELRODEX.Core
         StorageContractInoutOk = 5,
         RaceInfo_OK = 5,
 
-        /// <summary>供应商退款单保存、删除</summary>
-        editReturnPayMoney = 6,
-        DataHaveChanged = 6,
-
-        /// <summary>销售单保存、修改；销售单自动出库(obj:出库单ID)</summary>
+        /// <summary>销售单保存、修改</summary>
         AddOrModifySale = 7,
-        ModifyInOutStockMoney = 7,
         SaleOrderModify = 7,
         EmployeeNumeric = 7,
         /// <summary>obj:销售单ID</summary>
         Msg_SaleOrderIsStockOut = 7,
         HomeBillPickSaleSuccess = 7,
 
-        /// <summary>销售单收款；转仓单保存</summary>
+        /// <summary>销售单收款；销售费用保存、删除；转仓单保存</summary>
         UpdateCusMoneyAmount = 8,
+        SaleCostRefresh = 8,
         UpdateInStornColor = 8,
         PayMoneyCompleted = 8,
         SaveSuccess = 8,
@@ -90,8 +84,9 @@ namespace VELRODEX.Core
         PointTakeOutChange = 8,
         BizOpenTransferAdjustCost = 8,
 
-        /// <summary>销售出库单保存、删除(obj:出库单ID)</summary>
+        /// <summary>销售出库单保存、删除；销售单自动出库(obj:出库单ID)</summary>
         Msg_InOutStockIsModified = 9,
+        ModifyInOutStockMoney = 9,
         SaleOutDataChange = 9,
         ReturnGoodsOrder = 9,
         SaleOutStockChange = 9,
@@ -112,18 +107,18 @@ namespace VELRODEX.Core
         DeleteData = 10,
         BizOpenTransferIn = 10,
 
-        /// <summary>会员充值</summary>
+        /// <summary>会员充值；会员修改、删除</summary>
         AddMemberMoney = 11,
         会员充值单据消息 = 11,
         AfterInMoney = 11,
         InMoneyAdd = 11,
         MemberModified = 11,
+        DeleteSucceed = 11,
 
         /// <summary>会员期初金额保存、导入</summary>
         MemberInitMoneyChange = 12,
         CHANGED_MEMBERS = 12,
         EditSucceed = 12,
-        DeleteSucceed = 12,
         MemberAccountModify = 12,
         AfterCloseForm = 12,
         OnChangedUserLimit = 12,
@@ -146,9 +141,10 @@ namespace VELRODEX.Core
         ReloadData = 15,
         PointTakeInChange = 15,
 
-        /// <summary>供应商导入</summary>
+        /// <summary>供应商保存、删除、导入</summary>
         DBChanged = 16,
         OnSubmit = 16,
+        ModifyInfo_OK = 16,
 
         /// <summary>供应商期初金额导入</summary>
         ProvidersChanged = 17,

@@ -301,7 +301,22 @@ namespace DRADELIN.Tests
             Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
         }
-
+        // 进货单列表开着时付款：付款的消息(接收方的名称取发送方的值)让列表重新绑定，显示新的已付款
+        [DisplayFact]
+        public void APaymentShowsAtOnceInTheOpenPurchaseOrderList()
+        {
+            int provider = NewProvider("P-MSG");
+            int order = NewOrder(provider, 35, 4, 5);
+            InStock(order, provider, 4);
+            using (DRADELIN.PurchaseOrder.List list = new DRADELIN.PurchaseOrder.List())
+            {
+                list.Show();
+                Submit(new DRADELIN.PurchaseOrder.PayMoneyModify((double)order));
+                BossDataGridView grid = Field<BossDataGridView>(list, "dgvList");
+                grid.SelectRowByID(order);
+                Assert.Equal(20, Convert.ToDouble(grid.Rows[grid.GetSelectedRowIndex()].Cells["cHavePayMoney"].Value));
+            }
+        }
     }
 
     /// <summary>The bill grids of the purchase forms.</summary>
