@@ -48,5 +48,19 @@ namespace DRADELIN.Tests
                 Assert.True(thirdRow.Bottom <= panel.Height, thirdRow.Bottom + " > " + panel.Height);
             }
         }
+
+        // 新打开的列表：第一行是选中的行(同 .NET)，入库、结账、退货等按钮不点行也作用于它
+        [DisplayFact]
+        public void AFreshlyOpenedListHasItsFirstRowSelected()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            ShowMainForm();
+            DRADELIN.UserManager.List list = new DRADELIN.UserManager.List();
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(list);
+            Application.DoEvents();
+            int selected = Field<VELRODEX.Core.ControlLib.DgvEx.BossDataGridView>(list, "dgvList").GetSelectedRowIndex();
+            list.Close();
+            Assert.Equal(0, selected);
+        }
     }
 }

@@ -1111,6 +1111,17 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             }
         }
 
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            // .NET显示表格时选中当前行；Mono在窗体加载绑定数据时已定了当前行，DataBind清掉选择后不再选中，
+            // 新打开的列表就没有选中的行（GetSelectedRowIndex为-1，入库、结账等按钮不起作用）
+            if (Type.GetType("Mono.Runtime") != null && Visible && CurrentRow != null && SelectedRows.Count == 0 && SelectionMode == DataGridViewSelectionMode.FullRowSelect)
+            {
+                CurrentRow.Selected = true;
+            }
+        }
+
         protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
         {
             // Mono发出CellClick时还没有选中按下的行（它在CellClick之后才选）：先选中，CellClick里取到的才是这一行
