@@ -22,6 +22,19 @@ namespace VELRODEX.Core.ControlLib.FormEx
         }
 
         /// <summary>
+        /// 没有子窗体接住的 F2、F8(如首页上)由主窗体自己处理，同子窗体转来的一样
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.F2 || keyData == Keys.F8)
+            {
+                GetChildFormMsg(ref msg, keyData);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
         /// 关闭当前的子窗体
         /// </summary>
         public virtual void CloseCurrentChildWindow()
