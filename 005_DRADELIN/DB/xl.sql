@@ -2851,7 +2851,7 @@ CREATE VIEW [V_Member] AS SELECT * FROM V_Members WHERE IsDel = 0;
 
 CREATE VIEW [V_MemberAccountDetail] AS SELECT * FROM V_MemberAccount WHERE IsDel = 0;
 
-CREATE VIEW [VMemberInitAccount] AS SELECT * FROM V_MemberAccount;
+CREATE VIEW [VMemberInitAccount] AS SELECT * FROM V_MemberAccount WHERE IsDel = 0;
 
 CREATE VIEW [V_PurchaseReturnOut] AS SELECT * FROM V_PurchaseReturnOutStock;
 
