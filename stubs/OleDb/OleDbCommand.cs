@@ -3,6 +3,8 @@
 // dialect. Parameters are bound by position; DateTime values are stored as 'yyyy-MM-dd HH:mm:ss'.
 // Values come back typed as Jet types them: Long → Int32, Double, Currency/Decimal → Decimal,
 // Date → DateTime, Text → String, and a numeric expression (sum, iif, count …) → Double.
+// An error of SQLite (no such table, a file that is no database …) reaches the caller as Jet's
+// OleDbException with SQLite's message.
 using System.Collections.Generic;
 using System.Globalization;
 using Mono.Data.Sqlite;
@@ -38,6 +40,18 @@ namespace System.Data.OleDb
         public OleDbParameterCollection Parameters { get; private set; }
 
         public int ExecuteNonQuery()
+        {
+            try
+            {
+                return Execute();
+            }
+            catch (SqliteException ex)
+            {
+                throw new OleDbException(ex.Message);
+            }
+        }
+
+        private int Execute()
         {
             int rows = 0, next = 0;
             foreach (string statement in JetSql.Split(CommandText))
@@ -83,6 +97,18 @@ namespace System.Data.OleDb
 
         /// <summary>Runs the query and adds its columns and rows to the table.</summary>
         internal int Fill(DataTable table)
+        {
+            try
+            {
+                return Query(table);
+            }
+            catch (SqliteException ex)
+            {
+                throw new OleDbException(ex.Message);
+            }
+        }
+
+        private int Query(DataTable table)
         {
             int next = 0;
             using (SqliteCommand cmd = Prepare(JetSql.Split(CommandText)[0], ref next))

@@ -2,6 +2,7 @@
 // connection to the database file named by the Jet connection string, here a SQLite file opened
 // through Mono.Data.Sqlite. As with Jet, a missing file or a wrong database password fails to open;
 // the password lives in the file's one-row table MSysDatabasePassword (absent = no password).
+// SQLite's errors on opening reach the caller as OleDbException, as Jet's do.
 using System.IO;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -54,6 +55,11 @@ namespace System.Data.OleDb
                 {
                     throw new OleDbException("Not a valid password.");
                 }
+            }
+            catch (SqliteException ex)
+            {
+                Close();
+                throw new OleDbException(ex.Message);
             }
             catch
             {

@@ -1,4 +1,5 @@
-// Stands in for the Jet OLE DB provider: the error it raises (missing file, wrong password, …).
+// Stands in for the Jet OLE DB provider: the error it raises (missing file, wrong password, any error
+// of the database underneath, …).
 using System.Data.Common;
 
 namespace System.Data.OleDb
