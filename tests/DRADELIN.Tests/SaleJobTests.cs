@@ -534,6 +534,7 @@ namespace DRADELIN.Tests
                 form.GetType().GetMethod("AutoOutStock", flags).Invoke(form, new object[] { order });
             }
             Assert.Equal(12, Scalar("select sum(GoodsProfit) from V_SaleOutStockDetail where SaleOrderNo='" + order.FNo + "'"));
+            Assert.Equal(18, Scalar("select PriceAmount from InOutStock where SourceBillNo='" + order.FNo + "'"));  // 出库金额 = 成本 3 × 6
         }
 
         // 收款小票：90 付 70 找零 20；现总积分是会员这次销售后的积分

@@ -864,7 +864,8 @@ namespace DRADELIN.SaleOrder
 
             model.FNo = PublicMethods.GetNewNo(DBTables.InOutStock, BillTypes.SaleOrder);
             model.IsDel = (int)Is.No;
-            model.PriceAmount = saleOrderModel.PriceAmount;
+            // The sum of its lines' cost, added as AutoOutStock builds them (as SaleOutModify does).
+            model.PriceAmount = 0;
             model.UpdateTime = BossDateTime.Now;
             model.UpdateUserID = GlobalData.LoginUser.UserID;
             model.UpdateUserName = GlobalData.LoginUser.UserName;
@@ -926,7 +927,6 @@ namespace DRADELIN.SaleOrder
 
             InOutStockBLL inOutStockBLL = new InOutStockBLL();
             OleDbCommandList saveList = new OleDbCommandList();
-            saveList.Add(inOutStockBLL.GetInsertCommand(inOutStockModel));
 
             //出入库明细子档
             InOutStockDetailBLL inOutStockDetailBLL = new InOutStockDetailBLL();
@@ -942,8 +942,11 @@ namespace DRADELIN.SaleOrder
             V_SaleOrderDetailModel[] models = saleOrderDetailBLL.GetModel(saleOrderDetailBLL.GetData("FNo='" + SqlValue(saleOrderModel.FNo) + "'"));
             foreach (V_SaleOrderDetailModel v_model in models)
             {
-                saveList.Add(inOutStockDetailBLL.GetInsertCommand(GetInOutStockDetailModelData(inOutStockModel.FNo, inOutTypeName, addOrMinus, v_model)));
+                InOutStockDetailModel detailModel = GetInOutStockDetailModelData(inOutStockModel.FNo, inOutTypeName, addOrMinus, v_model);
+                inOutStockModel.PriceAmount += detailModel.PriceCount;
+                saveList.Add(inOutStockDetailBLL.GetInsertCommand(detailModel));
             }
+            saveList.Add(inOutStockBLL.GetInsertCommand(inOutStockModel));
 
             ExecuteInfo info = inOutStockBLL.SaleOutStockInsert(saveList, this._ID, inOutStockModel.FNo);
             if (info.IsSuccessed)
