@@ -550,6 +550,7 @@ namespace DRADELIN.Tests
             {
                 Assert.Equal("找零:20", FormAccess.Field<Control>(form, "labGiveChange").Text);
                 Assert.Equal("现总积分:70", FormAccess.Field<Control>(form, "labPointAmount").Text);
+                Assert.Equal(70, Convert.ToDouble(FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cPriceAmount"].Value));  // 总额 7 × 10
             }
         }
     }

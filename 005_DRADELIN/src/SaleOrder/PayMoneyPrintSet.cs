@@ -273,7 +273,7 @@ namespace DRADELIN.SaleOrder
                         dr = dgvList.Rows[rowIndex];
 
                         dr.Cells[cQuantity.Name].Value = dtDetail.Rows[i]["Quantity"].ToString();
-                        dr.Cells[cPriceAmount.Name].Value = dtDetail.Rows[i]["FinalPrice"].ToString();
+                        dr.Cells[cPriceAmount.Name].Value = dtDetail.Rows[i]["PriceCount"].ToString();
                         if (chkGoodsNameLine.Checked)
                         {
                             // The selected value ("GoodsNo" or "Barcode") is used directly as a
