@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.BLL;
@@ -552,6 +553,25 @@ namespace DRADELIN.Tests
                 Assert.Equal("现总积分:70", FormAccess.Field<Control>(form, "labPointAmount").Text);
                 Assert.Equal(70, Convert.ToDouble(FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cPriceAmount"].Value));  // 总额 7 × 10
             }
+        }
+
+        // 销售退货信息的 入库：打开这张退货单的新入库单
+        [DisplayFact]
+        public void TheInStockButtonOfASaleReturnOpensTheInStockOfThatReturn()
+        {
+            SaleOrderModel order = NewSaleOrder(NewMember("S-RIN18"), 1, 3, 5);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)SaleOut("CK-S18", order, 1, 3, 3));
+            FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 1;
+            FormAccess.ShowMainForm();
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
+            form.SubmitData(null, EventArgs.Empty);
+
+            Form info = DRADELIN.Global.GlobalData.MainForm.MdiChildren.Single(f => f is DRADELIN.SaleOrder.ReturnGoodsInfo);
+            FormAccess.Answer(DialogResult.OK, () => FormAccess.Field<ToolStripItem>(info, "butInStock").PerformClick());
+            Form inStock = DRADELIN.Global.GlobalData.MainForm.MdiChildren.Single(f => f is DRADELIN.InOutStock.SaleReturnInModify);
+            Assert.Equal(FormAccess.Field<Control>(info, "labNo").Text, FormAccess.Field<Control>(inStock, "labSaleReturnNo").Text);
+            inStock.Close();
         }
     }
 }

@@ -265,7 +265,7 @@ namespace DRADELIN.SaleOrder
             // This form closes before the stock-in screen opens, so the same return is not open
             // twice while its stock state changes.
             Close();
-            GlobalData.MainForm.OpenWindow(new DRADELIN.InOutStock.SaleReturnInModify(_ID));
+            GlobalData.MainForm.OpenWindow(new DRADELIN.InOutStock.SaleReturnInModify((double)_ID));
         }
         #endregion  
 
