@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.BLL;
@@ -302,7 +303,7 @@ namespace DRADELIN.Tests
             Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
         }
-        // 进货退货未勾选已退回货款：不记退款，退货额算作供应商欠我们的（账户余额为正）；退款 5 后余额显示他还欠我们 7
+        // 进货退货未勾选已退回货款：不记退款，退货额算作供应商欠我们的（账户余额为正）；之后从退货单信息的 退款 记下 5，余额显示他还欠我们 7
         [DisplayFact]
         public void AReturnWithoutRefundLeavesTheSupplierOwingUsWhatIsNotRefunded()
         {
@@ -322,9 +323,12 @@ namespace DRADELIN.Tests
             Assert.Equal(0, account.ReturnPayMoneyAmount);
             Assert.Equal(12, account.AccountMoney);
 
-            DRADELIN.PurchaseOrder.ReturnPayMoneyModify refund = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify((double)PublicMethods.GetMaxID(DBTables.SaleOrder));
+            DRADELIN.PurchaseOrder.PurchaseReturnInfo info = new DRADELIN.PurchaseOrder.PurchaseReturnInfo(PublicMethods.GetMaxID(DBTables.SaleOrder));
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(info);
+            Field<ToolStripItem>(info, "butReturnMoney").PerformClick();
+            VELRODEX.Core.ControlLib.FormEx.ModifyForm refund = (VELRODEX.Core.ControlLib.FormEx.ModifyForm)DRADELIN.Global.GlobalData.MainForm.MdiChildren.Single(f => f is DRADELIN.PurchaseOrder.ReturnPayMoneyModify);
             Field<Control>(refund, "tReturnMoney").Text = "5";
-            Submit(refund);
+            refund.SubmitData(null, EventArgs.Empty);
             Assert.Equal(7, new V_ProvidersBLL().GetModelByID(provider).AccountMoney);
         }
 

@@ -39,6 +39,8 @@ namespace DRADELIN.PurchaseOrder
             this.tsSeparatorModify = new System.Windows.Forms.ToolStripSeparator();
             this.butDel = new VELRODEX.Core.ControlLib.ToolStripEx.DelToolStripButton();
             this.tsSeparatorDel = new System.Windows.Forms.ToolStripSeparator();
+            this.butReturnMoney = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
+            this.tsSeparatorReturnMoney = new System.Windows.Forms.ToolStripSeparator();
             this.tsbAtta = new VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.butExit = new VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton();
@@ -121,6 +123,8 @@ namespace DRADELIN.PurchaseOrder
             this.tsSeparatorModify,
             this.butDel,
             this.tsSeparatorDel,
+            this.butReturnMoney,
+            this.tsSeparatorReturnMoney,
             this.tsbAtta,
             this.toolStripSeparator5,
             this.butExit});
@@ -163,6 +167,23 @@ namespace DRADELIN.PurchaseOrder
             // 
             this.tsSeparatorDel.Name = "tsSeparatorDel";
             this.tsSeparatorDel.Size = new System.Drawing.Size(6, 48);
+            // 
+            // butReturnMoney
+            // 
+            this.butReturnMoney.HotKey = System.Windows.Forms.Keys.None;
+            this.butReturnMoney.Image = global::DRADELIN.Properties.Resources.Money;
+            this.butReturnMoney.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.butReturnMoney.Name = "butReturnMoney";
+            this.butReturnMoney.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+            this.butReturnMoney.Size = new System.Drawing.Size(45, 45);
+            this.butReturnMoney.Text = "退  款";
+            this.butReturnMoney.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.butReturnMoney.Click += new System.EventHandler(this.butReturnMoney_Click);
+            // 
+            // tsSeparatorReturnMoney
+            // 
+            this.tsSeparatorReturnMoney.Name = "tsSeparatorReturnMoney";
+            this.tsSeparatorReturnMoney.Size = new System.Drawing.Size(6, 48);
             // 
             // tsbAtta
             // 
@@ -922,6 +943,8 @@ namespace DRADELIN.PurchaseOrder
         private System.Windows.Forms.ToolStripSeparator tsSeparatorModify;
         private VELRODEX.Core.ControlLib.ToolStripEx.DelToolStripButton butDel;
         private System.Windows.Forms.ToolStripSeparator tsSeparatorDel;
+        private VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton butReturnMoney;
+        private System.Windows.Forms.ToolStripSeparator tsSeparatorReturnMoney;
         private VELRODEX.Core.ControlLib.ToolStripEx.XLToolStripButton tsbAtta;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private VELRODEX.Core.ControlLib.ToolStripEx.ExitToolStripButton butExit;

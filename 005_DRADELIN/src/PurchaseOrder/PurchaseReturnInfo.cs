@@ -98,6 +98,11 @@ namespace DRADELIN.PurchaseOrder
             {
                 butDel.Enabled = false;
             }
+            // 已全部退款的不能再退款
+            if (model.PaymentProcess == (int)Processes.Complete)
+            {
+                butReturnMoney.Enabled = false;
+            }
 
             V_PurchaseReturnDetailBLL detailBll = new V_PurchaseReturnDetailBLL();
             DataTable dt = detailBll.GetData("FNo='" + (model.FNo ?? "").Replace("'", "''") + "'");
@@ -150,6 +155,14 @@ namespace DRADELIN.PurchaseOrder
         {
             Close();
             GlobalData.MainForm.OpenWindow(new PurchaseReturnModify(_ID));
+        }
+        #endregion
+
+        #region 退款
+        private void butReturnMoney_Click(object sender, EventArgs e)
+        {
+            Close();
+            GlobalData.MainForm.OpenWindow(new ReturnPayMoneyModify((double)_ID));
         }
         #endregion
 
