@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VELRODEX.BLL;
@@ -534,6 +535,7 @@ namespace DRADELIN.Tests
                 form.GetType().GetMethod("AutoOutStock", flags).Invoke(form, new object[] { order });
             }
             Assert.Equal(12, Scalar("select sum(GoodsProfit) from V_SaleOutStockDetail where SaleOrderNo='" + order.FNo + "'"));
+            Assert.Equal(18, Scalar("select PriceAmount from InOutStock where SourceBillNo='" + order.FNo + "'"));  // 出库金额 = 成本 3 × 6
         }
 
         // 收款小票：90 付 70 找零 20；现总积分是会员这次销售后的积分
@@ -549,7 +551,27 @@ namespace DRADELIN.Tests
             {
                 Assert.Equal("找零:20", FormAccess.Field<Control>(form, "labGiveChange").Text);
                 Assert.Equal("现总积分:70", FormAccess.Field<Control>(form, "labPointAmount").Text);
+                Assert.Equal(70, Convert.ToDouble(FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cPriceAmount"].Value));  // 总额 7 × 10
             }
+        }
+
+        // 销售退货信息的 入库：打开这张退货单的新入库单
+        [DisplayFact]
+        public void TheInStockButtonOfASaleReturnOpensTheInStockOfThatReturn()
+        {
+            SaleOrderModel order = NewSaleOrder(NewMember("S-RIN18"), 1, 3, 5);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)SaleOut("CK-S18", order, 1, 3, 3));
+            FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 1;
+            FormAccess.ShowMainForm();
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
+            form.SubmitData(null, EventArgs.Empty);
+
+            Form info = DRADELIN.Global.GlobalData.MainForm.MdiChildren.Single(f => f is DRADELIN.SaleOrder.ReturnGoodsInfo);
+            FormAccess.Answer(DialogResult.OK, () => FormAccess.Field<ToolStripItem>(info, "butInStock").PerformClick());
+            Form inStock = DRADELIN.Global.GlobalData.MainForm.MdiChildren.Single(f => f is DRADELIN.InOutStock.SaleReturnInModify);
+            Assert.Equal(FormAccess.Field<Control>(info, "labNo").Text, FormAccess.Field<Control>(inStock, "labSaleReturnNo").Text);
+            inStock.Close();
         }
     }
 }
