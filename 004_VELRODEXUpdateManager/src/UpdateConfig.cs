@@ -19,12 +19,21 @@ namespace VELRODEX.UpdateManager
         {
             get { return "UpdateConfig.xml"; }
         }
+        private string _serverDomain = "http://www.shop-updates.example";
+        /// <summary>
+        /// 更新服务器地址的设置，配置文件里没有时为默认地址
+        /// </summary>
+        public string ServerDomain
+        {
+            get { return _serverDomain; }
+            set { _serverDomain = value; }
+        }
         /// <summary>
         /// 更新服务器地址
         /// </summary>
         public static string BraroVikDomain
         {
-            get { return "http://www.shop-updates.example"; }
+            get { return LoadConfig().ServerDomain; }
         }
         public static string UpdateUrl
         {
