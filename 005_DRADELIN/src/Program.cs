@@ -1,15 +1,17 @@
 using System;
+using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using DRADELIN.Global;
 using DRADELIN.SoftRegist;
+using VELRODEX.UpdateManager;
 
 namespace DRADELIN
 {
     static class Program
     {
         /// <summary>
-        /// 应用程序的主入口点：登录，试用期/注册检查，然后打开主窗体。
+        /// 应用程序的主入口点：检查更新，登录，试用期/注册检查，然后打开主窗体。
         /// </summary>
         [STAThread]
         static void Main()
@@ -29,6 +31,14 @@ namespace DRADELIN
                 }
             };
 
+            // 有更新时确认、下载并重启；更新服务器连不上时照常登录
+            try
+            {
+                new AppUpdater().Update();
+            }
+            catch (WebException)
+            {
+            }
             // 登录成功时设置了数据库与登录用户
             using (Login login = new Login())
             {
