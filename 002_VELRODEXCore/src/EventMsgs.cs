@@ -176,7 +176,7 @@ namespace VELRODEX.Core
         SaveData = 21,
         Msg_Delete = 21,
 
-        /// <summary>期初库存、盘点、质量/价格调整保存</summary>
+        /// <summary>期初库存、盘点、质量/价格调整保存；转仓单、领用出库单、归还入库单保存、删除</summary>
         RefreshStockQuantity = 22,
         RefreshInventoryStockList = 22,
         QualityPriceChange = 22,

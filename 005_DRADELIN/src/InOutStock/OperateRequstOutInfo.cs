@@ -158,6 +158,7 @@ namespace DRADELIN.InOutStock
                 // Other open windows are told about the deletion so they can refresh their lists,
                 // keyed by this document's ID.
                 GlobalData.MainForm.SendMsg(EventMsgs.OperateRequstStock_Delete_Success, _ID);
+                GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
 
                 SplashScreen.EndDisplay();
 

@@ -743,6 +743,7 @@ namespace DRADELIN.InOutStock
                 // insert.
                 _ID = PublicMethods.GetMaxID(DBTables.InOutStock);
                 GlobalData.MainForm.SendMsg(EventMsgs.ControlLibBasicInfoWindowUpdateInfo, this._ID);
+                GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
                 CloseAndOpenInfoWindow();
             }
             else
@@ -807,6 +808,7 @@ namespace DRADELIN.InOutStock
             if (executeInfo.IsSuccessed)
             {
                 GlobalData.MainForm.SendMsg(EventMsgs.ControlLibBasicInfoWindowUpdateInfo, this._ID);
+                GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
                 CloseAndOpenInfoWindow();
             }
             else

@@ -192,6 +192,7 @@ namespace DRADELIN.InOutStock
                 // The deleted event is only broadcast after the delete call reports success, so
                 // other open windows are never told about a delete that failed.
                 GlobalData.MainForm.SendMsg(EventMsgs.StockInDeleted, _ID);
+                GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
 
                 SplashScreen.EndDisplay();
 

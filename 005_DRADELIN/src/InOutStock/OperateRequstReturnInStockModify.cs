@@ -498,6 +498,7 @@ namespace DRADELIN.InOutStock
                 _ID = PublicMethods.GetMaxID(DBTables.InOutStockMain);
                 //发送添加入库单成功的消息
                 GlobalData.MainForm.SendMsg(EventMsgs.OperateRequstReturnInStockAdded, this._ID);
+                GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
                 CloseAndOpenInfoWindow();
             }
             else
@@ -569,6 +570,7 @@ namespace DRADELIN.InOutStock
             {
                 //发送添加入库单成功的消息
                 GlobalData.MainForm.SendMsg(EventMsgs.OperateRequstReturnInStockAdded, this._ID);
+                GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
                 CloseAndOpenInfoWindow();
             }
             else

@@ -123,6 +123,7 @@ namespace DRADELIN.StockManage
                     return;
                 }
                 GlobalData.MainForm.SendMsg(EventMsgs.UpdateInStornColor);
+                GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
                 this.Close();
             }
         }

@@ -481,6 +481,7 @@ namespace DRADELIN.StockManage
                 {
                     // The main form is told that stock changed so other open windows can refresh.
                     GlobalData.MainForm.SendMsg(EventMsgs.UpdateInStornColor);
+                    GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
                     // After saving, _ID is taken as the largest ID in the transfer table, and that
                     // record is the one the info window opens.
                     _ID = PublicMethods.GetMaxID(DBTables.TBL_ChangeStock);
@@ -513,6 +514,7 @@ namespace DRADELIN.StockManage
                 if (execInfo.IsSuccessed)
                 {
                     GlobalData.MainForm.SendMsg(EventMsgs.UpdateInStornColor);
+                    GlobalData.MainForm.SendMsg(EventMsgs.RefreshStockQuantity);
                     _ID = PublicMethods.GetMaxID(DBTables.TBL_ChangeStock);
                     CloseAndOpenInfoWindow();
                 }
