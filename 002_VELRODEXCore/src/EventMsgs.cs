@@ -130,7 +130,7 @@ namespace VELRODEX.Core
         PointTransOperationChange = 13,
         OnMemberChange = 13,
 
-        /// <summary>会员导入</summary>
+        /// <summary>会员新增、导入</summary>
         InportSucceedRefreshModule = 14,
         MemberAdd = 14,
         MemberModify = 14,

@@ -80,8 +80,9 @@ namespace DRADELIN.Member
 
         public override void GetMsg(EventMsgs msg, object obj)
         {
-            // Reloads the list after an edit or delete so the grid matches the stored entries.
-            if (msg == EventMsgs.EditSucceed || msg == EventMsgs.DeleteSucceed)
+            // Reloads the list after an edit, a delete or a new member (who gets an opening entry)
+            // so the grid matches the stored entries.
+            if (msg == EventMsgs.EditSucceed || msg == EventMsgs.DeleteSucceed || msg == EventMsgs.MemberAdd)
             {
                 DgvListDataBind();
             }
