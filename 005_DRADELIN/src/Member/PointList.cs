@@ -84,7 +84,7 @@ namespace DRADELIN.Member
         {
             // Any reload, add or update broadcast re-queries the whole list. This keeps the
             // ranking current after points change in another window.
-            if (msg == EventMsgs.ReloadData || msg == EventMsgs.AddData || msg == EventMsgs.UpdateData)
+            if (msg == EventMsgs.ReloadData || msg == EventMsgs.AddData || msg == EventMsgs.UpdateData || msg == EventMsgs.PointTransOperationChange)
             {
                 DgvListDataBind();
             }
