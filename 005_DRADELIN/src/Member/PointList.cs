@@ -83,8 +83,10 @@ namespace DRADELIN.Member
         public override void GetMsg(EventMsgs msg, object obj)
         {
             // Any reload, add or update broadcast re-queries the whole list. This keeps the
-            // ranking current after points change in another window.
-            if (msg == EventMsgs.ReloadData || msg == EventMsgs.AddData || msg == EventMsgs.UpdateData || msg == EventMsgs.PointTransOperationChange)
+            // ranking current after points change in another window, and the members and their
+            // account after a member is added, changed, deleted or recharged.
+            if (msg == EventMsgs.ReloadData || msg == EventMsgs.AddData || msg == EventMsgs.UpdateData || msg == EventMsgs.PointTransOperationChange
+                || msg == EventMsgs.MemberAdd || msg == EventMsgs.MemberModified)
             {
                 DgvListDataBind();
             }
