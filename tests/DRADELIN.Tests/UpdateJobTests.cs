@@ -39,7 +39,8 @@ namespace DRADELIN.Tests
 
         /// <summary>
         /// A file the server holds under 1.0.0.1 replaces the 1.0.0.0 one beside the program (the update window answered
-        /// 更新, no restart) and UpdateConfig.xml records 1.0.0.1; the next check finds nothing to download.
+        /// 更新, no restart) and UpdateConfig.xml records 1.0.0.1; the shortcut written after the download names the
+        /// program's file; the next check finds nothing to download.
         /// </summary>
         [Fact]
         public void UpdateDownloadsTheNewerFileAndRecordsItsVersion()
@@ -77,6 +78,8 @@ namespace DRADELIN.Tests
                     Assert.Equal(1, new AppUpdater().Update(false));
                     Assert.Equal("new version", File.ReadAllText(Path.Combine(exeDir, "XML/UpdateJobTests.txt")));
                     Assert.Equal("1.0.0.1", UpdateConfig.LoadConfig().UpdateFileList.Find(f => f.Path == "XML/UpdateJobTests.txt").LastVer);
+                    string link = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDesktopDirectory), UpdateConfig.ProductName + ".lnk");
+                    Assert.Equal(Path.GetFileName(typeof(AppUpdater).Assembly.Location), Path.GetFileName(Array.Find(File.ReadAllLines(link), l => l.StartsWith("Exec="))));
                     Assert.Equal(0, new AppUpdater().Update(false));
                 }
                 finally
