@@ -538,7 +538,7 @@ namespace DRADELIN.Tests
             Assert.Equal(18, Scalar("select PriceAmount from InOutStock where SourceBillNo='" + order.FNo + "'"));  // 出库金额 = 成本 3 × 6
         }
 
-        // 收款小票：90 付 70 找零 20；现总积分是会员这次销售后的积分
+        // 收款小票：应收 70，付款 90，找零 20；现总积分是会员这次销售后的积分
         [DisplayFact]
         public void TheSaleReceiptPrintsTheChangeOfWhatWasTenderedAndTheMembersPointsAfterTheSale()
         {
@@ -549,6 +549,7 @@ namespace DRADELIN.Tests
             DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
             using (DRADELIN.SaleOrder.PayMoneyPrintSet form = new DRADELIN.SaleOrder.PayMoneyPrintSet(payID))
             {
+                Assert.Equal("付款:90", FormAccess.Field<Control>(form, "labPayMoney").Text);
                 Assert.Equal("找零:20", FormAccess.Field<Control>(form, "labGiveChange").Text);
                 Assert.Equal("现总积分:70", FormAccess.Field<Control>(form, "labPointAmount").Text);
                 Assert.Equal(70, Convert.ToDouble(FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cPriceAmount"].Value));  // 总额 7 × 10

@@ -242,9 +242,10 @@ namespace DRADELIN.SaleOrder
                 this.tFoot.Text = string.Format("此销售单之前已付:{0}。", vpayModel.HavePayMoney) + this.tFoot.Text;
             }
 
-            labPayMoney.Text = string.Format("付款:{0}", vpayModel.PayMoneyAmount);
-            // Change = tendered - receivable, e.g. 100.00 - 99.00 = 1.00. The payment screens keep
-            // the tendered amount in PointsAmount (PayMoneyAmount is capped at the receivable).
+            // 付款 is the amount tendered, which the payment screens keep in PointsAmount
+            // (PayMoneyAmount is capped at the receivable). Change = tendered - receivable,
+            // e.g. 100.00 - 99.00 = 1.00.
+            labPayMoney.Text = string.Format("付款:{0}", vpayModel.PointsAmount);
             labGiveChange.Text = string.Format("找零:{0}", DataManager.GetRound(vpayModel.PointsAmount - vpayModel.ColMoney));
 
             SaleOrderBLL soBLL = new SaleOrderBLL();
