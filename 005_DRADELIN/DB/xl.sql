@@ -2831,7 +2831,7 @@ CREATE VIEW [PurchaseOrderDetailView] AS SELECT * FROM VV_PurchaseOrderDetail;
 
 CREATE VIEW [PurchaseReturnItemOutIndex] AS SELECT * FROM VV_PurchaseReturnOutStockDetail;
 
-CREATE VIEW [ReturnPayMoney] AS SELECT * FROM V_PurchaseReturnMoney WHERE BillType = 'PurchaseReturn';
+CREATE VIEW [ReturnPayMoney] AS SELECT * FROM V_PurchaseReturnMoney WHERE BillType = 'PurchaseReturn' AND IsDel = 0;
 
 CREATE VIEW [SaleReturnIn] AS SELECT * FROM V_SaleReturnInStock WHERE IsDel = 0;
 

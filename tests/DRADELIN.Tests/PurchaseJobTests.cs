@@ -292,7 +292,7 @@ namespace DRADELIN.Tests
             Assert.Equal(5m, new SaleOrderBLL().GetModelByID(returnID).HavePayMoney);
             Assert.Equal(1, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
 
-            // 删除退款后退货单回到未退款
+            // 删除退款后退货单回到未退款，退款列表不再列出它
             using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify delete = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify(refund))
             {
                 ShowMainForm();
@@ -302,6 +302,7 @@ namespace DRADELIN.Tests
             Assert.Equal(0m, reopened.HavePayMoney);
             Assert.Equal((int)Processes.NoProcess, reopened.PaymentProcess);
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
+            Assert.Equal(0, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
         }
         // 进货退货未勾选已退回货款：不记退款，退货额算作供应商欠我们的（账户余额为正）；之后从退货单信息的 退款 记下 5，余额显示他还欠我们 7
         [DisplayFact]
