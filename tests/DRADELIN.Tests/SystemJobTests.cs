@@ -195,6 +195,8 @@ namespace DRADELIN.Tests
         {
             db.Use("");
             GlobalData.LoginUser = new LoginUser(1, 1, "admin", "888888", "管理员", "admin");
+            // 等待窗口(SplashScreen)的窗体只建一次，前面的测试类可能在另一个线程上建了它：Mono 只把窗口的消息交给建它的线程，在这里再显示它会一直等下去，所以在本线程上重建
+            typeof(SplashScreen).GetField("_waitForm", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
         private static void ClickHotSpot(Control map, int x, int y)
