@@ -165,12 +165,12 @@ namespace VELRODEX.BLL
 
             //再判断指定日期及之后各记录的库存数量是否足够.
             StringBuilder sbSql = new StringBuilder();
-            sbSql.Append("SELECT top 1 ActDate,QuantityAmount FROM InOutStockDetail where GoodsID=" + goodsID + " and QualityID=" + qualityID + " and StockID=" + stockID + " and IsDel=0 and ActDate=#" + _actDate + "#");
+            sbSql.Append("SELECT * FROM (SELECT top 1 ActDate,QuantityAmount FROM InOutStockDetail where GoodsID=" + goodsID + " and QualityID=" + qualityID + " and StockID=" + stockID + " and IsDel=0 and ActDate=#" + _actDate + "#");
             if (inOutStockDetailID > 0)
             {
                 sbSql.Append(" and ID>" + inOutStockDetailID + " ");
             }
-            sbSql.Append("order by ID desc Union All SELECT ActDate,QuantityAmount FROM InOutStockDetail where GoodsID=" + goodsID + " and QualityID=" + qualityID + " and StockID=" + stockID + " and IsDel=0 and ActDate>#" + _actDate + "#");
+            sbSql.Append(" order by ID desc) AS t1 Union All SELECT ActDate,QuantityAmount FROM InOutStockDetail where GoodsID=" + goodsID + " and QualityID=" + qualityID + " and StockID=" + stockID + " and IsDel=0 and ActDate>#" + _actDate + "#");
 
             DataTable dt = DBManager.GetDataTable(sbSql.ToString());
             for (int j = 0; j < dt.Rows.Count; j++)
