@@ -57,9 +57,8 @@ namespace VELRODEX.BLL
 
         public DataTable GetDataByFValue(BillTypes billType)
         {
-            // The condition uses the enum's ToString, which is its member name unless the enum is
-            // numeric-only.
-            return GetData(" FValue=" + billType.ToString());
+            // The condition uses the enum's integer value.
+            return GetData(" FValue=" + ((int)billType).ToString());
         }
 
         public VELRODEX.Model.InOutStockBillTypeModel GetModelByFValue(BillTypes billType)
