@@ -295,6 +295,12 @@ namespace VELRODEX.BLL
                         }
                     }
 
+                    e = MembersRepit(tempID);
+                    if (!e.IsSuccessed)
+                    {
+                        return e;
+                    }
+
 
 
 
@@ -841,7 +847,7 @@ namespace VELRODEX.BLL
         private ExecuteInfo MembersRepit(int tempID)
         {
             //是否重复
-            string sql = string.Format("select FNo from {0} where TempID={1} group by FNo having count(*)>1 order by FNo"
+            string sql = string.Format("select FNo from {0} where TempID={1} and FNo<>'' group by FNo having count(*)>1 order by FNo"
                 , DBTables.InportMembersTempTable
                 , tempID
                 );
