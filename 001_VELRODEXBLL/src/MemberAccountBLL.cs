@@ -608,11 +608,13 @@ namespace VELRODEX.BLL
         {
             int oldMemberID = 0;
             oldMemberID = Convert.ToInt32(DBManager.ExecuteScalar("select MemberID from " + DBTables.MemberAccount.ToString() + " where id=" + memberAccountModel.ID.ToString()).ToString());
+            BossDateTime oldActDate = new BossDateTime(DataManager.ShortDateString(DBManager.ExecuteScalar("select ActDate from " + DBTables.MemberAccount.ToString() + " where id=" + memberAccountModel.ID.ToString()).ToString()));
             ExecuteInfo info = DBManager.ExecuteNonQueryCmd(this.GetUpdateCommand(memberAccountModel));
             if (info.IsSuccessed)
             {
                 //更新账面金额
                 UpdateAccountMoneyAmount(oldMemberID, memberAccountModel.ID);
+                UpdateAccountMoneyAmount(oldMemberID, oldActDate);
             }
             return info;
         }
@@ -977,7 +979,7 @@ namespace VELRODEX.BLL
 
             string sql = "SELECT top 1 MoneyAmount FROM MemberAccount where MemberID = " + memberID + " and ActDate <= #" + strDate + "# "
              + (id > 0 ? " and ID < " + id : "")
-             + " and IsDel = 0 order by ID desc ";
+             + " and IsDel = 0 order by ActDate desc,FNo desc,ID desc ";
 
             dt = DBManager.GetDataTable(sql);
 
