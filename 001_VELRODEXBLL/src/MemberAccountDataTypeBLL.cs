@@ -102,9 +102,10 @@ namespace VELRODEX.BLL
 
         public MemberAccountDataTypeModel GetModelByValue(string value)
         {
-            // GetModel returns null when no row matches, so indexing [0] throws for an unknown
-            // value instead of returning null.
-            return GetModel(GetDataByValue(value))[0];
+            // GetModel returns null when no row matches, so an unknown value returns null here
+            // rather than being indexed.
+            MemberAccountDataTypeModel[] models = GetModel(GetDataByValue(value));
+            return models == null ? null : models[0];
         }
 
     }
