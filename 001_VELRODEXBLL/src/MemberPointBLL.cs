@@ -845,6 +845,7 @@ namespace VELRODEX.BLL
 
                     memberPointModel.ActDate = actDate;
                     memberPointModel.ActPoints = System.Convert.ToDecimal(point);
+                    memberPointModel.AddPoints = memberPointModel.ActPoints;
                     memberPointModel.PointsAmount = memberPointModel.ActPoints;
 
                     memberPointModel.Remark = remark;
@@ -1021,6 +1022,7 @@ namespace VELRODEX.BLL
                     if (paySaleOrderModel.ActPoints <= 0)
                     {
                         memberPointModel.IsDel = (int)YesOrNoTypes.Yes;
+                        memberPointModel.AddPoints = paySaleOrderModel.ActPoints;
                     }
                     else
                     {
