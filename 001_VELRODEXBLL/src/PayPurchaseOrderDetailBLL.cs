@@ -258,7 +258,7 @@ namespace VELRODEX.BLL
             if (sFields == "*" || string.IsNullOrEmpty(sFields))
                 sFields = "[ActMoney],[BillType],[DataType],[FNo],[HavePayMoney],[ID],[InStockMoney],[IsDel],[PayTypeID],[PayTypeText],[SourceBillID]";
             if (string.IsNullOrEmpty(sOrder))
-                sOrder = " order by ActDate desc,FNo desc,ID desc";
+                sOrder = " order by FNo desc,ID desc";
             else
                 sOrder = string.Format(" order by {0}", sOrder);
             return DBManager.GetDataTable(string.Format("select {0} from PayPurchaseOrderDetail {1} {2}", sFields, sWhere, sOrder));
