@@ -871,6 +871,7 @@ namespace VELRODEX.BLL
                     updateCommand.Parameters.AddWithValue("@ProviderTypeText", providerModel.ProviderTypeName ?? "");
 
                     result = DBManager.ExecuteNonQueryCmd(updateCommand);
+                    if (!result.IsSuccessed) return result;
 
                     result = PublicMethods.RecordMaxNo(DBTables.ProviderAccount, account);
                 }
