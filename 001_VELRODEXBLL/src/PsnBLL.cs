@@ -131,16 +131,17 @@ namespace VELRODEX.BLL
 
                 // Stored copies of the name are rewritten only when the name has changed. A change
                 // to FNo alone does not reach the combined "FNo FName" copies.
-                if (psnName != psnModel.FName)
+                if (psnModel.FName != null && psnName != psnModel.FName)
                 {
                     // Acting-person and manager columns store the number and name together, for
                     // example FNo "007" and FName "Li" give "007 Li". Add and update columns store
                     // the name alone.
                     string psnNameNo = psnModel.FNo + " " + psnModel.FName;
                     // The {0} placeholder takes the table and {1} takes the person ID. The
-                    // AddUserID and UpdateUserID columns are matched against the person ID here.
-                    string addSql = "update {0} set AddUserName=@Name where AddUserID={1}";
-                    string updateSql = "update {0} set UpdateUserName=@Name where UpdateUserID={1}";
+                    // AddUserID and UpdateUserID columns are matched against the IDs of the
+                    // person's login accounts.
+                    string addSql = "update {0} set AddUserName=@Name where AddUserID in (select ID from " + DBTables.Sys_Users + " where PsnID={1})";
+                    string updateSql = "update {0} set UpdateUserName=@Name where UpdateUserID in (select ID from " + DBTables.Sys_Users + " where PsnID={1})";
                     string actSql = "update {0} set ActPsnName=@Name where ActPsnID={1}";
                     OleDbCommandList sqls = new OleDbCommandList();
                     sqls.Add(GetSetNameCommand(addSql, DBTables.AccessInterface, psnModel.FName, psnModel.ID));
@@ -833,7 +834,7 @@ namespace VELRODEX.BLL
             string sql = string.Format("select ID from {1} where PsnID={0} and IsDel=0", id, DBTables.Sys_Users);
             // Add and update columns in the tables below hold the login account's ID, not the
             // person ID, so the account ID is looked up first.
-            int uid = Convert.ToInt32(DBManager.ExecuteScalar(sql).ToString());
+            int uid = Convert.ToInt32(DBManager.ExecuteScalar(sql));
 
             // Reservations count as use either through the manager column, which holds the person
             // ID, or through the account as creator or editor. Only rows that are not soft-deleted
