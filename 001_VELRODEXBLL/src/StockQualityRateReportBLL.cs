@@ -97,6 +97,7 @@ namespace VELRODEX.BLL
                 DataRow[] drs = dtStock.Select(string.Format("StockID ={0}",aStockID[i]));
                 for (int j = 0; j < drs.Length; j++)
                 {
+                    if (!dt.Columns.Contains(string.Format("{0}{1}", ColNames.Quantity, drs[j]["QualityID"]))) continue;
                     dQuantityAmount += Convert.ToDouble(drs[j][ColNames.QuantityAmount]);
                     dMoneyAmount += Convert.ToDouble(drs[j][ColNames.MoneyAmount]);
                     drNew[string.Format("{0}{1}", ColNames.Quantity, drs[j]["QualityID"])] = DataManager.GetRound(drs[j][ColNames.QuantityAmount]);
@@ -107,6 +108,7 @@ namespace VELRODEX.BLL
 
                 for (int j = 0; j < drs.Length; j++)
                 {
+                    if (!dt.Columns.Contains(string.Format("{0}{1}", ColNames.Quantity, drs[j]["QualityID"]))) continue;
                     if (dQuantityAmount >0)
                     {
                         drNew[string.Format("{0}{1}", ColNames.QuantityRate, drs[j]["QualityID"])] = string.Format("{0}%", DataManager.GetRound(Convert.ToDouble(drs[j][ColNames.QuantityAmount]) / dQuantityAmount *100));
