@@ -359,8 +359,9 @@ namespace VELRODEX.BLL
             {
                 bool isNew = false;
                 // FNo must begin with Prefix followed by a digit; otherwise numbering restarts at
-                // 1. Substring throws if FNo is shorter than Prefix plus one.
-                if (sys_ItemsModel.FNo.Substring(0, sys_ItemsModel.Prefix.Length) == sys_ItemsModel.Prefix
+                // 1. An FNo shorter than Prefix plus one also restarts at 1.
+                if (sys_ItemsModel.FNo.Length > sys_ItemsModel.Prefix.Length
+                && sys_ItemsModel.FNo.Substring(0, sys_ItemsModel.Prefix.Length) == sys_ItemsModel.Prefix
                 && DataManager.ValidText(sys_ItemsModel.FNo.Substring(sys_ItemsModel.Prefix.Length, 1), TextType.Number).IsMatch)
                 {
                     isNew = false; //正常
