@@ -138,6 +138,7 @@ namespace VELRODEX.BLL
                 return new VELRODEX.Core.ExecuteInfo();
              }
              string oldNo = dt.Rows[0]["FNo"].ToString();
+             string oldFullNo = oldNo;
              oldNo = oldNo.Substring(0, oldNo.Length - _noPerLength);//得到主菜单编号
              Core.ExecuteInfo reult = DAL.DBManager.ExecuteNonQueryCmd(this.GetUpdateCommand(sys_MenuAndPermissionModel));
              if (reult.IsSuccessed)
@@ -145,18 +146,22 @@ namespace VELRODEX.BLL
                  string newNo = sys_MenuAndPermissionModel.FNo.Substring(0, sys_MenuAndPermissionModel.FNo.Length -2);//得到主菜单编号
                  if (newNo != oldNo)//如果此处菜单数增加或减少，则需要修改子集编号
                  {
-                     dt = GetData(string.Format("FNo like '{0}%'", EscapeSql(oldNo)),"ID");
-                     string sql="";
+                     dt = GetData(string.Format("FNo like '{0}__%'", EscapeSql(oldFullNo)),"ID,FNo");
+                     Core.OleDbCommandList cmdList = new Core.OleDbCommandList();
                      for (int i = 0; i < dt.Rows.Count; i++)
                      {
-                         sql += "update Sys_MenuAndPermission set FNo = right(FNo,len(FNo)-" + oldNo.Length + ") where ID = " + dt.Rows[i]["ID"].ToString() + ";";
+                         OleDbCommand command = new OleDbCommand("update Sys_MenuAndPermission set FNo = @FNo where ID = " + dt.Rows[i]["ID"].ToString());
+                         command.Parameters.Add(new OleDbParameter("@FNo", OleDbType.VarChar));
+                         command.Parameters["@FNo"].Value = sys_MenuAndPermissionModel.FNo + dt.Rows[i]["FNo"].ToString().Substring(oldFullNo.Length);
+                         cmdList.Add(command);
                      }
-                     if (sql.Length > 0)
+                     if (cmdList.Length > 0)
                      {
-                         DAL.DBManager.ExecuteNonQuerySql(sql);
+                         DAL.DBManager.ExecuteNonQueryCmd(cmdList);
                      }
                  }
                  Core.DataCashe.Remove(_cashePrefix + sys_MenuAndPermissionModel.FNo.Substring(0, sys_MenuAndPermissionModel.FNo.Length -2));
+                 Core.DataCashe.Remove(_cashePrefix + oldNo);
              }
              return reult;
          }
