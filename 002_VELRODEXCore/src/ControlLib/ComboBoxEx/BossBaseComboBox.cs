@@ -128,7 +128,7 @@ namespace VELRODEX.Core.ControlLib.ComboBoxEx
             if (value < 1 && text.Trim().Length == 0)
                 return -1;
 
-            if (this.SelectByValue(value) < 0)
+            if (this.SelectByValue(value.ToString()) < 0)
             {
                 this.SelectedItem = null;
                 this.SelectedIndex = this.AddItem(new ComboBoxItem(value, text));
