@@ -263,7 +263,7 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             CurrentCell = null;
             for (int i = 0; i < Rows.Count; i++)
             {
-                if (Convert.ToInt32(Rows[i].Cells[idColName].Value.ToString()) == id)
+                if (Rows[i].Cells[idColName].Value != null && Convert.ToInt32(Rows[i].Cells[idColName].Value.ToString()) == id)
                 {
                     Rows[i].Selected = true;
                     break;
@@ -780,7 +780,7 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             //当前值否则为空
             string s1 = e.Value == null ? "" : e.Value.ToString().Trim();
             //获取上面一个值
-            string s2 = CurrentRow.Cells[e.ColumnIndex].Value == null ? "" : CurrentRow.Cells[e.ColumnIndex].Value.ToString().Trim();
+            string s2 = CurrentRow == null || CurrentRow.Cells[e.ColumnIndex].Value == null ? "" : CurrentRow.Cells[e.ColumnIndex].Value.ToString().Trim();
 
             // Empty and null values skip the run search. Such cells still get the merged painting
             // with no bottom line, so consecutive blanks show as one block.
@@ -790,7 +790,7 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 for (int i = e.RowIndex; i < Rows.Count; i++)
                 {
                     //取出下面一行的值
-                    string s1_i = Rows[i].Cells[e.ColumnIndex].Value.ToString();
+                    string s1_i = Convert.ToString(Rows[i].Cells[e.ColumnIndex].Value);
                     if (!s1_i.Equals(s1))
                     {
                         break;//如果不同则不循环
@@ -886,15 +886,15 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             {
                 // Bottom alignment measures from the run's last row: Y + cellheight × DownRows is
                 // the bottom edge of the run.
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y + cellheight * DownRows - fFontHeight);
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y + cellheight * DownRows - fFontHeight);
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.BottomLeft) //文本处于底左位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X, e.CellBounds.Y + cellheight * DownRows - fFontHeight);
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X, e.CellBounds.Y + cellheight * DownRows - fFontHeight);
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.BottomRight) //文本处于底右位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X + cellwidth - fFontWidth, e.CellBounds.Y + cellheight * DownRows - fFontHeight);
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X + cellwidth - fFontWidth, e.CellBounds.Y + cellheight * DownRows - fFontHeight);
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleCenter) //文本处于中中位置
             {
@@ -904,31 +904,31 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 // middle. Example: height 23, UpRows 2, count 4 puts the run top 23 above this
                 // cell and centers the text in 92 pixels. This assumes all rows in the run are the
                 // same height.
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleLeft) //文本处于中左位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleRight)//文本处于中右位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X + cellwidth - fFontWidth, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X + cellwidth - fFontWidth, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.TopCenter) //文本处于顶中位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y - cellheight * (UpRows - 1));
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y - cellheight * (UpRows - 1));
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.TopLeft) //文本处于顶左位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X, e.CellBounds.Y - cellheight * (UpRows - 1));
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X, e.CellBounds.Y - cellheight * (UpRows - 1));
             }
             else if (e.CellStyle.Alignment == DataGridViewContentAlignment.TopRight) //文本处于顶右位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X + cellwidth - fFontWidth, e.CellBounds.Y - cellheight * (UpRows - 1));
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X + cellwidth - fFontWidth, e.CellBounds.Y - cellheight * (UpRows - 1));
             }
             else//默认处于中中位置
             {
-                e.Graphics.DrawString((string)e.Value, e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
+                e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds.X + (cellwidth - fFontWidth) / 2, e.CellBounds.Y - cellheight * (UpRows - 1) + (cellheight * count - fFontHeight) / 2);
             }
         }//PaintingFont
         #endregion
@@ -996,6 +996,7 @@ namespace VELRODEX.Core.ControlLib.DgvEx
         public void ClearSpanInfo()
         {
             this._spanRows.Clear();
+            this._spanHeader.Clear();
         }
 
         /// <summary>
@@ -1304,6 +1305,10 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             bool DontFirstCol = true;
             foreach (GridViewColumn c in columnInfo)
             {
+                if (Columns[c.Name] == null)
+                {
+                    continue;
+                }
                 if (c.Name == "cChecked")
                 {
                     haveLockColumn = true;
@@ -1827,43 +1832,48 @@ namespace VELRODEX.Core.ControlLib.DgvEx
 
             SplashScreen.BeginDisplay(WaitTypes.DataDeal);
 
-            //创建DataTable
-            DataTable dt = new DataTable();
-            int i;
-            for (i = 0; i < Columns.Count; i++)
+            try
             {
-                if (!string.IsNullOrEmpty(Columns[i].DataPropertyName))
+                //创建DataTable
+                DataTable dt = new DataTable();
+                int i;
+                for (i = 0; i < Columns.Count; i++)
                 {
-                    dt.Columns.Add(Columns[i].DataPropertyName);
+                    if (!string.IsNullOrEmpty(Columns[i].DataPropertyName))
+                    {
+                        dt.Columns.Add(Columns[i].DataPropertyName);
+                    }
+                    else
+                    {
+                        dt.Columns.Add(Columns[i].Name);
+                    }
                 }
-                else
+                // The rows on screen are exported as they are, including the totals row. Columns go in
+                // index order under their data field name, or the column name when that is empty. Two
+                // columns that resolve to the same name make Columns.Add throw.
+                foreach (DataGridViewRow f in Rows)
                 {
-                    dt.Columns.Add(Columns[i].Name);
+                    DataRow dr = dt.NewRow();
+                    for (int j = 0; j < Columns.Count; j++)
+                    {
+                        dr[j] = f.Cells[j].Value;
+                    }
+                    dt.Rows.Add(dr);
                 }
+
+                // The form's title becomes the default file name and is kept for later exports.
+                if (string.IsNullOrEmpty(_exportExcelName))
+                {
+                    _exportExcelName = this.FindForm().Text;
+                }
+                ExportExcel(_exportExcelName, dt);
             }
-            // The rows on screen are exported as they are, including the totals row. Columns go in
-            // index order under their data field name, or the column name when that is empty. Two
-            // columns that resolve to the same name make Columns.Add throw.
-            foreach (DataGridViewRow f in Rows)
+            finally
             {
-                DataRow dr = dt.NewRow();
-                for (int j = 0; j < Columns.Count; j++)
-                {
-                    dr[j] = f.Cells[j].Value;
-                }
-                dt.Rows.Add(dr);
+                SplashScreen.EndDisplay();
+
+                _bDataExporting = false;
             }
-
-            // The form's title becomes the default file name and is kept for later exports.
-            if (string.IsNullOrEmpty(_exportExcelName))
-            {
-                _exportExcelName = this.FindForm().Text;
-            }
-            ExportExcel(_exportExcelName, dt);
-
-            SplashScreen.EndDisplay();
-
-            _bDataExporting = false;
         }
 
         public virtual ExecuteInfo ExportExcel()
@@ -1887,23 +1897,28 @@ namespace VELRODEX.Core.ControlLib.DgvEx
 
             SplashScreen.BeginDisplay(WaitTypes.DataDeal);
 
-            int roeCount;//查询出来的行数  超出不限导出行数
-            int totalPage;//总页数
-            SplitPage page = new SplitPage();
-            // The query is read as one page of up to 65530 rows. Rows past that are not exported.
-            DataTable dt = page.GetData(1, 65530, _selectDataSQL, out roeCount, out totalPage);
-
-            if (string.IsNullOrEmpty(_exportExcelName))
+            try
             {
-                _exportExcelName = this.FindForm().Text;
+                int roeCount;//查询出来的行数  超出不限导出行数
+                int totalPage;//总页数
+                SplitPage page = new SplitPage();
+                // The query is read as one page of up to 65530 rows. Rows past that are not exported.
+                DataTable dt = page.GetData(1, 65530, _selectDataSQL, out roeCount, out totalPage);
+
+                if (string.IsNullOrEmpty(_exportExcelName))
+                {
+                    _exportExcelName = this.FindForm().Text;
+                }
+                ExecuteInfo info = ExportExcel(_exportExcelName, dt);
+
+                return info;
             }
-            ExecuteInfo info = ExportExcel(_exportExcelName, dt);
+            finally
+            {
+                SplashScreen.EndDisplay();
 
-            SplashScreen.EndDisplay();
-
-            _bDataExporting = false;
-
-            return info;
+                _bDataExporting = false;
+            }
         }//ExportExcel
 
 
@@ -1920,17 +1935,22 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             _bDataExporting = true;
             SplashScreen.BeginDisplay(WaitTypes.DataDeal);
 
-            int roeCount; //查询出来的行数  超出不限导出行数
-            int totalPage; //总页数
-            SplitPage page = new SplitPage();
-            // Reads one page of up to 65000 rows and uses the same busy flag as export.
-            DataTable dt = page.GetData(1, 65000, _selectDataSQL, out roeCount, out totalPage);
+            try
+            {
+                int roeCount; //查询出来的行数  超出不限导出行数
+                int totalPage; //总页数
+                SplitPage page = new SplitPage();
+                // Reads one page of up to 65000 rows and uses the same busy flag as export.
+                DataTable dt = page.GetData(1, 65000, _selectDataSQL, out roeCount, out totalPage);
 
-            SplashScreen.EndDisplay();
+                return dt;
+            }
+            finally
+            {
+                SplashScreen.EndDisplay();
 
-            _bDataExporting = false;
-
-            return dt;
+                _bDataExporting = false;
+            }
         }//GetDataSource
 
 
