@@ -304,7 +304,7 @@ namespace VELRODEX.Core.ControlLib.DgvEx
             base.OnCellDoubleClick(e);
             // FindEvt fires on double-click only for a find column whose edited text is not empty.
             if (_cols != null &&
-                _cols.Length > 0 && !CurrentCell.ReadOnly &&
+                _cols.Length > 0 && CurrentCell != null && !CurrentCell.ReadOnly &&
                 e.RowIndex > -1 && CurrentCell.EditedFormattedValue.ToString().Length > 0)
             {
                 bool inFind = false;
@@ -382,7 +382,7 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                     for (int i = 0; i < _cols.Length; i++)
                     {
                         if (Rows[rowIndex].Cells[_cols[i].Name].EditedFormattedValue.ToString() !=
-                            Rows[rowIndex].Cells[_cols[i].Name].Tag.ToString())
+                            Convert.ToString(Rows[rowIndex].Cells[_cols[i].Name].Tag))
                         {
                             valChanged = true;
                             break;
