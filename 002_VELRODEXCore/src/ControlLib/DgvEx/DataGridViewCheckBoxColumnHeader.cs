@@ -169,6 +169,8 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 // point is (X+4, Y+5).
                 _drawInPoint.X = cellBounds.X + cellBounds.Width / 2 - 7;
                 _drawInPoint.Y = cellBounds.Y + cellBounds.Height / 2 - 5;
+                _checkBoxRegion.Location = _drawInPoint;
+                _checkBoxRegion.Size = CheckBoxRenderer.GetGlyphSize(graphics, CheckBoxState.UncheckedNormal);
 
                 //If CheckBox is checked.
                 if (Checked)
@@ -188,10 +190,11 @@ namespace VELRODEX.Core.ControlLib.DgvEx
         /// <param name="e"></param>
         protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
         {
-            // e.Location is relative to the cell, so the hit rectangle starts at (0,0) and takes
-            // its size from the last paint.
-            onClickRec.X = 0;
-            onClickRec.Y = 0;
+            // e.Location is relative to the cell, so the hit rectangle is the region from the last
+            // paint, shifted by the cell's own position.
+            Rectangle cellRect = DataGridView.GetCellDisplayRectangle(OwningColumn.Index, -1, false);
+            onClickRec.X = _checkBoxRegion.X - cellRect.X;
+            onClickRec.Y = _checkBoxRegion.Y - cellRect.Y;
             onClickRec.Width = _checkBoxRegion.Size.Width;
             onClickRec.Height = _checkBoxRegion.Size.Height;
 
