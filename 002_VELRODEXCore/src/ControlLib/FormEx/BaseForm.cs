@@ -67,6 +67,7 @@ namespace VELRODEX.Core.ControlLib.FormEx
             container.Add(this);
             InitializeComponent();
             this.ShowInTaskbar = false;
+            _haveHotKeyContorl = new HaveHotKeyContorl();
         }
         /// <summary>
         /// 用在MDI的子窗体中进行显示子窗体的Title
