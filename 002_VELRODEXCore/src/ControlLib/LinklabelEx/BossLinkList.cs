@@ -26,6 +26,15 @@ namespace VELRODEX.Core.ControlLib.LinklabelEx
         {
             // A null list leaves the strip untouched.
             if (linkList == null) return;
+            for (int j = this.Controls.Count - 1; j >= 0; j--)
+            {
+                LinkLabel old = this.Controls[j] as LinkLabel;
+                if (old != null)
+                {
+                    this.Controls.RemoveAt(j);
+                    old.Dispose();
+                }
+            }
             int nCnt = linkList.Length;
             if (nCnt == 0)
             {
