@@ -67,10 +67,14 @@ namespace VELRODEX.Core.ControlLib.TextBoxEx
         {
             if (_openFindHandle != null)
             {
+                // Only a pick started while the text box holds focus (and not from its Leave, which
+                // passes this control as sender) moves on with Tab. Focus is read before the
+                // lookup, whose wait window or dialog takes it away for a while.
+                bool moveOn = sender != this && tFind.Focused;
                 // Handlers receive the inner text box as sender and are expected to set Value;
                 // only Value > 0 counts as a pick.
                 _openFindHandle(tFind, e);
-                if (ValueIsEffect())
+                if (ValueIsEffect() && moveOn)
                 {
                     _getDataOver = true;
                     // Moves focus to the next field after a valid pick; the resulting Leave is
@@ -203,16 +207,20 @@ namespace VELRODEX.Core.ControlLib.TextBoxEx
 
         private void tFind_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Tab)
+            if (e.KeyCode != Keys.Tab && e.KeyCode != Keys.Left && e.KeyCode != Keys.Right && e.KeyCode != Keys.Up && e.KeyCode != Keys.Down && e.KeyCode != Keys.ShiftKey && e.KeyCode != Keys.ControlKey)
             {
-                // Any key except Tab drops the chosen id, so edited text forces a new lookup on
-                // leave. Tabbing out keeps the current pick.
+                // Any key except Tab, arrows, Shift or Ctrl drops the chosen id, so edited text
+                // forces a new lookup on leave. Tabbing out keeps the current pick.
                 Value = -100;
             }
         }
 
         private void tFind_DoubleClick(object sender, EventArgs e)
         {
+            if (ReadOnly)
+            {
+                return;
+            }
             OpenFindEvt(tFind, e);
         }
 
@@ -261,7 +269,7 @@ namespace VELRODEX.Core.ControlLib.TextBoxEx
             // cancelling.
             if (tFind.Text.Length > 0 && !ValueIsEffect() && tFind.Text != (string)tFind.Tag && form.DialogResult != System.Windows.Forms.DialogResult.Cancel && form.IsActivate)
             {
-                OpenFindEvt(tFind, e);
+                OpenFindEvt(this, e);
             }
         }
 
