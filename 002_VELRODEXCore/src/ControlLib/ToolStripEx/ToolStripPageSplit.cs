@@ -278,7 +278,10 @@ namespace VELRODEX.Core.ControlLib.ToolStripEx
             // The page shown in the text box is reapplied, so rebinding keeps the user on the same
             // page; SetCurrentPage then pulls it back to the new page count if the data shrank. On
             // the first bind the box holds FirstPage.
-            currentPage = System.Convert.ToInt32(tCurrentPage.Text);
+            if (!int.TryParse(tCurrentPage.Text, out currentPage))
+            {
+                currentPage = CurrentPage;
+            }
 
             SetCurrentPage(currentPage);
 
@@ -307,8 +310,8 @@ namespace VELRODEX.Core.ControlLib.ToolStripEx
                 _perPageRows = 1;
             }
 
-            // With no records the page count is not recalculated, so PageCount and the "/ n" label
-            // keep whatever they held before, which is 1 if nothing was ever bound.
+            // With no records there is a single empty page, so PageCount and the "/ n" label are
+            // set back to 1.
             if (RecordCount != 0)
             {
                 int pageCount;
@@ -324,6 +327,11 @@ namespace VELRODEX.Core.ControlLib.ToolStripEx
                 SetPageCount(pageCount);
                 labPageCout.Text = pageCount.ToString();
 
+            }
+            else
+            {
+                SetPageCount(1);
+                labPageCout.Text = "1";
             }
         }
 
@@ -531,9 +539,16 @@ namespace VELRODEX.Core.ControlLib.ToolStripEx
         /// <summary>跳转到指定页</summary>
         private void butNewRecord_Click(object sender, System.EventArgs e)
         {
-            // The box text was already checked in tCurrentPage_KeyUp, and SetCurrentPage clamps it
-            // again against PageCount.
-            this.SetCurrentPage(System.Convert.ToInt32(this.tCurrentPage.Text));
+            // Text that is not a number puts the box back to the current page; SetCurrentPage
+            // clamps a number against PageCount.
+            int page;
+            if (!int.TryParse(this.tCurrentPage.Text, out page))
+            {
+                this.tCurrentPage.Text = CurrentPage.ToString();
+                this.butJumpToPage.Enabled = false;
+                return;
+            }
+            this.SetCurrentPage(page);
             PageChanged();
         }
 
