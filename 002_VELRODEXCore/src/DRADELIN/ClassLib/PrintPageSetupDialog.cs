@@ -21,6 +21,7 @@ namespace DRADELIN.ClassLib
         {
             _printType = printType;
             pageSetupDialog = new PageSetupDialog();
+            pageSetupDialog.EnableMetric = true;
             // Applies the saved settings before the dialog opens, so it shows them.
             PrinterSet.GetPrintDocumentSet(ref printDoc, printType);
             pageSetupDialog.PrinterSettings = printDoc.PrinterSettings;
