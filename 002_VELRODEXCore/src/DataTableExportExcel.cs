@@ -237,7 +237,7 @@ namespace VELRODEX.Core{
 
                             case XLColumnDataTypes.Int:
                                 cellText = cellText.Replace(",", "");
-                                int.TryParse((DataTable.Rows[i][ButtonColumns.Columns(j).DataPropertyName]).ToString(), out intCellValue);
+                                int.TryParse(cellText, out intCellValue);
                                 contentCell.SetCellValue(intCellValue);
                                 break;
                             case XLColumnDataTypes.Date:
@@ -336,8 +336,9 @@ namespace VELRODEX.Core{
                 SplashScreen.BeginDisplay(WaitTypes.DataDeal);
                 fileName = abSaveFileDialog.FileName.ToString();
                 HSSFWorkbook workbook = new HSSFWorkbook();
-                // The sheet is named from Title, the same text used as the default file name.
-                ISheet worksheet = workbook.CreateSheet(Title);
+                // The sheet is named from Title, the same text used as the default file name,
+                // adjusted to the characters and length allowed in sheet names.
+                ISheet worksheet = workbook.CreateSheet(ToSheetName(Title));
                 #region   设置样式
 
                 IDataFormat dataFormate = workbook.CreateDataFormat();
@@ -425,6 +426,8 @@ namespace VELRODEX.Core{
                         file.Close();
                     } catch (Exception ex) {
                         MsgBox.ErrorMessageBox("保存失败！" + ex.ToString(),_ownerForm);
+                        SplashScreen.EndDisplay();
+                        abSaveFileDialog.Dispose();
                         return new ExecuteInfo(false, ex.ToString());
                     }
                     if (DialogResult.Yes == MsgBox.SuccessAndHaveNextStep("保存成功！是否打开文档？", _ownerForm)) {
@@ -439,6 +442,14 @@ namespace VELRODEX.Core{
             }
             abSaveFileDialog.Dispose();
             return executeInfo;
+        }
+
+        private static string ToSheetName(string name) {
+            if (string.IsNullOrEmpty(name)) return name;
+            foreach (char c in new char[] { '\\', '/', '?', '*', '[', ']', ':' }) {
+                name = name.Replace(c, '_');
+            }
+            return name.Length > 31 ? name.Substring(0, 31) : name;
         }
 
     }
