@@ -243,7 +243,7 @@ namespace VELRODEX.Core.Printer
             // static state.
             if (_currentPage == 0)
             {
-                if (_aMountGridInfo != null)
+                if (_aMountGridInfo != null && _aMountGridInfo.ColumnRelation != null)
                 {
                     _columnRelation = new ColumnAndAmountColumnRelation[_aMountGridInfo.ColumnRelation.Length];
 
@@ -306,9 +306,9 @@ namespace VELRODEX.Core.Printer
                     {
                         for (int i = 0; i < _columnRelation.Length; i++)
                         {
-                            // Folds this page's sums into the static running totals; the per-page
-                            // AmountValue is never reset here, so it keeps growing across pages.
-                            _columnRelation[i].AmountValue += _aMountGridInfo.ColumnRelation[i].AmountValue;
+                            // Copies the sums into the static running totals; the per-page
+                            // AmountValue is never reset here, so it already holds earlier pages.
+                            _columnRelation[i].AmountValue = _aMountGridInfo.ColumnRelation[i].AmountValue;
                         }
                     }
 
