@@ -79,21 +79,20 @@ namespace VELRODEX.Core.Printer
                 foreach (TopColumn tc in sourceGrid.TopColumns)
                 {
                     int startColumn = tc.StartColumn;
-                    // Moves the span start left once for each hidden narrow column before it,
+                    // Moves the span start left once for each narrow or hidden column before it,
                     // since those columns are not copied.
                     for (int i = 0; i < tc.StartColumn; i++)
                     {
-                        if (sourceGrid.Columns[i].Width <= SystemConfig.GridCellMinWidth)
+                        if (sourceGrid.Columns[i].Width <= SystemConfig.GridCellMinWidth || !sourceGrid.Columns[i].Visible)
                         {
                             startColumn--;
                         }
                     }
                     int width = tc.Width;
-                    // Loops 0 through Width inclusive, counting narrow columns from the first
-                    // column rather than from the span start.
-                    for (int i = 0; i <= tc.Width; i++)
+                    // Counts the narrow or hidden columns inside the span, from the span start.
+                    for (int i = tc.StartColumn; i < tc.StartColumn + tc.Width; i++)
                     {
-                        if (sourceGrid.Columns[i].Width <= SystemConfig.GridCellMinWidth)
+                        if (sourceGrid.Columns[i].Width <= SystemConfig.GridCellMinWidth || !sourceGrid.Columns[i].Visible)
                         {
                             width--;
                         }
