@@ -197,6 +197,10 @@ namespace VELRODEX.Core.Printer
                 {
                     _textFormat.LineAlignment = StringAlignment.Far;
                 }
+                else
+                {
+                    _textFormat.LineAlignment = StringAlignment.Near;
+                }
                 if (label.TextAlign.ToString().Contains("Center"))
                 {
                     _textFormat.Alignment = StringAlignment.Center;
@@ -204,6 +208,10 @@ namespace VELRODEX.Core.Printer
                 else if (label.TextAlign.ToString().Contains("Right"))
                 {
                     _textFormat.Alignment = StringAlignment.Far;
+                }
+                else
+                {
+                    _textFormat.Alignment = StringAlignment.Near;
                 }
             }
 
@@ -529,11 +537,19 @@ namespace VELRODEX.Core.Printer
                         g.DrawRectangle(p, currentX, currentY, cWidth, dgv.Rows[rIndex].Height);//绘制边框
                     }
 
-                    // Image columns draw the column's Image, stretched to the cell, in every row
-                    // instead of the cell value.
+                    // Image columns draw the cell's image, or else the column's Image, stretched
+                    // to the cell.
                     if (dgv.Columns[i] is DataGridViewImageColumn)
                     {
-                        g.DrawImage(((DataGridViewImageColumn)dgv.Columns[i]).Image, new RectangleF(currentX, currentY, cWidth, dgv.Rows[rIndex].Height));
+                        Image cellImage = dgv.Rows[rIndex].Cells[i].Value as Image;
+                        if (cellImage == null)
+                        {
+                            cellImage = ((DataGridViewImageColumn)dgv.Columns[i]).Image;
+                        }
+                        if (cellImage != null)
+                        {
+                            g.DrawImage(cellImage, new RectangleF(currentX, currentY, cWidth, dgv.Rows[rIndex].Height));
+                        }
                         currentX += cWidth;
                     }
                     else
