@@ -60,9 +60,9 @@ namespace DRADELIN.ClassLib
 
                 string fullName = dt.Rows[0]["FullName"].ToString();
                 // Keeps everything before the last '>' in the menu path. For example, "A>B>C"
-                // gives "A>B". A FullName with no '>' makes LastIndexOf return -1, and Substring
-                // then throws.
-                _from.ParentPathName = fullName.Substring(0, fullName.LastIndexOf(">")); 
+                // gives "A>B". A FullName with no '>' gives an empty string.
+                int lastIndex = fullName.LastIndexOf(">");
+                _from.ParentPathName = lastIndex >= 0 ? fullName.Substring(0, lastIndex) : string.Empty; 
             }
         }
 
