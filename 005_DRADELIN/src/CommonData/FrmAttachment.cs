@@ -288,7 +288,7 @@ namespace DRADELIN.CommonData
                         FileOperation.DelFloder(fullName);
                         _currentNode.Nodes.Remove(tn);
                         // Before the splash screen closes, an exception jumps to the catch, which
-                        // does not call EndDisplay.
+                        // also calls EndDisplay.
                         tn = null;
                     }
                     else
@@ -301,6 +301,7 @@ namespace DRADELIN.CommonData
             }
             catch (Exception ex)
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(ex.ToString());
             }
         }
