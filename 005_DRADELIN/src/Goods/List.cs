@@ -358,13 +358,18 @@ namespace DRADELIN.Goods
         {
             int r = 0;
             // The index advances only when the row is left alone: a successful pick removes row r,
-            // so the next row slides into r. A checked row that fails to resolve is never removed,
-            // so this loop keeps retrying it.
+            // so the next row slides into r. A checked row that fails to resolve is not removed,
+            // so the loop steps past it.
             for (; r < this.dgvList.Rows.Count; )
             {
                 if(this.cChecked.IsChecked(r))
                 {
+                    int rowCount = this.dgvList.Rows.Count;
                     this.GetGoodsModel(r);
+                    if (this.dgvList.Rows.Count == rowCount)
+                    {
+                        r++;
+                    }
                 }
                 else
                 {
@@ -441,14 +446,19 @@ namespace DRADELIN.Goods
         /// <param name="e"></param>
         private void butSelectAndExit_Click(object sender, EventArgs e)
         {
-            // Same shape as the pick loop: r moves on only for unchecked rows, because each
+            // Same shape as the pick loop: r moves on only when the row at r stays, because each
             // successful pick removes the row at r and shifts the rest up.
             int r = 0;
             for (; r < this.dgvList.Rows.Count; )
             {
                 if (this.cChecked.IsChecked(r))
                 {
+                    int rowCount = this.dgvList.Rows.Count;
                     this.GetGoodsModel(r);
+                    if (this.dgvList.Rows.Count == rowCount)
+                    {
+                        r++;
+                    }
                 }
                 else
                 {
