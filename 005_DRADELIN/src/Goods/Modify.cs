@@ -266,6 +266,7 @@ namespace DRADELIN.Goods
             // boxes.
             model.HighStockNum = Convert.ToDecimal(tHighStockNum.Text);
             model.HighStockWarning = chkHighStockWarning.Checked ? (int)Is.Yes : (int)Is.No;
+            model.InRoadDayWarning = chkInRoadDayWarning.Checked ? (int)Is.Yes : (int)Is.No;
             model.InRoadDay = Convert.ToDecimal(tInRoadDay.Text);
             model.IsLock = chkLock.Checked ? (int)Is.Yes : (int)Is.No;
             model.IsLockText = chkLock.Checked ? "是" : "否";
