@@ -529,8 +529,8 @@ namespace DRADELIN.InOutStock
             // With the same warehouse, marking the old detail lines deleted is queued in cmdList,
             // so it runs in the same batch as the updates and inserts below. With a different
             // warehouse, the lines are marked deleted and the amounts recalculated right away,
-            // before that batch starts, and the result of this step is overwritten further down
-            // and never checked.
+            // while the lines still name the old warehouse, before that batch starts; when this
+            // step fails, the save stops with its message.
             if (_oldStockID == cbStock.ValueToInt())
             {
                 cmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.InOutStockDetail, " FNo='" + SqlValue(im.FNo) + "'"));
@@ -542,6 +542,11 @@ namespace DRADELIN.InOutStock
                 {
                     //重新计算入库单的金额
                     executeInfo = detailBLL.UpdateQuantityAndPriceAmount(im.FNo);
+                }
+                if (!executeInfo.IsSuccessed)
+                {
+                    ShowErrorMsg("修改失败！" + executeInfo.Message);
+                    return;
                 }
             }
 
