@@ -176,8 +176,9 @@ namespace DRADELIN.InOutStock
                     int qualityid = Convert.ToInt32(this.dgvList.Rows[i].Cells[this.cQualityName.Name].Tag);
                     int stockid = Convert.ToInt32(labStockName.Tag);
                     // Stock is read as of the chosen date for the goods, the quality and the
-                    // bill's warehouse.
-                    stockQuery.GetStockQuanlityAndPriceAmount(goodsID, qualityid, stockid, 0, out stock, out priceAmount);
+                    // bill's warehouse, before the row's saved detail (0 on a new bill), so a
+                    // saved line does not count against itself.
+                    stockQuery.GetStockQuanlityAndPriceAmount(goodsID, qualityid, stockid, Convert.ToInt32(this.dgvList.Rows[i].Cells[cId.Name].Value), out stock, out priceAmount);
                     if (this._ID <= 0)
                     {
                         this.dgvList.Rows[i].Cells[this.cStockQuantity.Name].Value = stock;
@@ -185,13 +186,12 @@ namespace DRADELIN.InOutStock
                     }
                     else
                     {
-                        // In edit mode the queried stock is added to whatever the cell already
-                        // holds instead of replacing it, so the cell's value before this call
-                        // affects the result; for a new bill it is overwritten.
-                        this.dgvList.Rows[i].Cells[this.cStockQuantity.Name].Value = stock + Convert.ToDouble(this.dgvList.Rows[i].Cells[this.cStockQuantity.Name].Value);
-                        // The stock value follows the same rule as the quantity above: it is added
-                        // in edit mode and replaced for a new bill.
-                        this.dgvList.Rows[i].Cells[this.cStockPriceAmount.Name].Value = priceAmount + Convert.ToDouble(this.dgvList.Rows[i].Cells[this.cStockPriceAmount.Name].Value);
+                        // In edit mode the queried stock replaces whatever the cell already
+                        // holds, so repeated refreshes give the same result.
+                        this.dgvList.Rows[i].Cells[this.cStockQuantity.Name].Value = stock;
+                        // The stock value follows the same rule as the quantity above: it is
+                        // replaced on every refresh.
+                        this.dgvList.Rows[i].Cells[this.cStockPriceAmount.Name].Value = priceAmount;
                     }
                 }
                 else
@@ -260,9 +260,10 @@ namespace DRADELIN.InOutStock
                 this.dgvList.Rows[i].Cells[this.cOriginName.Name].Value = detailModels[i].OriginName;
                 this.dgvList.Rows[i].Cells[this.cColorName.Name].Value = detailModels[i].ColorName;
                 this.dgvList.Rows[i].Cells[this.cGoodsID.Name].Value = detailModels[i].GoodsID.ToString();
-                // On a loaded line the source detail column holds the out-stock detail's own ID,
-                // the same value as cId, so the saved row is matched by ID when updated.
-                this.dgvList.Rows[i].Cells[this.cSaleOrderDetailID.Name].Value = detailModels[i].ID.ToString();
+                // On a loaded line the source detail columns hold the return line it came from;
+                // the saved row is matched by cId when updated.
+                this.dgvList.Rows[i].Cells[this.cSaleOrderDetailID.Name].Value = detailModels[i].SourceBillDetailID.ToString();
+                this.dgvList.Rows[i].Cells[this.cSaleOrderDetailNo.Name].Value = model.SourceBillNo;
                 this.dgvList.Rows[i].Cells[this.cReturnQuantity.Name].Value = detailModels[i].PurchaseReturnQuantity;
                 this.dgvList.Rows[i].Cells[this.cQuantity.Name].Value = detailModels[i].Quantity;
 
@@ -726,6 +727,7 @@ namespace DRADELIN.InOutStock
             string errInfo = this.CheckInputData();
             if (!string.IsNullOrEmpty(errInfo))
             {
+                SplashScreen.EndDisplay();
                 this.ShowErrorMsg(errInfo);
                 return;
             }
