@@ -151,7 +151,7 @@ namespace DRADELIN.InOutStock
                 {
                     this.OpenDetailWindow();
                 }
-                else if (e.ColumnIndex == cMemberName.Index)  //会员信息
+                else if (e.ColumnIndex == cMemberNo.Index)  //会员信息
                 {
                     // The member ID is read from the hidden cMemberID column, so that column must
                     // stay in the grid even though it is invisible; an empty cell here makes the
