@@ -134,7 +134,7 @@ namespace DRADELIN.InOutStock
                     // A null argument reloads for any return. Otherwise only a reload for this
                     // form's return refreshes it. A non-null argument that is not an int throws on
                     // the cast.
-                    if (obj == null || (int)obj == _saleReturnID)
+                    if (_ID <= 0 && (obj == null || (int)obj == _saleReturnID))
                     {
                         // Rebuilds the grid from the return, so any quantities typed but not saved
                         // are lost.
@@ -615,10 +615,11 @@ namespace DRADELIN.InOutStock
             // are read.
             tRemark.Focus();
             SplashScreen.BeginDisplay();
-            // On a validation failure this returns before EndDisplay is reached.
+            // On a validation failure the splash screen is closed before the message is shown.
             string inputDataCheck = CheckInputData();
             if (!string.IsNullOrEmpty(inputDataCheck))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(inputDataCheck);
                 return;
             }
