@@ -198,6 +198,7 @@ namespace DRADELIN
             }
             catch (Exception ex)
             {
+                SplashScreen.EndDisplay();
                 MsgBox.ErrorMessageBox(StringTable.LoginMiss + ex.ToString(), this);
             }
         }
