@@ -424,6 +424,7 @@ namespace DRADELIN.Member
             string checkMsg = CheckInputData();
             if (!string.IsNullOrEmpty(checkMsg))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(checkMsg);
                 return;
             }
@@ -489,6 +490,7 @@ namespace DRADELIN.Member
                         execInfo = memberAccountBLL.Update(models[i]);
                         if (!execInfo.IsSuccessed)
                         {
+                            SplashScreen.EndDisplay();
                             ShowErrorMsg(execInfo.Message);
                             return;
                         }
@@ -506,7 +508,7 @@ namespace DRADELIN.Member
             {
                 if (IsAvailabilityRow(i) == Is.Yes)
                 {
-                    if (Convert.ToDouble(dgvList.Rows[i].Cells[cInMoney.Name].Value) > 0D)
+                    if (cInMoney.ValueIsEffect(i) && Convert.ToDouble(dgvList.Rows[i].Cells[cInMoney.Name].Value) > 0D)
                     {
                         memberAccountModel = GetDetailData(i, actDate, memberAccountBLL, MemberAccountBillTypes.会员充值, inMoneyText);
                         cell = dgvList.Rows[i].Cells[cInMoneyID.Name];
@@ -529,6 +531,7 @@ namespace DRADELIN.Member
                             execInfo = memberAccountBLL.Update(memberAccountModel);
                             if (!execInfo.IsSuccessed)
                             {
+                                SplashScreen.EndDisplay();
                                 ShowErrorMsg(execInfo.Message);
                                 return;
                             }
@@ -551,6 +554,7 @@ namespace DRADELIN.Member
                             }
                             else
                             {
+                                SplashScreen.EndDisplay();
                                 ShowErrorMsg(execInfo.Message);
                                 return;
                             }
@@ -570,7 +574,7 @@ namespace DRADELIN.Member
                     {
                         memberIDs.Add(memberID);
                     }
-                    if (Convert.ToDouble(dgvList.Rows[i].Cells[cInMoney.Name].Value) > 0D)
+                    if (cInMoney.ValueIsEffect(i) && Convert.ToDouble(dgvList.Rows[i].Cells[cInMoney.Name].Value) > 0D)
                     {
                         memberAccountModel = GetDetailData(i, actDate, memberAccountBLL, MemberAccountBillTypes.会员充值, inMoneyText);
                         memberAccountModel.BatchInID = id;
@@ -582,8 +586,14 @@ namespace DRADELIN.Member
                         {
                             execInfo = memberAccountBLL.Insert(memberAccountModel);
                         }
+                        if (!execInfo.IsSuccessed)
+                        {
+                            SplashScreen.EndDisplay();
+                            ShowErrorMsg(execInfo.Message);
+                            return;
+                        }
                     }
-                    if (Convert.ToDouble(dgvList.Rows[i].Cells[cGiveMoney.Name].Value) > 0D)
+                    if (cGiveMoney.ValueIsEffect(i) && Convert.ToDouble(dgvList.Rows[i].Cells[cGiveMoney.Name].Value) > 0D)
                     {
                         memberAccountModel = GetDetailData(i, actDate, memberAccountBLL, MemberAccountBillTypes.余额赠送, giveMoneyText);
                         memberAccountModel.BatchInID = id;
@@ -594,6 +604,12 @@ namespace DRADELIN.Member
                         else
                         {
                             execInfo = memberAccountBLL.Insert(memberAccountModel);
+                        }
+                        if (!execInfo.IsSuccessed)
+                        {
+                            SplashScreen.EndDisplay();
+                            ShowErrorMsg(execInfo.Message);
+                            return;
                         }
                     }
                 }
