@@ -239,6 +239,7 @@ namespace DRADELIN.Member
             string strErrorMsg = CheckInputData();
             if (!string.IsNullOrEmpty(strErrorMsg))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(strErrorMsg);
                 return;
             }
