@@ -158,7 +158,15 @@ namespace DRADELIN.Member
             DataGridViewRow checkedRow = (this.dgvList.Columns[this.chkCheck.Name] as DataGridViewRadioButtonColumn).CheckedRow;
             // dt is filled by reference and only handed back to the caller when the call reports
             // success and dt is non-null.
-            VELRODEX.Core.ExecuteInfo info = this._inportExcel.InportMemberInMoney(checkedRow.Cells[this.cSheetName.Name].Value.ToString(), strFieldExcel, strFieldDB, ref dt);
+            VELRODEX.Core.ExecuteInfo info;
+            try
+            {
+                info = this._inportExcel.InportMemberInMoney(checkedRow.Cells[this.cSheetName.Name].Value.ToString(), strFieldExcel, strFieldDB, ref dt);
+            }
+            finally
+            {
+                VELRODEX.Core.SplashScreen.EndDisplay();
+            }
             if (info.IsSuccessed && dt != null)
             {
                 // Hiding OK after a successful import keeps the same rows from being submitted a
