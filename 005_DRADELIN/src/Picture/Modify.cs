@@ -282,10 +282,13 @@ namespace DRADELIN.Picture
             if (_ID <= 0)//添加
             {
                 result = bll.Insert(model);
-                // The new ID is read as the table's current maximum right after the insert, so
-                // this call must stay after Insert.
-                _ID = PublicMethods.GetMaxID(DBTables.Picture);
-                model.ID = _ID;
+                // The new ID is read as the table's current maximum right after a successful
+                // insert, so this call must stay after Insert.
+                if (result.IsSuccessed)
+                {
+                    _ID = PublicMethods.GetMaxID(DBTables.Picture);
+                    model.ID = _ID;
+                }
             }
             else//修改
             {
