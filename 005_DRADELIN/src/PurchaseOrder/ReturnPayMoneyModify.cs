@@ -735,9 +735,9 @@ namespace DRADELIN.PurchaseOrder
             {
                 return "退款金额不正确！";
             }
-            // The refund may not be larger than the return value shown in labReturnMoney. Equal
-            // amounts pass.
-            if (Convert.ToDouble(labReturnMoney.Text) < Convert.ToDouble(tReturnMoney.Text))
+            // The refund plus the other refunds already made may not be larger than the return
+            // value shown in labReturnMoney. Equal amounts pass.
+            if (Convert.ToDecimal(labReturnMoney.Text) < Convert.ToDecimal(labHaveReturnMoney.Text) + Convert.ToDecimal(tReturnMoney.Text))
             {
                 return "退款金额不能大于付款金额！";
             }
