@@ -100,7 +100,7 @@ namespace DRADELIN.QueryLib.UI
             //添加人
             if (Convert.ToInt32(cbAddUser.Value) > 0)
             {
-                where += " and UpdateUserID=" + cbAddUser.Value;
+                where += " and AddUserID=" + cbAddUser.Value;
             }
             //销售日期
             if (dateActDate.BeginValueIsEffect())
