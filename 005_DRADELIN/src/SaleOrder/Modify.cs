@@ -425,9 +425,8 @@ namespace DRADELIN.SaleOrder
 
             model.SaleGoodsTypeID = Convert.ToInt32(dgr.Cells[this.cSaleGoodsType.Name].Tag.ToString());
             model.SaleGoodsTypeText = dgr.Cells[this.cSaleGoodsType.Name].Value.ToString();
-            // The discount cell must hold an integer string here. Convert.ToInt32 throws
-            // FormatException on a value like "92.5".
-            model.DiscountRate = Convert.ToInt32(dgr.Cells[this.cDiscountRate.Name].Value.ToString());
+            // The discount cell may hold a fractional value such as "92.5".
+            model.DiscountRate = Convert.ToDecimal(dgr.Cells[this.cDiscountRate.Name].Value.ToString());
             model.Quantity = Convert.ToDecimal(dgr.Cells[this.cQuantity.Name].Value.ToString());
             model.SinglePrice = Convert.ToDecimal(dgr.Cells[this.cSinglePrice.Name].Value.ToString());
             model.PriceCount = Convert.ToDecimal(dgr.Cells[this.cFinalMoney.Name].Value.ToString());
@@ -883,9 +882,8 @@ namespace DRADELIN.SaleOrder
             model.SourceBillDetailID = v_SaleOrderDetailModel.ID;
             model.SourceBillDetailNo = v_SaleOrderDetailModel.FNo;
 
-            // Convert.ToInt32 rounds a fractional quantity to the nearest integer (halves to
-            // even), so stock quantity can differ from the sold quantity for non-whole amounts.
-            model.Quantity = Convert.ToInt32(v_SaleOrderDetailModel.Quantity);
+            // The stock quantity is the sold quantity, including non-whole amounts.
+            model.Quantity = Convert.ToDecimal(v_SaleOrderDetailModel.Quantity);
             model.QualityID = v_SaleOrderDetailModel.QualityID;
             model.QualityName = v_SaleOrderDetailModel.QualityName;
             model.StockID = autoInOutStock.StockID;
