@@ -483,7 +483,7 @@ namespace DRADELIN.SaleOrder
             string title = this.Text + "-" + model.FNo;
             this.SetWindowTitle(title);
 
-            this._saleOutStockID = model.SaleOrderID;
+            this._saleOutStockID = model.SaleOutStockID;
 
             this.datActDate.Value = model.ActDate.Value;
             this.cbActPsn.SelectItemAtModifyInfo(model.ActPsnID, model.ActPsnName);
@@ -519,6 +519,7 @@ namespace DRADELIN.SaleOrder
             {
                 V_SaleReturnDetailModel[] details = detailBLL.GetModel(dt);
                 ImmediateStockBLL stkBLL = new ImmediateStockBLL();
+                SaleOrderReturnBLL returnBll = new SaleOrderReturnBLL();
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     this.dgvList.Rows.Add();
@@ -546,12 +547,11 @@ namespace DRADELIN.SaleOrder
                     this.dgvList.Rows[i].Cells[this.cGoodsType.Name].Tag = details[i].GoodsTypeID.ToString();
                     this.dgvList.Rows[i].Cells[this.cSaleOutStockMoney.Name].Value = DataManager.GetRound(details[i].SaleFinalPrice * details[i].OutStockQuantity);
                     this.dgvList.Rows[i].Cells[this.cOutStockQuantity.Name].Value = details[i].OutStockQuantity;
-                    // In edit mode the quantity shown is the dispatched quantity less what was
-                    // booked into stock for this detail.
-                    this.dgvList.Rows[i].Cells[this.cReturnQuantity.Name].Value = details[i].OutStockQuantity - details[i].InStockQuantity;
+                    // In edit mode the quantity shown is the quantity saved on this return.
+                    this.dgvList.Rows[i].Cells[this.cReturnQuantity.Name].Value = details[i].ReturnQuantity;
                     this.dgvList.Rows[i].Cells[this.cSaleGoodsType.Name].Value = details[i].SaleGoodsTypeText;
                     this.dgvList.Rows[i].Cells[this.cSaleGoodsType.Name].Tag = details[i].SaleGoodsTypeID.ToString();
-                    this.dgvList.Rows[i].Cells[this.cHaveReturnQuantity.Name].Value = details[i].InStockQuantity;
+                    this.dgvList.Rows[i].Cells[this.cHaveReturnQuantity.Name].Value = Convert.ToDouble(returnBll.GetSaleOutStockHaveReturnQuantity(details[i].SaleOutStockDetailID)) - Convert.ToDouble(details[i].ReturnQuantity);
                     this.dgvList.Rows[i].Cells[this.cQuality.Name].Value = details[i].OutStockQualityName;
                     this.dgvList.Rows[i].Cells[this.cQuality.Name].Tag = details[i].OutStockQualityID;
                     this.dgvList.Rows[i].Cells[this.cReturnQuality.Name].Value = details[i].ReturnGoodsQualityName;
