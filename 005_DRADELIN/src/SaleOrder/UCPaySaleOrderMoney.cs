@@ -257,7 +257,7 @@ namespace DRADELIN.SaleOrder
                 return;
             }
             _isCaculateGive = true;
-            _accountMinus = Convert.ToDouble(tAccountMinus.Text);                                             //扣款
+            double.TryParse(tAccountMinus.Text, out _accountMinus);                                           //扣款
             labAccountBalance.Text = DataManager.GetRound(Convert.ToDouble(labAccountMoney.Text) - _accountMinus).ToString();     //账户余额
             _payCash = DataManager.GetRound(tPayCash.Text);                                                   //付款
             _payCard = DataManager.GetRound(tPayCard.Text);                                                   //刷卡
