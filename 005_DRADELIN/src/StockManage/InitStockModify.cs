@@ -157,6 +157,7 @@ namespace DRADELIN.StockManage
                 dgvList.Rows[i].Cells[cQuality.Name].Value = FName;
                 dgvList.Rows[i].Cells[cQuality.Name].Tag = FNo;
             }
+            CaculateTotalPrice();
         }
 
         /// <summary>
@@ -566,6 +567,7 @@ namespace DRADELIN.StockManage
 
                 }
             }
+            CaculateTotalPrice();
         }
         /// <summary>
         /// 添加所选的货物
