@@ -458,9 +458,9 @@ namespace DRADELIN.StockManage
             {
                 if (Is.是 == this.IsAvailabilityRow(i))
                 {
-                    // A row is rejected when its return quantity is greater than the issued
-                    // quantity. The message uses 1-based row numbers.
-                    if (Convert.ToDouble(this.dgvList.Rows[i].Cells[this.cOutStockQuantity.Name].Value) < Convert.ToDouble(this.dgvList.Rows[i].Cells[this.cQuantity.Name].Value))
+                    // A row is rejected when its return quantity plus the quantity already
+                    // returned is greater than the issued quantity. The message uses 1-based row numbers.
+                    if (Convert.ToDouble(this.dgvList.Rows[i].Cells[this.cOutStockQuantity.Name].Value) < Convert.ToDouble(this.dgvList.Rows[i].Cells[this.cQuantity.Name].Value) + Convert.ToDouble(this.dgvList.Rows[i].Cells[this.cHaveReturnQuantity.Name].Value))
                     {
                         return string.Format("第{0}行，归还数大于领用数！", i + 1);
                     }
