@@ -306,7 +306,7 @@ namespace DRADELIN.StockManage
 
                     double stockQuantity;
                     double stockPrice = 0;
-                    StockBll.GetStockQuanlityAndPriceAmount(goodsID, qualityID, stockID, Convert.ToInt32(dgvList.Rows[0].Cells[cId.Name].Value), out stockQuantity, out stockPrice);
+                    StockBll.GetStockQuanlityAndPriceAmount(goodsID, qualityID, stockID, Convert.ToInt32(dgvList.Rows[i].Cells[cId.Name].Value), out stockQuantity, out stockPrice);
                     stockQuantity = DataManager.GetRound(stockQuantity);
                     // The row fails when the requested amount exceeds stock or stock is zero or
                     // below. The zero check also keeps the division for the single price below
