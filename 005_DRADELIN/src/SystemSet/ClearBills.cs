@@ -104,11 +104,21 @@ namespace DRADELIN.SystemSet
                 // Members are either deleted together with their attachment folder, or kept and
                 // passed through UpdateMembersAccount instead.
                 executeInfo = bll.DelMembers();
+                if (!executeInfo.IsSuccessed)
+                {
+                    this.ShowErrorMsg(executeInfo.Message);
+                    return;
+                }
                 FileOperation.DelFloder(Path.Combine(SystemConfig.AttachmentPath, (new DRADELIN.Member.Modify(true).GetType().FullName)));
             }
             else
             {
                 executeInfo = bll.UpdateMembersAccount();
+                if (!executeInfo.IsSuccessed)
+                {
+                    this.ShowErrorMsg(executeInfo.Message);
+                    return;
+                }
             }
 
             /*供应商信息*/
@@ -117,11 +127,21 @@ namespace DRADELIN.SystemSet
                 // Suppliers follow the same rule as members: they are deleted together with their
                 // folder, or kept and passed through UpdateProvidersAccount.
                 executeInfo = bll.DelProvicers();
+                if (!executeInfo.IsSuccessed)
+                {
+                    this.ShowErrorMsg(executeInfo.Message);
+                    return;
+                }
                 FileOperation.DelFloder(Path.Combine(SystemConfig.AttachmentPath, (new DRADELIN.Providers.Modify(true).GetType().FullName)));
             }
             else
             {
                 executeInfo = bll.UpdateProvidersAccount();
+                if (!executeInfo.IsSuccessed)
+                {
+                    this.ShowErrorMsg(executeInfo.Message);
+                    return;
+                }
             }
 
             /*列宽数据 删除*/
@@ -130,6 +150,11 @@ namespace DRADELIN.SystemSet
                 // Column-width settings have no attachment folder, so only the database call is
                 // made.
                 executeInfo = bll.DeleteListWidthConfig();
+                if (!executeInfo.IsSuccessed)
+                {
+                    this.ShowErrorMsg(executeInfo.Message);
+                    return;
+                }
             }
             
 
@@ -138,6 +163,11 @@ namespace DRADELIN.SystemSet
             {
                 // Goods have no keep-and-update branch. Unticked goods are left as they are.
                 executeInfo = bll.DelGoods();
+                if (!executeInfo.IsSuccessed)
+                {
+                    this.ShowErrorMsg(executeInfo.Message);
+                    return;
+                }
                 FileOperation.DelFloder(Path.Combine(SystemConfig.AttachmentPath, (new DRADELIN.Goods.Modify(true).GetType().FullName)));
             }
 
