@@ -312,7 +312,10 @@ namespace DRADELIN.SystemSet
                 }
                 catch (Exception ex)
                 {
-                    fstmReader.Flush();
+                    if (fstmReader.CanRead)
+                    {
+                        fstmReader.Flush();
+                    }
                     binReader.Close();
                     fstmReader.Close();
                     FileOperation.MoveFile(SystemConfig.DataBase.DBPath + ".old", SystemConfig.DataBase.DBPath, true);
