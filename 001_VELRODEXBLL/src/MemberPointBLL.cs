@@ -1102,7 +1102,7 @@ namespace VELRODEX.BLL
             // points. When an ID is given, only rows with a lower ID count, so the row being
             // edited does not count itself. If no row exists at all, the member is treated as not
             // having enough points.
-            string sql = @"SELECT top 1 PointsAmount FROM MemberPoint where MemberID = " + memberID + " and ActDate <= #" + shortDate + "# " + (id > 0 ? " and ID < " + id + "" : "") + " and IsDel = 0 order by ID desc ";
+            string sql = @"SELECT top 1 PointsAmount FROM MemberPoint where MemberID = " + memberID + " and ActDate <= #" + shortDate + "# " + (id > 0 ? " and ID < " + id + "" : "") + " and IsDel = 0 order by ActDate desc,FNo desc,ID desc ";
             DataTable dt = DBManager.GetDataTable(sql);
             if (dt .Rows .Count ==0)
             {
