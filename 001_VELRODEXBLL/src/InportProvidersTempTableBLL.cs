@@ -190,6 +190,12 @@ namespace VELRODEX.BLL
                             return new ExecuteInfo(false, string.Format("供应商自动编号失败！{0}", result.Message));
                         }
                     }
+
+                    result = this.ProvidersRepit(tempID);
+                    if (!result.IsSuccessed)
+                    {
+                        return result;
+                    }
                 }
             }
 
@@ -444,7 +450,7 @@ namespace VELRODEX.BLL
         /// </summary>
         private ExecuteInfo ProvidersRepit(int tempID)
         {
-            string sql = string.Format("select FNo from {0} where TempID={1} group by FNo having count(*)>1 order by FNo", DBTables.InportProvidersTempTable,tempID);
+            string sql = string.Format("select FNo from {0} where TempID={1} and FNo<>'' group by FNo having count(*)>1 order by FNo", DBTables.InportProvidersTempTable,tempID);
             DataTable dt = DBManager.GetDataTable(sql);
             if (dt.Rows.Count > 0 && dt.Rows[0]["FNo"].ToString() != "")
             {
