@@ -369,7 +369,7 @@ namespace VELRODEX.BLL
             }
             if (string.IsNullOrEmpty(sOrder))
             {
-                sOrder = " order by ActDate desc,FNo desc,ID desc";
+                sOrder = " order by ActDate desc,ID desc";
             }
             else
             {
