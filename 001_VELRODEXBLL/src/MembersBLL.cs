@@ -832,11 +832,13 @@ namespace VELRODEX.BLL
                         +",MemberNo=@MemberNo,MemberName=@MemberName,MemberTypeID="
                         +membersModel.MemberTypeID+",MemberTypeName=@MemberTypeName where ID="+PublicMethods.GetMaxID(DBTables.MemberPoint);
                     ei = DBManager.ExecuteNonQueryCmd(GetMemberInfoCommand(sql1, membersModel));
+                    if (!ei.IsSuccessed) return ei;
 
                     string sql2 = "update " + DBTables.MemberAccount + " set MemberID=" + memberID
                        + ",MemberNo=@MemberNo,MemberName=@MemberName,MemberTypeID="
                        + membersModel.MemberTypeID + ",MemberTypeName=@MemberTypeName where ID=" + PublicMethods.GetMaxID(DBTables.MemberAccount);
                     ei = DBManager.ExecuteNonQueryCmd(GetMemberInfoCommand(sql2, membersModel));
+                    if (!ei.IsSuccessed) return ei;
                     
                     //编号记录
                     ei = PublicMethods.RecordMaxNo(DBTables.MemberPoint, fNo);
