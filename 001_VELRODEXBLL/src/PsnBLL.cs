@@ -85,8 +85,9 @@ namespace VELRODEX.BLL
                                                DBTables.Sys_Users, PublicMethods.GetMaxID(DBTables.Psn), 
                                                PublicMethods.GetMaxID(DBTables.Sys_Users));
                     ei = DBManager.ExecuteNonQuerySql(sql);
+                    if (!ei.IsSuccessed) return ei;
                     // This records the person number just used as the latest one for the Psn
-                    // table. The method returns the result of this last call.
+                    // table. With the account linked, the method returns the result of this call.
                     ei=ei =PublicMethods.RecordMaxNo(DBTables.Psn, psnModel.FNo);
                 }
             }
