@@ -5,8 +5,8 @@ using VELRODEX.Core.ControlLib.FormEx;
 namespace VELRODEX.Core.ControlLib.TextBoxEx
 {
     /// <summary>
-    /// Enter and F7 are taken over only while a handler is attached to OpenFind; with no subscriber
-    /// both keys fall through to the base handling.
+    /// Enter and F7 are taken over only while a handler is attached to OpenFind and the box is not
+    /// read-only; otherwise both keys fall through to the base handling.
     /// </summary>
     public class FindTextBox : BossTextBox
     {
@@ -21,7 +21,7 @@ namespace VELRODEX.Core.ControlLib.TextBoxEx
         {
             if (keyData == Keys.Enter || keyData == Keys.F7)
             {
-                if (OpenFind != null)
+                if (OpenFind != null && !ReadOnly)
                 {
                     KeyEventArgs k = new KeyEventArgs(keyData);
                     OpenFind(this, k);
