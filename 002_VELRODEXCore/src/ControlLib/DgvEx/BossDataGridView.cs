@@ -2018,19 +2018,31 @@ namespace VELRODEX.Core.ControlLib.DgvEx
                 for (int i = 0; i < TopColumns.Count; i++)
                 {
                     int nullCols = 0;//起始前的空列数
+                    int spanNullCols = 0;//跨列中的空列数
                     // A span's start column is moved left by the number of columns before it that
-                    // are not exported. Example: a span starting at column 5 with columns 1 and 3
-                    // hidden starts at column 3 in the sheet. The count walks column indexes, not
-                    // display order.
-                    for (int j = 0; j < TopColumns[i].StartColumn; j++)
+                    // are not exported, and its width shrinks by those inside it. Example: a span
+                    // starting at column 5 with columns 1 and 3 hidden starts at column 3 in the
+                    // sheet. The count walks column indexes, not display order.
+                    for (int j = 0; j < TopColumns[i].StartColumn + TopColumns[i].Width; j++)
                     {
                         if (Columns[j].Visible == false || (Columns[j].Visible && Columns[j].Width <= SystemConfig.GridCellMinWidth))
                         {
-                            nullCols++;
+                            if (j < TopColumns[i].StartColumn)
+                            {
+                                nullCols++;
+                            }
+                            else
+                            {
+                                spanNullCols++;
+                            }
                         }
                     }
 
-                    topCols.Add(new XLTopColumn(TopColumns[i].ColumnText, TopColumns[i].StartColumn - nullCols, TopColumns[i].Width));
+                    // A span left with no exported columns is not written.
+                    if (TopColumns[i].Width - spanNullCols > 0)
+                    {
+                        topCols.Add(new XLTopColumn(TopColumns[i].ColumnText, TopColumns[i].StartColumn - nullCols, TopColumns[i].Width - spanNullCols));
+                    }
                 }
             }
 
