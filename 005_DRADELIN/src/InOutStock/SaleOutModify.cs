@@ -635,6 +635,11 @@ namespace DRADELIN.InOutStock
                 {
                     ei = detailBll.UpdateQuantityAndPriceAmount(model.FNo);
                 }
+                if (!ei.IsSuccessed)
+                {
+                    base.ShowErrorMsg("修改失败！" + ei.Message);
+                    return;
+                }
             }
             for (int i = 0; i < this.dgvList.Rows.Count; i++)
             {
