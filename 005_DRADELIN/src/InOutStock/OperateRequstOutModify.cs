@@ -785,6 +785,11 @@ namespace DRADELIN.InOutStock
                 {
                     executeInfo = saleOutDetailBLL.UpdateQuantityAndPriceAmount(model.FNo);
                 }
+                if (!executeInfo.IsSuccessed)
+                {
+                    ShowErrorMsg("修改失败！" + executeInfo.Message);
+                    return;
+                }
             }
             InOutStockDetailModel detailModel;
             for (int i = 0; i < dgvList.Rows.Count; i++)
