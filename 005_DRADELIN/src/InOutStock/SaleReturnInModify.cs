@@ -513,6 +513,11 @@ namespace DRADELIN.InOutStock
                 {
                     returnMessage = ioStockDetailbll.UpdateQuantityAndPriceAmount(inOutStockInfo.FNo);
                 }
+                if (!returnMessage.IsSuccessed)
+                {
+                    ShowErrorMsg("修改失败！" + returnMessage.Message);
+                    return;
+                }
             }
 
 
@@ -534,8 +539,8 @@ namespace DRADELIN.InOutStock
                 }
             }
 
-            // returnMessage is overwritten here, so the result of the immediate delete in the
-            // changed-stock branch is not what decides success.
+            // A failed immediate delete in the changed-stock branch has already stopped the save
+            // above, so the result of the list decides success here.
             returnMessage = bll.SaleReurnInStockUpdate(sqlInfoList, _saleReturnID, inOutStockInfo.FNo);
             if (returnMessage.IsSuccessed)
             {
