@@ -140,8 +140,9 @@ namespace DRADELIN.InOutStock
             if (msg == EventMsgs.UpdatePurchaseReturnInfo)
             {
                 // A null argument refreshes the form for any return bill. Otherwise only a message
-                // for this form's return bill reloads the lines and the stock.
-                if (obj == null || (int)obj == this._purchaseReturnID)
+                // for this form's return bill reloads the lines and the stock. A saved bill being
+                // edited keeps its own lines.
+                if (this._ID <= 0 && (obj == null || (int)obj == this._purchaseReturnID))
                 {
                     this.ShowPurchaseReturnInfo();
                     this.GetGoodsStockQuantity();
