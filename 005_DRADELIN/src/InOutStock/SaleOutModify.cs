@@ -146,7 +146,7 @@ namespace DRADELIN.InOutStock
         {
             if (msg == EventMsgs.Msg_SaleOrderIsStockOut)
             {
-                if (obj == null || (int)obj == this._saleOrderID)
+                if (this._ID <= 0 && (obj == null || (int)obj == this._saleOrderID))
                 {
                     this.ShowSaleOrderInfo();
                     this.UpdateGoodsStockQuantity();
