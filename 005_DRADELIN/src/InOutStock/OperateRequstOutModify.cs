@@ -215,10 +215,10 @@ namespace DRADELIN.InOutStock
         {
             if (msg == EventMsgs.BasicClientModifyWindowUpdateStockQuantity)
             {
-                // A null payload refreshes every open issue form. Otherwise only the form for the
-                // matching requisition reloads. The lines are rebuilt, so any edits made on the
-                // grid are lost.
-                if (obj == null || (int)obj == _operateRequstID)
+                // A null payload refreshes every open new issue form. Otherwise only the form for
+                // the matching requisition reloads. The lines are rebuilt, so any edits made on the
+                // grid are lost; a saved issue being edited keeps its own lines.
+                if (_ID <= 0 && (obj == null || (int)obj == _operateRequstID))
                 {
                     ShowOperateRequstInfo();
                     UpdateGoodsStockQuantity();
