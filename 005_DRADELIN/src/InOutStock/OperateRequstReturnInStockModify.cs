@@ -148,8 +148,8 @@ namespace DRADELIN.InOutStock
             {
                 // A null payload refreshes the form for any return bill. Otherwise only a message
                 // for this form's own bill refreshes it, and that also reloads the grid and drops
-                // edits that were not saved.
-                if (obj == null || (int)obj == _requstReturnID)
+                // edits that were not saved. A saved receipt being edited keeps its own lines.
+                if (_ID <= 0 && (obj == null || (int)obj == _requstReturnID))
                 {
                     ShowRequstReturnInfo();
                 }
