@@ -338,8 +338,8 @@ namespace DRADELIN.SaleOrder
                 return;
             }
 
-            // The wait screen opens before validation, and the error returns below it do not close
-            // it.
+            // The wait screen opens before validation, and each error return below closes it
+            // before its message.
             SplashScreen.BeginDisplay(WaitTypes.Wait);//开启等待界面
 
             //检查输入数据合法性
@@ -348,6 +348,7 @@ namespace DRADELIN.SaleOrder
             //如过验证不通过，则显示错误消息
             if (!string.IsNullOrEmpty(infoStr))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(infoStr);
                 return;
             }
@@ -355,6 +356,7 @@ namespace DRADELIN.SaleOrder
             infoStr = quickPayCost1.CheckInputData();
             if (!string.IsNullOrEmpty(infoStr))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(infoStr);
                 return;
             }
@@ -371,6 +373,7 @@ namespace DRADELIN.SaleOrder
                 executeInfo = purchaseCostBLL.Update(purchaseCostModel);
                 if (!executeInfo.IsSuccessed)
                 {
+                    SplashScreen.EndDisplay();
                     ShowErrorMsg("修改失败！" + executeInfo.Message);
                     return;
                 }
@@ -380,6 +383,7 @@ namespace DRADELIN.SaleOrder
                 executeInfo = purchaseCostBLL.Insert(purchaseCostModel);
                 if (!executeInfo.IsSuccessed)
                 {
+                    SplashScreen.EndDisplay();
                     ShowErrorMsg("新增失败！" + executeInfo.Message);
                     return;
                 }
@@ -403,7 +407,7 @@ namespace DRADELIN.SaleOrder
             executeInfo = QuickPay(purchaseCostModel);
             quickPayCost1.SaveSetting();
 
-            // Every early return above it after BeginDisplay leaves without reaching this call.
+            // Every early return above it after BeginDisplay closes the wait screen itself.
             SplashScreen.EndDisplay();
             
             // A failed quick payment keeps the dialog open, yet the expense itself is already
