@@ -751,6 +751,7 @@ namespace DRADELIN.InOutStock
             string msg = CheckInputData();
             if (!string.IsNullOrEmpty(msg))
             {
+                SplashScreen.EndDisplay();
                 base.ShowErrorMsg(msg);
                 return;
             }
