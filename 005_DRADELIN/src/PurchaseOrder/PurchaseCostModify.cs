@@ -377,6 +377,7 @@ namespace DRADELIN.PurchaseOrder
             string checkInputDataResult = CheckInputData();
             if (string.IsNullOrEmpty(checkInputDataResult) == false)
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(checkInputDataResult);
                 return;
             }
@@ -384,6 +385,7 @@ namespace DRADELIN.PurchaseOrder
             checkInputDataResult = quickPayCost1.CheckInputData();
             if (string.IsNullOrEmpty(checkInputDataResult) == false)
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(checkInputDataResult);
                 return;
             }
@@ -397,6 +399,7 @@ namespace DRADELIN.PurchaseOrder
                 ExecuteInfo result = purchaseCostBLL.Update(inputModel);
                 if (!result.IsSuccessed)
                 {
+                    SplashScreen.EndDisplay();
                     ShowErrorMsg("修改失败！" + result.Message);
                     return;
                 }
@@ -406,6 +409,7 @@ namespace DRADELIN.PurchaseOrder
                 ExecuteInfo result = purchaseCostBLL.Insert(inputModel);
                 if (!result.IsSuccessed)
                 {
+                    SplashScreen.EndDisplay();
                     ShowErrorMsg("新增失败！" + result.Message);
                     return;
                 }
