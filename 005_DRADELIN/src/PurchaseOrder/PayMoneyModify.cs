@@ -434,6 +434,7 @@ namespace DRADELIN.PurchaseOrder
             string errInfo = CheckInputData();
             if (!string.IsNullOrEmpty(errInfo))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(errInfo);
                 return;
             }
