@@ -638,6 +638,7 @@ namespace DRADELIN.PurchaseOrder
             string checkMsg = CheckInputData();
             if (!String.IsNullOrEmpty(checkMsg))
             {
+                VELRODEX.Core.SplashScreen.EndDisplay();
                 ShowErrorMsg(checkMsg);
                 return;
             }
@@ -676,6 +677,7 @@ namespace DRADELIN.PurchaseOrder
                 eInfo = VELRODEX.BLL.PublicMethods.ExecuteNonQueryCmd(cmdList);
                 if (!eInfo.IsSuccessed)
                 {
+                    VELRODEX.Core.SplashScreen.EndDisplay();
                     ShowErrorMsg("修改失败！" + eInfo.Message);
                     return;
                 }
@@ -697,6 +699,7 @@ namespace DRADELIN.PurchaseOrder
                 eInfo = saleOrderBLL.Insert(cmdList, saleOrderModel.FNo, VELRODEX.Core.BillTypes.PurchaseReturn, out _ID);
                 if (!eInfo.IsSuccessed)
                 {
+                    VELRODEX.Core.SplashScreen.EndDisplay();
                     ShowErrorMsg("新增失败！" + eInfo.Message);
                     return;
                 }
