@@ -122,6 +122,7 @@ namespace DRADELIN.Member
             string returnValue = CheckInputData();
             if (!string.IsNullOrEmpty(returnValue))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(returnValue);
                 // Returns without closing, so staff can correct the field named in the message.
                 return;
@@ -163,6 +164,7 @@ namespace DRADELIN.Member
                 return;
             }
             // The new values only take effect from the next checkout.
+            SplashScreen.EndDisplay();
             ShowSuccessMsg("设置成功！下次消费付款时生效。");
             this.Close();
         }
@@ -175,6 +177,7 @@ namespace DRADELIN.Member
             ExecuteInfo exec = sys_Setting.UpdateValue(SysSettingDataType.AddMoneyAddPoints, sysSettingFKey, value);
             if (!exec.IsSuccessed)
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg("设置失败！" + exec.Message);
             }
             return exec;
