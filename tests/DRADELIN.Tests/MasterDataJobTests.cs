@@ -138,6 +138,18 @@ namespace DRADELIN.Tests
             System.IO.File.Delete(path);
         }
 
+        // 供应商导入：编号为空的自动编号与表中已填的编号相同时不导入（不产生重复的供应商编号）
+        [Fact]
+        public void ASupplierImportWhoseAutomaticNumberIsAlreadyInTheSheetIsRefused()
+        {
+            string next = PublicMethods.GetNewNo(DBTables.Provider);
+            string path = Workbook("xls", new[] { "类别", "编号", "名称" }, new[] { "默认类型", next, "丙供应商" }, new[] { "默认类型", "", "丁供应商" });
+            ExecuteInfo info = new InportExcel(path).InportByAddProviders("导入", "类别,编号,名称", "ProviderTypeName,FNo,FName", true, true, 1, "管理员");
+            Assert.False(info.IsSuccessed);
+            Assert.Equal(0, Convert.ToInt32(VELRODEX.DAL.DBManager.ExecuteScalar("select count(*) from Providers where FNo='" + next + "'")));
+            System.IO.File.Delete(path);
+        }
+
         // 供应商账款列表：删除的供应商不再列出
         [DisplayFact]
         public void ADeletedSupplierLeavesTheSupplierBalances()
@@ -281,6 +293,18 @@ namespace DRADELIN.Tests
             Assert.Equal(new DateTime(2030, 1, 1), imported.Rows[0]["MaturityDate"]);
             Assert.Equal(100, Convert.ToDouble(imported.Rows[0]["CPoints"]));
             Assert.Equal(50, Convert.ToDouble(VELRODEX.DAL.DBManager.ExecuteScalar("select ActMoney from MemberAccount where MemberName='导入会员' and BillType='Init'")));
+            System.IO.File.Delete(path);
+        }
+
+        // 会员导入：编号为空的自动编号与表中已填的编号相同时不导入（不产生重复的会员编号）
+        [Fact]
+        public void AMemberImportWhoseAutomaticNumberIsAlreadyInTheSheetIsRefused()
+        {
+            string next = PublicMethods.GetNewNo(DBTables.Members);
+            string path = Workbook("xls", new[] { "会员等级", "编号", "名称" }, new[] { "普通会员", next, "甲会员" }, new[] { "普通会员", "", "乙会员" });
+            ExecuteInfo info = new InportExcel(path).InportByAddMembers("导入", "会员等级,编号,名称", "MemberTypeName,FNo,FName", true, true, 1, "管理员");
+            Assert.False(info.IsSuccessed);
+            Assert.Equal(0, Convert.ToInt32(VELRODEX.DAL.DBManager.ExecuteScalar("select count(*) from Members where FNo='" + next + "'")));
             System.IO.File.Delete(path);
         }
 
