@@ -196,6 +196,64 @@ namespace DRADELIN.Tests
             Assert.True(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170.5, member.ID, 0));
         }
 
+        /// <summary>A dated account entry (AccountModify / InMoneyBatchModify) through MemberAccountBLL.Insert.</summary>
+        private static MemberAccountModel AccountEntry(V_MembersModel member, decimal money, DateTime actDate)
+        {
+            MemberAccountModel model = new MemberAccountModel();
+            model.FNo = PublicMethods.GetNewNo(DBTables.MemberAccount);
+            model.BillType = MemberAccountBillTypes.In.ToString(); model.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
+            model.MemberID = member.ID; model.MemberNo = member.FNo; model.MemberName = member.FName;
+            model.MemberTypeID = member.MemberTypeID; model.MemberTypeName = member.MemberTypeName;
+            model.ActDate = new BossDateTime(actDate); model.AddMoney = money; model.MinusMoney = 0; model.ActMoney = money;
+            model.SourceBillID = 0; model.SourceBillNo = ""; model.IsDel = 0; model.Remark = "";
+            model.AddUserID = 1; model.AddUserName = "管理员"; model.AddTime = BossDateTime.Now;
+            model.UpdateUserID = 1; model.UpdateUserName = "管理员"; model.UpdateTime = BossDateTime.Now;
+            Assert.True(new MemberAccountBLL().Insert(model).IsSuccessed);
+            model.ID = PublicMethods.GetMaxID(DBTables.MemberAccount);
+            return model;
+        }
+
+        // 账目改到另一会员和更晚的日期后，原会员其间各笔的余额也重算
+        [Fact]
+        public void AnAccountEntryMovedToAnotherMemberAndALaterDateLeavesTheOldMembersBalancesRight()
+        {
+            V_MembersModel from = NewMember("S-MOVE1");
+            V_MembersModel to = NewMember("S-MOVE2");
+            DateTime today = BossDateTime.NowDate.Value;
+            MemberAccountModel moved = AccountEntry(from, 50, today.AddDays(5));
+            MemberAccountModel kept = AccountEntry(from, 10, today.AddDays(8));
+            Assert.Equal(60, Scalar("select MoneyAmount from MemberAccount where ID=" + kept.ID));
+
+            moved.MemberID = to.ID; moved.MemberNo = to.FNo; moved.MemberName = to.FName;
+            moved.ActDate = new BossDateTime(today.AddDays(10));
+            Assert.True(new MemberAccountBLL().Update(moved).IsSuccessed);
+            Assert.Equal(10, Scalar("select MoneyAmount from MemberAccount where ID=" + kept.ID));
+        }
+
+        // 后补一笔日期较早的账目或积分后，余额检查看日期最晚的那笔余额
+        [Fact]
+        public void BalanceChecksReadTheLatestDatedBalanceAfterAnEarlierDatedEntryIsAddedLater()
+        {
+            V_MembersModel member = NewMember("S-LATE");
+            DateTime today = BossDateTime.NowDate.Value;
+            AccountEntry(member, 100, today.AddDays(10));
+            AccountEntry(member, 30, today.AddDays(5));
+            Assert.False(new MemberAccountBLL().AccountMoneyNotEnough(new BossDateTime(today.AddDays(10)), 120, member.ID, 0));
+
+            MemberPointBLL points = new MemberPointBLL();
+            foreach (int days in new[] { 10, 5 })
+            {
+                MemberPointModel point = new MemberPointModel();
+                point.FNo = PublicMethods.GetNewNo(DBTables.MemberPoint); point.BillType = ""; point.BillTypeText = "增加积分";
+                point.MemberID = member.ID; point.MemberNo = member.FNo; point.MemberName = member.FName;
+                point.MemberTypeID = member.MemberTypeID; point.MemberTypeName = member.MemberTypeName;
+                point.AddPoints = days; point.ActPoints = days; point.ActDate = new BossDateTime(today.AddDays(days)); point.IsDel = 0;
+                point.AddTime = BossDateTime.Now; point.UpdateTime = BossDateTime.Now;
+                Assert.True(points.Insert(point).IsSuccessed);
+            }
+            Assert.False(points.PointNotEnough(new BossDateTime(today.AddDays(10)), 12, member.ID, 0));
+        }
+
         /// <summary>One row of a batch recharge as InMoneyBatchModify.GetDetailData builds it.</summary>
         private static void BatchRow(V_MembersModel member, MemberAccountBillTypes type, decimal money, int batchInID)
         {
