@@ -222,6 +222,19 @@ namespace DRADELIN.Tests
             Assert.False(new V_Sys_UsersBLL().CheckLoginUser("YG-01", SystemConfig.DefaultPwd).Read());
         }
 
+        // 员工编号填的就是编号前缀“N”：再新增员工时编号从1重新编起，不出异常
+        [Fact]
+        public void AnEmployeeNumberedAsTheNumberPrefixLeavesTheNextEmployeeANewNumber()
+        {
+            string first = PublicMethods.GetNewNo(DBTables.Psn);   // Person.Modify 新增时给的编号
+            PsnModel psn = new PsnModel();
+            psn.FNo = "N"; psn.FName = "店员N"; psn.Sex = 1; psn.SexText = "男"; psn.IsLock = 0; psn.IsLockText = "否";
+            psn.IsDel = 0; psn.IsSystem = 0; psn.AddTime = BossDateTime.Now; psn.AddUserID = 1; psn.AddUserName = "管理员";
+            psn.UpdateTime = BossDateTime.Now; psn.UpdateUserID = 1; psn.UpdateUserName = "管理员";
+            Assert.True(new PsnBLL().Insert(psn).IsSuccessed);
+            Assert.Equal(first, PublicMethods.GetNewNo(DBTables.Psn));
+        }
+
         // 物品图片：图片窗口打开时接连设了几次图片路径，每次都显示出图片，不出异常
         [DisplayFact]
         public void ThePictureWindowShowsAGoodsPictureEachTimeItOpens()
