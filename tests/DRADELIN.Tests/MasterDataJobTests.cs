@@ -49,6 +49,19 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 物品的单位停用后再修改物品：停用的单位不在下拉列表里，仍显示并保存为原单位，不换成默认单位
+        [DisplayFact]
+        public void AGoodsEditedAfterItsUnitWasLockedKeepsThatUnit()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "admin", "888888", "管理员", "admin");
+            VELRODEX.DAL.DBManager.ExecuteNonQuerySql("insert into CommonData (DataType,FName,FValue,IsLock,IsDel) values ('Unit','桶',99,1,0)");
+            int goods = NewGoods("DW-01", "停用单位的物品");
+            VELRODEX.DAL.DBManager.ExecuteNonQuerySql("update Goods set UnitID=99,UnitName='桶' where ID=" + goods);
+
+            Submit(new DRADELIN.Goods.Modify(goods));
+            Assert.Equal(99, new GoodsBLL().GetModelByID(goods).UnitID);
+        }
+
         private static string Workbook(string ext, string[] head, params string[][] rows)
         {
             NPOI.SS.UserModel.IWorkbook wb = ext == "xls" ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new NPOI.XSSF.UserModel.XSSFWorkbook();
