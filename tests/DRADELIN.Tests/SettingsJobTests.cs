@@ -177,6 +177,34 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 销售默认设置：选好默认会员后按 Shift(Shift+Tab 回上一栏)或方向键，会员不丢，保存的仍是它
+        [DisplayFact]
+        public void ShiftOrAnArrowKeyInTheMemberBoxKeepsThePickedDefaultMember()
+        {
+            MembersModel member = new MembersModel();
+            member.FNo = "HY-D2"; member.FName = "按键会员"; member.MemberTypeID = 1; member.MemberTypeName = "普通会员";
+            member.IsDel = 0; member.IsLock = 0; member.AddTime = BossDateTime.Now; member.UpdateTime = BossDateTime.Now;
+            member.AddUserID = 1; member.AddUserName = "管理员"; member.UpdateUserID = 1; member.UpdateUserName = "管理员";
+            Assert.True(new MembersBLL().Insert(member).IsSuccessed);
+            int memberID = PublicMethods.GetMaxID(DBTables.Members);
+
+            using (DRADELIN.SaleOrder.DefaultDataConfig dialog = new DRADELIN.SaleOrder.DefaultDataConfig())
+            {
+                dialog.Show();
+                DRADELIN.ControlLib.FindMember find = Field<DRADELIN.ControlLib.FindMember>(dialog, "tMemberNo");
+                find.SetMemberInfo(memberID);
+                MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                keyDown.Invoke(Field<Control>(find, "tFind"), new object[] { new KeyEventArgs(Keys.Shift | Keys.ShiftKey) });
+                keyDown.Invoke(Field<Control>(find, "tFind"), new object[] { new KeyEventArgs(Keys.Left) });
+                Answer(DialogResult.OK, () => dialog.SubmitData(null, EventArgs.Empty));
+            }
+
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                Assert.Equal(memberID, Field<VELRODEX.Core.ControlLib.TextBoxEx.FindControl>(form, "tMemberNo").Value);
+            }
+        }
+
         // 默认值设置：在质量变更单上把默认质量设为“次品”，新的质量变更单就以它为(批量选择)现质量
         [DisplayFact]
         public void ANewQualityChangeTakesTheDefaultQualitySetInItsDialog()
