@@ -192,6 +192,43 @@ namespace DRADELIN.Tests
             Assert.DoesNotContain("DEL-" + BillTypes.RequstReturn, ListedNumbers(new DRADELIN.InOutStock.OperateRequstReturnInStockList()));
         }
 
+        // 领用归还列表导出Excel：标题"领用出库单列表[领用归还]"作工作表名，文件照样存下
+        [DisplayFact]
+        public void TheRequisitionReturnListExportsToExcelUnderItsTitle()
+        {
+            Login();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "requisition-return.xls");
+            System.IO.File.Delete(file);
+
+            using (DRADELIN.InOutStock.OperateRequstOutList list = new DRADELIN.InOutStock.OperateRequstOutList(1))
+            using (Timer timer = new Timer())
+            {
+                // 在保存对话框里填上文件名并保存，之后的"是否打开文档"答否
+                timer.Interval = 100;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        FileDialog dialog = open.GetType().Name == "DialogForm" ? Field<CommonDialog>(open, "owner") as FileDialog : null;
+                        if (dialog != null && open.Visible)
+                        {
+                            FieldInfo name = typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
+                            FieldInfo save = typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic);
+                            ((ComboBox)name.GetValue(dialog)).Text = file;
+                            ((Button)save.GetValue(dialog)).PerformClick();
+                        }
+                        else if (open is VELRODEX.Core.ControlLib.BossMessageBox)
+                        {
+                            open.DialogResult = DialogResult.No;
+                        }
+                    }
+                };
+                timer.Start();
+                Assert.True(Field<BossDataGridView>(list, "dgvList").ExportExcel().IsSuccessed);
+            }
+            Assert.True(System.IO.File.Exists(file));
+        }
+
         // 领用出库单修改：显示其领用单的日期
         [DisplayFact]
         public void AnOutStockOpensForEditWithItsRequisitionDate()
