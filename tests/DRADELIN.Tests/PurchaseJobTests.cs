@@ -304,6 +304,32 @@ namespace DRADELIN.Tests
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
             Assert.Equal(0, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
         }
+        // 进货退货出库单(PurchaseReturnOutModify)修改后再保存：出库明细仍指向它的退货明细，数量与库存不变
+        [DisplayFact]
+        public void AnEditedReturnOutStockKeepsItsReturnLineAndQuantity()
+        {
+            int provider = NewProvider("P-RO");
+            int goods = NewGoods("G-RO");
+            InStock(NewOrder(provider, goods, 4, 2), provider, 4);
+            DRADELIN.PurchaseOrder.PurchaseReturnModify form = new DRADELIN.PurchaseOrder.PurchaseReturnModify((double)PublicMethods.GetMaxID(DBTables.InOutStock));
+            Field<BossDataGridViewForModify>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 4;
+            Field<CheckBox>(form, "chkOutStock").Checked = false;
+            form.GetType().GetMethod("UpdateReturnMoney", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Submit(form);
+            Answer(DialogResult.OK, () => Submit(new DRADELIN.InOutStock.PurchaseReturnOutModify((double)PublicMethods.GetMaxID(DBTables.SaleOrder))));
+            int outStock = PublicMethods.GetMaxID(DBTables.InOutStock);
+            string line = "from InOutStockDetail where IsDel=0 and FNo=(select FNo from InOutStock where ID=" + outStock + ")";
+            double returnLine = Scalar("select SourceBillDetailID " + line);
+            Assert.Equal(0, Stock(goods));
+
+            DRADELIN.InOutStock.PurchaseReturnOutModify edit = new DRADELIN.InOutStock.PurchaseReturnOutModify(outStock);
+            Field<Control>(edit, "tRemark").Text = "改";
+            Answer(DialogResult.OK, () => Submit(edit));
+            Assert.Equal("改", new InOutStockBLL().GetModelByID(outStock).Remark);
+            Assert.Equal(returnLine, Scalar("select SourceBillDetailID " + line));
+            Assert.Equal(4, Scalar("select Quantity " + line));
+            Assert.Equal(0, Stock(goods));
+        }
         // 进货退货未勾选已退回货款：不记退款，退货额算作供应商欠我们的（账户余额为正）；之后从退货单信息的 退款 记下 5，余额显示他还欠我们 7
         [DisplayFact]
         public void AReturnWithoutRefundLeavesTheSupplierOwingUsWhatIsNotRefunded()
