@@ -288,6 +288,23 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 批量充值：一行清空充值、只填赠送也能保存，记下这笔赠送
+        [DisplayFact]
+        public void ABatchRechargeRowWithOnlyABonusIsSaved()
+        {
+            V_MembersModel member = NewMember("S-GIVE");
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            DRADELIN.Member.InMoneyBatchModify form = new DRADELIN.Member.InMoneyBatchModify();
+            form.GetType().GetMethod("AddSelectMemberModel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { member });
+            DataGridView grid = FormAccess.Field<DataGridView>(form, "dgvList");
+            grid.Rows[0].Cells["cInMoney"].Value = "";
+            grid.Rows[0].Cells["cGiveMoney"].Value = "5";
+            FormAccess.Submit(form);
+
+            Assert.Equal(5, Scalar("select sum(AddMoney) from MemberAccount where IsDel=0 and BillType='" + MemberAccountBillTypes.余额赠送 + "' and MemberID=" + member.ID));
+            Assert.Equal(0, Scalar("select count(*) from MemberAccount where IsDel=0 and BillType='" + MemberAccountBillTypes.会员充值 + "' and MemberID=" + member.ID));
+        }
+
         // 积分规则：每消费10元积1分，每优惠2元减1分；扣积分不能超过现有积分
         [Fact]
         public void PointsFollowTheRuleAndCannotBeSpentBeyondTheBalance()
