@@ -357,6 +357,21 @@ namespace DRADELIN.Tests
             Field<Control>(refund, "tReturnMoney").Text = "5";
             refund.SubmitData(null, EventArgs.Empty);
             Assert.Equal(7, new V_ProvidersBLL().GetModelByID(provider).AccountMoney);
+
+            // 已退 5：再退 8 超过退货额 12，不让保存；再退 7 和把那笔 5 改为 12 都正好退完，可以保存
+            MethodInfo check = typeof(DRADELIN.PurchaseOrder.ReturnPayMoneyModify).GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify more = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify((double)PublicMethods.GetMaxID(DBTables.SaleOrder)))
+            {
+                Field<Control>(more, "tReturnMoney").Text = "8";
+                Assert.Equal("退款金额不能大于付款金额！", check.Invoke(more, null));
+                Field<Control>(more, "tReturnMoney").Text = "7";
+                Assert.Equal("", check.Invoke(more, null));
+            }
+            using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify edit = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify(PublicMethods.GetMaxID(DBTables.ProviderAccount)))
+            {
+                Field<Control>(edit, "tReturnMoney").Text = "12";
+                Assert.Equal("", check.Invoke(edit, null));
+            }
         }
 
         // 进货单列表开着时付款：付款的消息(接收方的名称取发送方的值)让列表重新绑定，显示新的已付款
