@@ -364,6 +364,22 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 快速收银：清空账户扣款后，付现照样算进付款合计
+        [DisplayFact]
+        public void ClearingTheAccountDeductionOfTheQuickPayKeepsThePaymentCalculating()
+        {
+            SystemConfig.PrintConfigPath = System.IO.Path.GetTempPath();
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                form.Show();
+                Control pay = FormAccess.Field<Control>(form, "ucPaySaleOrderMoney");
+                FormAccess.Field<Control>(pay, "tAccountMinus").Text = "";
+                FormAccess.Field<Control>(pay, "tPayCash").Text = "50";
+                Assert.Equal("50", FormAccess.Field<Control>(pay, "labPayAmount").Text);
+            }
+        }
+
         private static int NewProvider(string fNo)
         {
             ProvidersModel provider = new ProvidersModel();
@@ -486,6 +502,26 @@ namespace DRADELIN.Tests
             Assert.Equal(15, Scalar("select ActPoints from MemberPoint where IsDel=0 and BillType='SaleOrder' and SourceBillID=" + payID));
             Assert.Equal(-5, Scalar("select ActPoints from MemberPoint where IsDel=0 and BillType='" + MemberPointTypes.SaleReturn + "' and SourceBillID=" + payID));
             Assert.Equal(10, new V_MembersBLL().GetModelByID(member.ID).CPoints);
+        }
+
+        // 修改退货单(出库 3 件，这张退 1 件)：显示这张单退的 1 件，已退数不算它自己；保存后仍退 1 件
+        [DisplayFact]
+        public void AnEditedSaleReturnKeepsItsOwnReturnQuantity()
+        {
+            SaleOrderModel order = NewSaleOrder(NewMember("S-RED"), 1, 3, 5);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)SaleOut("CK-SRED", order, 1, 3, 3));
+            FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 1;
+            FormAccess.Submit(form);
+            int returnID = PublicMethods.GetMaxID(DBTables.SaleOrderReturn);
+
+            DRADELIN.SaleOrder.ReturnGoodsModify edit = new DRADELIN.SaleOrder.ReturnGoodsModify(returnID);
+            DataGridViewRow row = FormAccess.Field<DataGridView>(edit, "dgvList").Rows[0];
+            Assert.Equal(1, Convert.ToDouble(row.Cells["cReturnQuantity"].Value));
+            Assert.Equal(0, Convert.ToDouble(row.Cells["cHaveReturnQuantity"].Value));
+            FormAccess.Submit(edit);
+            string returnNo = new SaleOrderReturnBLL().GetModelByID(returnID).FNo;
+            Assert.Equal(1, Scalar("select sum(ReturnQuantity) from SaleOrderReturnDetail where IsDel=0 and FNo='" + returnNo + "'"));
         }
 
         private static int Listed(DBTables gridSource, string where)
@@ -611,6 +647,50 @@ namespace DRADELIN.Tests
             }
             Assert.Equal(12, Scalar("select sum(GoodsProfit) from V_SaleOutStockDetail where SaleOrderNo='" + order.FNo + "'"));
             Assert.Equal(18, Scalar("select PriceAmount from InOutStock where SourceBillNo='" + order.FNo + "'"));  // 出库金额 = 成本 3 × 6
+        }
+
+        // 销售开单直接出库 2.5 件：库存按 2.5 扣减，不取整
+        [DisplayFact]
+        public void ADirectOutStockOfAFractionalQuantityTakesThatQuantityFromStock()
+        {
+            Assert.True(new InOutStockBLL().PurchaseInStockInsert(StockLines("RK-S17", BillTypes.PurchaseInStock.ToString(), InOutStockTypes.采购进货, 17, 10, 6, 0, 0), "RK-S17", 0, 0).IsSuccessed);
+            V_MembersModel member = NewMember("S-HALF");
+            SaleOrderModel order = NewSaleOrder(member, 17, 2.5m, 10);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            FormAccess.ShowMainForm();
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                Control auto = FormAccess.Field<Control>(form, "autoInOutStock");
+                FormAccess.Field<CheckBox>(auto, "chkAutoInOutStock").Checked = true;
+                FormAccess.Field<VELRODEX.Core.ControlLib.ComboBoxEx.BossComboBox>(auto, "cbStock").SelectByValue("1");
+                FormAccess.Field<VELRODEX.Core.ControlLib.TextBoxEx.FindControl>(form, "tMemberNo").Value = member.ID;
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(VELRODEX.Core.ControlLib.FormEx.ModifyForm).GetField("_ID", flags).SetValue(form, order.ID);
+                form.GetType().GetMethod("AutoOutStock", flags).Invoke(form, new object[] { order });
+            }
+            Assert.Equal(2.5, Scalar("select Quantity from InOutStockDetail where BillType='" + BillTypes.SaleOrder + "' and GoodsID=17"));
+            Assert.Equal(7.5, Stock(17));
+        }
+
+        // 销售单明细的折扣可以是小数(默认折扣 92.5)：保存时按 92.5 取下，不出错
+        [DisplayFact]
+        public void ASaleLineKeepsAFractionalDiscount()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                DataGridView grid = FormAccess.Field<DataGridView>(form, "dgvList");
+                DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+                row.Cells["cGoodsID"].Value = "1";
+                row.Cells["cSaleGoodsType"].Value = "正常销售"; row.Cells["cSaleGoodsType"].Tag = "1";
+                row.Cells["cQuality"].Value = "正品"; row.Cells["cQuality"].Tag = "1";
+                row.Cells["cDiscountRate"].Value = "92.5";
+                row.Cells["cQuantity"].Value = "2"; row.Cells["cSinglePrice"].Value = "10"; row.Cells["cFinalMoney"].Value = "18.5";
+                row.Cells["cRemark"].Value = "";
+                SaleOrderDetailModel line = (SaleOrderDetailModel)form.GetType().GetMethod("GetDetailData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "XS-S92", row.Index });
+                Assert.Equal(92.5m, line.DiscountRate);
+            }
         }
 
         // 收款小票：应收 70，付款 90，找零 20；现总积分是会员这次销售后的积分
