@@ -103,6 +103,27 @@ namespace DRADELIN.Tests
             Assert.Equal(0, Scalar("select count(*) from V_PurchaseInStock"));
         }
 
+        // 修改两行的质量变更单(各把库存 10 件全部变更)：每行的库存不算这张单自己的变更，照样可以保存
+        [DisplayFact]
+        public void AnEditedQualityChangeOfTwoLinesCountsEachLinesStockWithoutItsOwnChange()
+        {
+            int second = NewGoods("S-12B");
+            int first = NewGoods("S-12A");
+            Assert.True(InitStock(second, 1, 10, 5, "2026-04-01").IsSuccessed);
+            Assert.True(InitStock(first, 1, 10, 5, "2026-04-01").IsSuccessed);
+            Assert.True(new QualityChangeBLL().Insert(1, 1, "admin 管理员", new BossDateTime("2026-04-10"), 1, "管理员", "",
+                new int[] { second, first }, new double[] { 10, 10 }, new double[] { 10, 10 }, new double[] { 5, 5 }, new double[] { 5, 5 },
+                new int[] { 1, 1 }, new int[] { 2, 2 }, new string[] { "", "" }).IsSuccessed);
+            Login();
+
+            using (DRADELIN.StockManage.QualityChangeModify form = new DRADELIN.StockManage.QualityChangeModify(PublicMethods.GetMaxID(DBTables.PurchaseOrder)))
+            {
+                form.Show();
+                Assert.Equal("", (string)typeof(DRADELIN.StockManage.QualityChangeModify).GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+                Assert.All(Field<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>(), r => Assert.Equal(10, Convert.ToDouble(r.Cells["cStockQuantity"].Value)));
+            }
+        }
+
         private static void Login()
         {
             DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
@@ -284,6 +305,36 @@ namespace DRADELIN.Tests
             DBManager.ExecuteNonQuerySql("insert into PurchaseOrderDetail(FNo,BillType,GoodsID,Quantity,SourceBillDetailID,IsDel) values('GS-R1','" + BillTypes.PurchaseReturnRequest + "',1,2,"+ outLine + ",0)");
 
             Assert.Equal(2, new PurchaseOrderBLL().GetRequstHaveReturnQuantity(outLine, 0));
+        }
+
+        // 领用出库 5 件，先前已归还 2 件：新归还单归还 4 件超过领用数，不让保存；归还余下的 3 件可以
+        [DisplayFact]
+        public void AReturnOfARequisitionCountsWhatWasReturnedBefore()
+        {
+            int goods = NewGoods("S-10");
+            int requisition = NewRequisition(goods, 5);
+            InOutStockModel bill = new InOutStockModel();
+            bill.FNo = "LC-T3"; bill.BillType = BillTypes.OperateRequstOut.ToString(); bill.SourceBillID = requisition; bill.SourceBillNo = "";
+            bill.StockID = 1; bill.StockName = "默认仓库"; bill.ActDate = new BossDateTime("2026-05-02"); bill.ActPsnID = 1; bill.ActPsnName = "admin 管理员";
+            bill.ItemID = 1; bill.ItemNo = ""; bill.ItemName = ""; bill.Remark = ""; bill.PriceAmount = 0; bill.IsDel = 0; bill.IsRed = 0;
+            OleDbCommandList cmds = new OleDbCommandList();
+            cmds.Add(new InOutStockBLL().GetInsertCommand(bill));
+            Assert.True(PublicMethods.ExecuteNonQueryCmd(cmds).IsSuccessed);
+            int outStock = PublicMethods.GetMaxID(DBTables.InOutStock);
+            DBManager.ExecuteNonQuerySql("insert into InOutStockDetail(FNo,BillType,GoodsID,Quantity,SourceBillDetailID,IsDel) values('LC-T3','" + BillTypes.OperateRequstOut + "'," + goods + ",5," + PublicMethods.GetMaxID(DBTables.SaleOrderDetail) + ",0)");
+            DBManager.ExecuteNonQuerySql("insert into PurchaseOrderDetail(FNo,BillType,GoodsID,Quantity,SourceBillDetailID,IsDel) values('GS-T3','" + BillTypes.PurchaseReturnRequest + "'," + goods + ",2," + PublicMethods.GetMaxID(DBTables.InOutStockDetail) + ",0)");
+            Login();
+
+            using (DRADELIN.StockManage.OperateRequstReturnModify form = new DRADELIN.StockManage.OperateRequstReturnModify((double)outStock))
+            {
+                form.Show();
+                MethodInfo check = typeof(DRADELIN.StockManage.OperateRequstReturnModify).GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic);
+                DataGridViewRow row = Field<DataGridView>(form, "dgvList").Rows[0];
+                row.Cells["cQuantity"].Value = 4;
+                Assert.Equal("第1行，归还数大于领用数！", check.Invoke(form, null));
+                row.Cells["cQuantity"].Value = 3;
+                Assert.Equal("", check.Invoke(form, null));
+            }
         }
 
         // 库存预警：低于最低库存的列在下限预警里，高于最高库存的列在上限预警里
