@@ -49,6 +49,19 @@ namespace DRADELIN.Tests
             }
         }
 
+        // 物品的单位停用后再修改物品：停用的单位不在下拉列表里，仍显示并保存为原单位，不换成默认单位
+        [DisplayFact]
+        public void AGoodsEditedAfterItsUnitWasLockedKeepsThatUnit()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "admin", "888888", "管理员", "admin");
+            VELRODEX.DAL.DBManager.ExecuteNonQuerySql("insert into CommonData (DataType,FName,FValue,IsLock,IsDel) values ('Unit','桶',99,1,0)");
+            int goods = NewGoods("DW-01", "停用单位的物品");
+            VELRODEX.DAL.DBManager.ExecuteNonQuerySql("update Goods set UnitID=99,UnitName='桶' where ID=" + goods);
+
+            Submit(new DRADELIN.Goods.Modify(goods));
+            Assert.Equal(99, new GoodsBLL().GetModelByID(goods).UnitID);
+        }
+
         private static string Workbook(string ext, string[] head, params string[][] rows)
         {
             NPOI.SS.UserModel.IWorkbook wb = ext == "xls" ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new NPOI.XSSF.UserModel.XSSFWorkbook();
@@ -138,6 +151,18 @@ namespace DRADELIN.Tests
             System.IO.File.Delete(path);
         }
 
+        // 供应商导入：编号为空的自动编号与表中已填的编号相同时不导入（不产生重复的供应商编号）
+        [Fact]
+        public void ASupplierImportWhoseAutomaticNumberIsAlreadyInTheSheetIsRefused()
+        {
+            string next = PublicMethods.GetNewNo(DBTables.Provider);
+            string path = Workbook("xls", new[] { "类别", "编号", "名称" }, new[] { "默认类型", next, "丙供应商" }, new[] { "默认类型", "", "丁供应商" });
+            ExecuteInfo info = new InportExcel(path).InportByAddProviders("导入", "类别,编号,名称", "ProviderTypeName,FNo,FName", true, true, 1, "管理员");
+            Assert.False(info.IsSuccessed);
+            Assert.Equal(0, Convert.ToInt32(VELRODEX.DAL.DBManager.ExecuteScalar("select count(*) from Providers where FNo='" + next + "'")));
+            System.IO.File.Delete(path);
+        }
+
         // 供应商账款列表：删除的供应商不再列出
         [DisplayFact]
         public void ADeletedSupplierLeavesTheSupplierBalances()
@@ -208,6 +233,19 @@ namespace DRADELIN.Tests
             }
             Assert.Equal("是", VELRODEX.DAL.DBManager.ExecuteScalar("select IsLockText from V_User where ID=" + userID));
             Assert.False(new V_Sys_UsersBLL().CheckLoginUser("YG-01", SystemConfig.DefaultPwd).Read());
+        }
+
+        // 员工编号填的就是编号前缀“N”：再新增员工时编号从1重新编起，不出异常
+        [Fact]
+        public void AnEmployeeNumberedAsTheNumberPrefixLeavesTheNextEmployeeANewNumber()
+        {
+            string first = PublicMethods.GetNewNo(DBTables.Psn);   // Person.Modify 新增时给的编号
+            PsnModel psn = new PsnModel();
+            psn.FNo = "N"; psn.FName = "店员N"; psn.Sex = 1; psn.SexText = "男"; psn.IsLock = 0; psn.IsLockText = "否";
+            psn.IsDel = 0; psn.IsSystem = 0; psn.AddTime = BossDateTime.Now; psn.AddUserID = 1; psn.AddUserName = "管理员";
+            psn.UpdateTime = BossDateTime.Now; psn.UpdateUserID = 1; psn.UpdateUserName = "管理员";
+            Assert.True(new PsnBLL().Insert(psn).IsSuccessed);
+            Assert.Equal(first, PublicMethods.GetNewNo(DBTables.Psn));
         }
 
         // 物品图片：图片窗口打开时接连设了几次图片路径，每次都显示出图片，不出异常
@@ -281,6 +319,18 @@ namespace DRADELIN.Tests
             Assert.Equal(new DateTime(2030, 1, 1), imported.Rows[0]["MaturityDate"]);
             Assert.Equal(100, Convert.ToDouble(imported.Rows[0]["CPoints"]));
             Assert.Equal(50, Convert.ToDouble(VELRODEX.DAL.DBManager.ExecuteScalar("select ActMoney from MemberAccount where MemberName='导入会员' and BillType='Init'")));
+            System.IO.File.Delete(path);
+        }
+
+        // 会员导入：编号为空的自动编号与表中已填的编号相同时不导入（不产生重复的会员编号）
+        [Fact]
+        public void AMemberImportWhoseAutomaticNumberIsAlreadyInTheSheetIsRefused()
+        {
+            string next = PublicMethods.GetNewNo(DBTables.Members);
+            string path = Workbook("xls", new[] { "会员等级", "编号", "名称" }, new[] { "普通会员", next, "甲会员" }, new[] { "普通会员", "", "乙会员" });
+            ExecuteInfo info = new InportExcel(path).InportByAddMembers("导入", "会员等级,编号,名称", "MemberTypeName,FNo,FName", true, true, 1, "管理员");
+            Assert.False(info.IsSuccessed);
+            Assert.Equal(0, Convert.ToInt32(VELRODEX.DAL.DBManager.ExecuteScalar("select count(*) from Members where FNo='" + next + "'")));
             System.IO.File.Delete(path);
         }
 

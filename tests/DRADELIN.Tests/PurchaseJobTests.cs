@@ -304,6 +304,32 @@ namespace DRADELIN.Tests
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
             Assert.Equal(0, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
         }
+        // 进货退货出库单(PurchaseReturnOutModify)修改后再保存：出库明细仍指向它的退货明细，数量与库存不变
+        [DisplayFact]
+        public void AnEditedReturnOutStockKeepsItsReturnLineAndQuantity()
+        {
+            int provider = NewProvider("P-RO");
+            int goods = NewGoods("G-RO");
+            InStock(NewOrder(provider, goods, 4, 2), provider, 4);
+            DRADELIN.PurchaseOrder.PurchaseReturnModify form = new DRADELIN.PurchaseOrder.PurchaseReturnModify((double)PublicMethods.GetMaxID(DBTables.InOutStock));
+            Field<BossDataGridViewForModify>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 4;
+            Field<CheckBox>(form, "chkOutStock").Checked = false;
+            form.GetType().GetMethod("UpdateReturnMoney", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Submit(form);
+            Answer(DialogResult.OK, () => Submit(new DRADELIN.InOutStock.PurchaseReturnOutModify((double)PublicMethods.GetMaxID(DBTables.SaleOrder))));
+            int outStock = PublicMethods.GetMaxID(DBTables.InOutStock);
+            string line = "from InOutStockDetail where IsDel=0 and FNo=(select FNo from InOutStock where ID=" + outStock + ")";
+            double returnLine = Scalar("select SourceBillDetailID " + line);
+            Assert.Equal(0, Stock(goods));
+
+            DRADELIN.InOutStock.PurchaseReturnOutModify edit = new DRADELIN.InOutStock.PurchaseReturnOutModify(outStock);
+            Field<Control>(edit, "tRemark").Text = "改";
+            Answer(DialogResult.OK, () => Submit(edit));
+            Assert.Equal("改", new InOutStockBLL().GetModelByID(outStock).Remark);
+            Assert.Equal(returnLine, Scalar("select SourceBillDetailID " + line));
+            Assert.Equal(4, Scalar("select Quantity " + line));
+            Assert.Equal(0, Stock(goods));
+        }
         // 进货退货未勾选已退回货款：不记退款，退货额算作供应商欠我们的（账户余额为正）；之后从退货单信息的 退款 记下 5，余额显示他还欠我们 7
         [DisplayFact]
         public void AReturnWithoutRefundLeavesTheSupplierOwingUsWhatIsNotRefunded()
@@ -331,6 +357,21 @@ namespace DRADELIN.Tests
             Field<Control>(refund, "tReturnMoney").Text = "5";
             refund.SubmitData(null, EventArgs.Empty);
             Assert.Equal(7, new V_ProvidersBLL().GetModelByID(provider).AccountMoney);
+
+            // 已退 5：再退 8 超过退货额 12，不让保存；再退 7 和把那笔 5 改为 12 都正好退完，可以保存
+            MethodInfo check = typeof(DRADELIN.PurchaseOrder.ReturnPayMoneyModify).GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify more = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify((double)PublicMethods.GetMaxID(DBTables.SaleOrder)))
+            {
+                Field<Control>(more, "tReturnMoney").Text = "8";
+                Assert.Equal("退款金额不能大于付款金额！", check.Invoke(more, null));
+                Field<Control>(more, "tReturnMoney").Text = "7";
+                Assert.Equal("", check.Invoke(more, null));
+            }
+            using (DRADELIN.PurchaseOrder.ReturnPayMoneyModify edit = new DRADELIN.PurchaseOrder.ReturnPayMoneyModify(PublicMethods.GetMaxID(DBTables.ProviderAccount)))
+            {
+                Field<Control>(edit, "tReturnMoney").Text = "12";
+                Assert.Equal("", check.Invoke(edit, null));
+            }
         }
 
         // 进货单列表开着时付款：付款的消息(接收方的名称取发送方的值)让列表重新绑定，显示新的已付款

@@ -196,6 +196,64 @@ namespace DRADELIN.Tests
             Assert.True(accounts.AccountMoneyNotEnough(BossDateTime.NowDate, 170.5, member.ID, 0));
         }
 
+        /// <summary>A dated account entry (AccountModify / InMoneyBatchModify) through MemberAccountBLL.Insert.</summary>
+        private static MemberAccountModel AccountEntry(V_MembersModel member, decimal money, DateTime actDate)
+        {
+            MemberAccountModel model = new MemberAccountModel();
+            model.FNo = PublicMethods.GetNewNo(DBTables.MemberAccount);
+            model.BillType = MemberAccountBillTypes.In.ToString(); model.BillTypeText = new MemberAccountDataTypeBLL().GetTextByValue(model.BillType);
+            model.MemberID = member.ID; model.MemberNo = member.FNo; model.MemberName = member.FName;
+            model.MemberTypeID = member.MemberTypeID; model.MemberTypeName = member.MemberTypeName;
+            model.ActDate = new BossDateTime(actDate); model.AddMoney = money; model.MinusMoney = 0; model.ActMoney = money;
+            model.SourceBillID = 0; model.SourceBillNo = ""; model.IsDel = 0; model.Remark = "";
+            model.AddUserID = 1; model.AddUserName = "管理员"; model.AddTime = BossDateTime.Now;
+            model.UpdateUserID = 1; model.UpdateUserName = "管理员"; model.UpdateTime = BossDateTime.Now;
+            Assert.True(new MemberAccountBLL().Insert(model).IsSuccessed);
+            model.ID = PublicMethods.GetMaxID(DBTables.MemberAccount);
+            return model;
+        }
+
+        // 账目改到另一会员和更晚的日期后，原会员其间各笔的余额也重算
+        [Fact]
+        public void AnAccountEntryMovedToAnotherMemberAndALaterDateLeavesTheOldMembersBalancesRight()
+        {
+            V_MembersModel from = NewMember("S-MOVE1");
+            V_MembersModel to = NewMember("S-MOVE2");
+            DateTime today = BossDateTime.NowDate.Value;
+            MemberAccountModel moved = AccountEntry(from, 50, today.AddDays(5));
+            MemberAccountModel kept = AccountEntry(from, 10, today.AddDays(8));
+            Assert.Equal(60, Scalar("select MoneyAmount from MemberAccount where ID=" + kept.ID));
+
+            moved.MemberID = to.ID; moved.MemberNo = to.FNo; moved.MemberName = to.FName;
+            moved.ActDate = new BossDateTime(today.AddDays(10));
+            Assert.True(new MemberAccountBLL().Update(moved).IsSuccessed);
+            Assert.Equal(10, Scalar("select MoneyAmount from MemberAccount where ID=" + kept.ID));
+        }
+
+        // 后补一笔日期较早的账目或积分后，余额检查看日期最晚的那笔余额
+        [Fact]
+        public void BalanceChecksReadTheLatestDatedBalanceAfterAnEarlierDatedEntryIsAddedLater()
+        {
+            V_MembersModel member = NewMember("S-LATE");
+            DateTime today = BossDateTime.NowDate.Value;
+            AccountEntry(member, 100, today.AddDays(10));
+            AccountEntry(member, 30, today.AddDays(5));
+            Assert.False(new MemberAccountBLL().AccountMoneyNotEnough(new BossDateTime(today.AddDays(10)), 120, member.ID, 0));
+
+            MemberPointBLL points = new MemberPointBLL();
+            foreach (int days in new[] { 10, 5 })
+            {
+                MemberPointModel point = new MemberPointModel();
+                point.FNo = PublicMethods.GetNewNo(DBTables.MemberPoint); point.BillType = ""; point.BillTypeText = "增加积分";
+                point.MemberID = member.ID; point.MemberNo = member.FNo; point.MemberName = member.FName;
+                point.MemberTypeID = member.MemberTypeID; point.MemberTypeName = member.MemberTypeName;
+                point.AddPoints = days; point.ActPoints = days; point.ActDate = new BossDateTime(today.AddDays(days)); point.IsDel = 0;
+                point.AddTime = BossDateTime.Now; point.UpdateTime = BossDateTime.Now;
+                Assert.True(points.Insert(point).IsSuccessed);
+            }
+            Assert.False(points.PointNotEnough(new BossDateTime(today.AddDays(10)), 12, member.ID, 0));
+        }
+
         /// <summary>One row of a batch recharge as InMoneyBatchModify.GetDetailData builds it.</summary>
         private static void BatchRow(V_MembersModel member, MemberAccountBillTypes type, decimal money, int batchInID)
         {
@@ -228,6 +286,23 @@ namespace DRADELIN.Tests
                 Assert.Equal("50", grid.Rows[0].Cells["cInMoney"].Value);
                 Assert.Equal("5", grid.Rows[0].Cells["cGiveMoney"].Value);
             }
+        }
+
+        // 批量充值：一行清空充值、只填赠送也能保存，记下这笔赠送
+        [DisplayFact]
+        public void ABatchRechargeRowWithOnlyABonusIsSaved()
+        {
+            V_MembersModel member = NewMember("S-GIVE");
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            DRADELIN.Member.InMoneyBatchModify form = new DRADELIN.Member.InMoneyBatchModify();
+            form.GetType().GetMethod("AddSelectMemberModel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { member });
+            DataGridView grid = FormAccess.Field<DataGridView>(form, "dgvList");
+            grid.Rows[0].Cells["cInMoney"].Value = "";
+            grid.Rows[0].Cells["cGiveMoney"].Value = "5";
+            FormAccess.Submit(form);
+
+            Assert.Equal(5, Scalar("select sum(AddMoney) from MemberAccount where IsDel=0 and BillType='" + MemberAccountBillTypes.余额赠送 + "' and MemberID=" + member.ID));
+            Assert.Equal(0, Scalar("select count(*) from MemberAccount where IsDel=0 and BillType='" + MemberAccountBillTypes.会员充值 + "' and MemberID=" + member.ID));
         }
 
         // 积分规则：每消费10元积1分，每优惠2元减1分；扣积分不能超过现有积分
@@ -286,6 +361,22 @@ namespace DRADELIN.Tests
                 Control box = (Control)pay.GetType().GetField("groupBox1", flags).GetValue(pay);
                 Assert.True(box.Right <= pay.Width, box.Right + " > " + pay.Width);
                 Assert.True(box.Bottom <= pay.Height, box.Bottom + " > " + pay.Height);
+            }
+        }
+
+        // 快速收银：清空账户扣款后，付现照样算进付款合计
+        [DisplayFact]
+        public void ClearingTheAccountDeductionOfTheQuickPayKeepsThePaymentCalculating()
+        {
+            SystemConfig.PrintConfigPath = System.IO.Path.GetTempPath();
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                form.Show();
+                Control pay = FormAccess.Field<Control>(form, "ucPaySaleOrderMoney");
+                FormAccess.Field<Control>(pay, "tAccountMinus").Text = "";
+                FormAccess.Field<Control>(pay, "tPayCash").Text = "50";
+                Assert.Equal("50", FormAccess.Field<Control>(pay, "labPayAmount").Text);
             }
         }
 
@@ -413,6 +504,26 @@ namespace DRADELIN.Tests
             Assert.Equal(10, new V_MembersBLL().GetModelByID(member.ID).CPoints);
         }
 
+        // 修改退货单(出库 3 件，这张退 1 件)：显示这张单退的 1 件，已退数不算它自己；保存后仍退 1 件
+        [DisplayFact]
+        public void AnEditedSaleReturnKeepsItsOwnReturnQuantity()
+        {
+            SaleOrderModel order = NewSaleOrder(NewMember("S-RED"), 1, 3, 5);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)SaleOut("CK-SRED", order, 1, 3, 3));
+            FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 1;
+            FormAccess.Submit(form);
+            int returnID = PublicMethods.GetMaxID(DBTables.SaleOrderReturn);
+
+            DRADELIN.SaleOrder.ReturnGoodsModify edit = new DRADELIN.SaleOrder.ReturnGoodsModify(returnID);
+            DataGridViewRow row = FormAccess.Field<DataGridView>(edit, "dgvList").Rows[0];
+            Assert.Equal(1, Convert.ToDouble(row.Cells["cReturnQuantity"].Value));
+            Assert.Equal(0, Convert.ToDouble(row.Cells["cHaveReturnQuantity"].Value));
+            FormAccess.Submit(edit);
+            string returnNo = new SaleOrderReturnBLL().GetModelByID(returnID).FNo;
+            Assert.Equal(1, Scalar("select sum(ReturnQuantity) from SaleOrderReturnDetail where IsDel=0 and FNo='" + returnNo + "'"));
+        }
+
         private static int Listed(DBTables gridSource, string where)
         {
             SelectDataSQL list = new SelectDataSQL(gridSource);
@@ -538,6 +649,50 @@ namespace DRADELIN.Tests
             Assert.Equal(18, Scalar("select PriceAmount from InOutStock where SourceBillNo='" + order.FNo + "'"));  // 出库金额 = 成本 3 × 6
         }
 
+        // 销售开单直接出库 2.5 件：库存按 2.5 扣减，不取整
+        [DisplayFact]
+        public void ADirectOutStockOfAFractionalQuantityTakesThatQuantityFromStock()
+        {
+            Assert.True(new InOutStockBLL().PurchaseInStockInsert(StockLines("RK-S17", BillTypes.PurchaseInStock.ToString(), InOutStockTypes.采购进货, 17, 10, 6, 0, 0), "RK-S17", 0, 0).IsSuccessed);
+            V_MembersModel member = NewMember("S-HALF");
+            SaleOrderModel order = NewSaleOrder(member, 17, 2.5m, 10);
+
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            FormAccess.ShowMainForm();
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                Control auto = FormAccess.Field<Control>(form, "autoInOutStock");
+                FormAccess.Field<CheckBox>(auto, "chkAutoInOutStock").Checked = true;
+                FormAccess.Field<VELRODEX.Core.ControlLib.ComboBoxEx.BossComboBox>(auto, "cbStock").SelectByValue("1");
+                FormAccess.Field<VELRODEX.Core.ControlLib.TextBoxEx.FindControl>(form, "tMemberNo").Value = member.ID;
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(VELRODEX.Core.ControlLib.FormEx.ModifyForm).GetField("_ID", flags).SetValue(form, order.ID);
+                form.GetType().GetMethod("AutoOutStock", flags).Invoke(form, new object[] { order });
+            }
+            Assert.Equal(2.5, Scalar("select Quantity from InOutStockDetail where BillType='" + BillTypes.SaleOrder + "' and GoodsID=17"));
+            Assert.Equal(7.5, Stock(17));
+        }
+
+        // 销售单明细的折扣可以是小数(默认折扣 92.5)：保存时按 92.5 取下，不出错
+        [DisplayFact]
+        public void ASaleLineKeepsAFractionalDiscount()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                DataGridView grid = FormAccess.Field<DataGridView>(form, "dgvList");
+                DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+                row.Cells["cGoodsID"].Value = "1";
+                row.Cells["cSaleGoodsType"].Value = "正常销售"; row.Cells["cSaleGoodsType"].Tag = "1";
+                row.Cells["cQuality"].Value = "正品"; row.Cells["cQuality"].Tag = "1";
+                row.Cells["cDiscountRate"].Value = "92.5";
+                row.Cells["cQuantity"].Value = "2"; row.Cells["cSinglePrice"].Value = "10"; row.Cells["cFinalMoney"].Value = "18.5";
+                row.Cells["cRemark"].Value = "";
+                SaleOrderDetailModel line = (SaleOrderDetailModel)form.GetType().GetMethod("GetDetailData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "XS-S92", row.Index });
+                Assert.Equal(92.5m, line.DiscountRate);
+            }
+        }
+
         // 收款小票：应收 70，付款 90，找零 20；现总积分是会员这次销售后的积分
         [DisplayFact]
         public void TheSaleReceiptPrintsTheChangeOfWhatWasTenderedAndTheMembersPointsAfterTheSale()
@@ -573,6 +728,26 @@ namespace DRADELIN.Tests
             Form inStock = DRADELIN.Global.GlobalData.MainForm.MdiChildren.Single(f => f is DRADELIN.InOutStock.SaleReturnInModify);
             Assert.Equal(FormAccess.Field<Control>(info, "labNo").Text, FormAccess.Field<Control>(inStock, "labSaleReturnNo").Text);
             inStock.Close();
+        }
+
+        // 修改中的销售退货入库单收到刷新消息时仍是它自己的明细(不换成退货单的待入库明细)
+        [DisplayFact]
+        public void AnEditedSaleReturnInStockKeepsItsLinesOnAReloadMessage()
+        {
+            SaleOrderModel order = NewSaleOrder(NewMember("S-RIN19"), 1, 3, 5);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)SaleOut("CK-S19", order, 1, 3, 3));
+            FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 2;
+            FormAccess.Submit(form);
+            FormAccess.Submit(new DRADELIN.InOutStock.SaleReturnInModify((double)PublicMethods.GetMaxID(DBTables.SaleOrderReturn)));
+
+            DRADELIN.InOutStock.SaleReturnInModify edit = new DRADELIN.InOutStock.SaleReturnInModify(PublicMethods.GetMaxID(DBTables.InOutStock));
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(edit);
+            DRADELIN.Global.GlobalData.MainForm.SendMsg(EventMsgs.InOutStockDataModify);
+            DataGridViewRow row = FormAccess.Field<DataGridView>(edit, "dgvList").Rows[0];
+            Assert.NotEqual(0, Convert.ToInt32(row.Cells["cId"].Value));
+            Assert.Equal(2, Convert.ToDouble(row.Cells["cQuantity"].Value));
+            edit.Close();
         }
     }
 }

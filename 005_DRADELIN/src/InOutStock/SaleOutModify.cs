@@ -146,7 +146,7 @@ namespace DRADELIN.InOutStock
         {
             if (msg == EventMsgs.Msg_SaleOrderIsStockOut)
             {
-                if (obj == null || (int)obj == this._saleOrderID)
+                if (this._ID <= 0 && (obj == null || (int)obj == this._saleOrderID))
                 {
                     this.ShowSaleOrderInfo();
                     this.UpdateGoodsStockQuantity();
@@ -635,6 +635,11 @@ namespace DRADELIN.InOutStock
                 {
                     ei = detailBll.UpdateQuantityAndPriceAmount(model.FNo);
                 }
+                if (!ei.IsSuccessed)
+                {
+                    base.ShowErrorMsg("修改失败！" + ei.Message);
+                    return;
+                }
             }
             for (int i = 0; i < this.dgvList.Rows.Count; i++)
             {
@@ -746,6 +751,7 @@ namespace DRADELIN.InOutStock
             string msg = CheckInputData();
             if (!string.IsNullOrEmpty(msg))
             {
+                SplashScreen.EndDisplay();
                 base.ShowErrorMsg(msg);
                 return;
             }

@@ -134,7 +134,7 @@ namespace DRADELIN.InOutStock
                     // A null argument reloads for any return. Otherwise only a reload for this
                     // form's return refreshes it. A non-null argument that is not an int throws on
                     // the cast.
-                    if (obj == null || (int)obj == _saleReturnID)
+                    if (_ID <= 0 && (obj == null || (int)obj == _saleReturnID))
                     {
                         // Rebuilds the grid from the return, so any quantities typed but not saved
                         // are lost.
@@ -513,6 +513,11 @@ namespace DRADELIN.InOutStock
                 {
                     returnMessage = ioStockDetailbll.UpdateQuantityAndPriceAmount(inOutStockInfo.FNo);
                 }
+                if (!returnMessage.IsSuccessed)
+                {
+                    ShowErrorMsg("修改失败！" + returnMessage.Message);
+                    return;
+                }
             }
 
 
@@ -534,8 +539,8 @@ namespace DRADELIN.InOutStock
                 }
             }
 
-            // returnMessage is overwritten here, so the result of the immediate delete in the
-            // changed-stock branch is not what decides success.
+            // A failed immediate delete in the changed-stock branch has already stopped the save
+            // above, so the result of the list decides success here.
             returnMessage = bll.SaleReurnInStockUpdate(sqlInfoList, _saleReturnID, inOutStockInfo.FNo);
             if (returnMessage.IsSuccessed)
             {
@@ -615,10 +620,11 @@ namespace DRADELIN.InOutStock
             // are read.
             tRemark.Focus();
             SplashScreen.BeginDisplay();
-            // On a validation failure this returns before EndDisplay is reached.
+            // On a validation failure the splash screen is closed before the message is shown.
             string inputDataCheck = CheckInputData();
             if (!string.IsNullOrEmpty(inputDataCheck))
             {
+                SplashScreen.EndDisplay();
                 ShowErrorMsg(inputDataCheck);
                 return;
             }
