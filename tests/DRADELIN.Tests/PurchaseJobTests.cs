@@ -14,7 +14,7 @@ using static DRADELIN.Tests.FormAccess;
 namespace DRADELIN.Tests
 {
     /// <summary>
-    /// The purchase jobs (J13 order, J14 receiving, J15 payment, J16 costs, J17 return) through the BLL calls
+    /// The purchase jobs (order, receiving, payment, costs, return) through the BLL calls
     /// their forms make, with the bill numbers taken under the names the forms take them.
     /// </summary>
     [Collection(TestDb.Collection)]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The reports of the statistics menu (job J26) beyond the daily sale and purchase reports.</summary>
+    /// <summary>The reports of the statistics menu beyond the daily sale and purchase reports.</summary>
     [Collection(TestDb.Collection)]
     public class ReportJobTests : IClassFixture<TestDb>
     {

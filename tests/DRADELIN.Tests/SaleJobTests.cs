@@ -12,8 +12,8 @@ using Xunit;
 namespace DRADELIN.Tests
 {
     /// <summary>
-    /// The sale jobs (J10 recharge and account, J11 points, J18 sale order and quick pay, J19 out-stock,
-    /// J20 settlement, J21 sale costs, J22 returns) through the BLL calls their forms make.
+    /// The sale jobs (recharge and account, points, sale order and quick pay, out-stock,
+    /// settlement, sale costs, returns) through the BLL calls their forms make.
     /// </summary>
     [Collection(TestDb.Collection)]
     public class SaleJobTests : IClassFixture<TestDb>

@@ -16,7 +16,7 @@ using static DRADELIN.Tests.FormAccess;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The settings jobs (J28 and the settings screens of the bills): grid columns, default persons and objects, sale defaults, hotkeys.</summary>
+    /// <summary>The settings jobs (the other settings and the settings screens of the bills): grid columns, default persons and objects, sale defaults, hotkeys.</summary>
     [Collection(TestDb.Collection)]
     public class SettingsJobTests : IClassFixture<TestDb>
     {

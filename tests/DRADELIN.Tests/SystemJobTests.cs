@@ -19,7 +19,7 @@ using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The start, the home flow charts, the reports and the database settings (jobs J1-J3, J26-J28).</summary>
+    /// <summary>The start, the home flow charts, the reports and the database settings.</summary>
     [Collection(TestDb.Collection)]
     public class SystemJobTests : IClassFixture<TestDb>
     {

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The BLL rules that the forms of issue 7 (barcode templates, member account and points) rest on.</summary>
+    /// <summary>The BLL rules that the barcode print and the member account and points forms rest on.</summary>
     [Collection(TestDb.Collection)]
-    public class FormsBTests : IClassFixture<TestDb>
+    public class BarcodeAndMemberOpeningTests : IClassFixture<TestDb>
     {
-        public FormsBTests(TestDb db)
+        public BarcodeAndMemberOpeningTests(TestDb db)
         {
             db.Use("");
         }
