@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using VELRODEX.Core.Printer;
 using System.Resources;
-using System.Resources;
 using VELRODEX.Core.ControlLib.WindowsFormControl;
 using mshtml;
 using VELRODEX;
