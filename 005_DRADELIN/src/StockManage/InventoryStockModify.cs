@@ -325,7 +325,7 @@ namespace DRADELIN.StockManage
       #endregion
       #region 构造明细参数
       int[] goodsIDList = new int[rowCount];
-      double[] priceList = new double[rowCount];
+      double[] oldQuantityList = new double[rowCount];
       double[] quantityList = new double[rowCount];
       int[] qualityList = new int[rowCount];
       string[] remarkList = new string[rowCount];
@@ -333,7 +333,7 @@ namespace DRADELIN.StockManage
       VELRODEX.Core.ControlLib.DateTimeEx.BossDateTime actDate = new VELRODEX.Core.ControlLib.DateTimeEx.BossDateTime(datActDate.Value.Date);
       VELRODEX.BLL.GoodsStockQueryBLL bll = new VELRODEX.BLL.GoodsStockQueryBLL(actDate);
       int stockId = Convert.ToInt32(cbStock.Value);
-      double QuantityAmount = 0, UnitPrice = 0;
+      double stockQuantity = 0, stockPriceAmount = 0;
 
       int index = 0;
       for (int i = 0; i < dgvList.Rows.Count; i++)
@@ -343,8 +343,8 @@ namespace DRADELIN.StockManage
           goodsIDList[index] = Convert.ToInt32(dgvList.Rows[i].Cells[this.cGoodsID.Name].Value.ToString());
           quantityList[index] = Convert.ToDouble(dgvList.Rows[i].Cells[this.cQuantity.Name].Value.ToString());
           qualityList[index] = Convert.ToInt32(dgvList.Rows[i].Cells[this.cQualityID.Name].Value.ToString());
-          bll.GetStockQuanlityAndPriceAmount(goodsIDList[index], qualityList[index], stockId, Convert.ToInt32(dgvList.Rows[i].Cells[this.cId.Name].Value.ToString()),  out QuantityAmount, out UnitPrice);
-          priceList[index] = DataManager.GetRound(QuantityAmount);
+          bll.GetStockQuanlityAndPriceAmount(goodsIDList[index], qualityList[index], stockId, Convert.ToInt32(dgvList.Rows[i].Cells[this.cId.Name].Value.ToString()),  out stockQuantity, out stockPriceAmount);
+          oldQuantityList[index] = DataManager.GetRound(stockQuantity);
           remarkList[index] = dgvList.Rows[i].Cells[this.cRemark.Name].Value.ToString();
           index++;
         }
@@ -359,7 +359,7 @@ namespace DRADELIN.StockManage
         executeInfo = inventoryStockBLL.Update(labNo.Text,
           Convert.ToInt32(cbStock.Value), Convert.ToInt32(cbActPsn.Value), cbActPsn.Text, 
           actDate, GlobalData.LoginUser.UserID, GlobalData.LoginUser.UserName,
-          tRemark.Text, goodsIDList, priceList, quantityList, qualityList, remarkList);
+          tRemark.Text, goodsIDList, oldQuantityList, quantityList, qualityList, remarkList);
         if (executeInfo.IsSuccessed)
         {
           GlobalData.MainForm.SendMsg(EventMsgs.RefreshInventoryStockList);
@@ -376,7 +376,7 @@ namespace DRADELIN.StockManage
         executeInfo = inventoryStockBLL.Insert(
           Convert.ToInt32(cbStock.Value), Convert.ToInt32(cbActPsn.Value), cbActPsn.Text, 
           actDate, GlobalData.LoginUser.UserID, GlobalData.LoginUser.UserName,
-          tRemark.Text, goodsIDList, priceList, quantityList, qualityList, remarkList);
+          tRemark.Text, goodsIDList, oldQuantityList, quantityList, qualityList, remarkList);
         if (executeInfo.IsSuccessed)
         {
           GlobalData.MainForm.SendMsg(EventMsgs.RefreshInventoryStockList);
