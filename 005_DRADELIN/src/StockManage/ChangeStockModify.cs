@@ -430,9 +430,9 @@ namespace DRADELIN.StockManage
                 }
             }
             int[] mGoodsID = new int[detailCount];
-            double[] mQuantity = new double[detailCount];
-            double[] mInQuantity = new double[detailCount];
-            double[] mNewPrice = new double[detailCount];
+            double[] mStockQuantity = new double[detailCount];
+            double[] mMoveQuantity = new double[detailCount];
+            double[] mPriceCount = new double[detailCount];
             int[] mQualityID = new int[detailCount];
             string[] mRemark = new string[detailCount];
 
@@ -441,12 +441,12 @@ namespace DRADELIN.StockManage
                 if (Is.Yes == IsAvailabilityRow(i))
                 {
                     mGoodsID[i] = Convert.ToInt32(dgvList.Rows[i].Cells[cGoodsID.Name].Value.ToString());
-                    mQuantity[i] = Convert.ToDouble(dgvList.Rows[i].Cells[cQuantity.Name].Value.ToString());
-                    mInQuantity[i] = Convert.ToDouble(dgvList.Rows[i].Cells[cInQuantity.Name].Value.ToString());
+                    mStockQuantity[i] = Convert.ToDouble(dgvList.Rows[i].Cells[cQuantity.Name].Value.ToString());
+                    mMoveQuantity[i] = Convert.ToDouble(dgvList.Rows[i].Cells[cInQuantity.Name].Value.ToString());
                     // The saved price is this row's share of the stock value, in proportion to the
                     // amount moved. For example, 10 in stock worth 250 in total with 4 moved gives
                     // 4 / 10 * 250 = 100, then rounded by DataManager.GetRound.
-                    mNewPrice[i] = DataManager.GetRound(mInQuantity[i] / Convert.ToDouble(dgvList.Rows[i].Cells[cQuantity.Name].Value.ToString()) *
+                    mPriceCount[i] = DataManager.GetRound(mMoveQuantity[i] / Convert.ToDouble(dgvList.Rows[i].Cells[cQuantity.Name].Value.ToString()) *
                        Convert.ToDouble(dgvList.Rows[i].Cells[cPriceCount.Name].Value.ToString()));
                     mQualityID[i] = Convert.ToInt32(dgvList.Rows[i].Cells[cQualityID.Name].Value.ToString());
                     mRemark[i] = dgvList.Rows[i].Cells[cRemark.Name].Value.ToString();
@@ -471,9 +471,9 @@ namespace DRADELIN.StockManage
                            GlobalData.LoginUser.UserName,
                            tRemark.Text,
                            mGoodsID,
-                           mQuantity,
-                           mInQuantity,
-                           mNewPrice,
+                           mStockQuantity,
+                           mMoveQuantity,
+                           mPriceCount,
                            mQualityID,
                            mRemark
                         );
@@ -505,9 +505,9 @@ namespace DRADELIN.StockManage
                            GlobalData.LoginUser.UserName,
                            tRemark.Text,
                            mGoodsID,
-                           mQuantity,
-                           mInQuantity,
-                           mNewPrice,
+                           mStockQuantity,
+                           mMoveQuantity,
+                           mPriceCount,
                            mQualityID,
                            mRemark
                         );
