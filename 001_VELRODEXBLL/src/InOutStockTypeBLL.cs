@@ -112,14 +112,12 @@ namespace VELRODEX.BLL
         /// <param name="addOrMinus">加减，0:减,1:加</param>
         public void GetInOutType(InOutStockTypes inOutStockTypes, out string inOutTypeName, out int addOrMinus)
         {
-            InOutStockTypeBLL blljrck = new InOutStockTypeBLL();
-
             // The outputs get defaults first because out parameters must be assigned even when no
             // row matches: name "" and addOrMinus 0, which reads as subtract.
             inOutTypeName = "";
             addOrMinus = 0;
 
-            DataTableReader dtReader = blljrck.GetDataByFName(inOutStockTypes).CreateDataReader();
+            DataTableReader dtReader = this.GetDataByFName(inOutStockTypes).CreateDataReader();
             if (dtReader.Read())
             {
                 inOutTypeName = dtReader["FName"].ToString();
