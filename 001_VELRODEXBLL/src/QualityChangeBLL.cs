@@ -387,10 +387,10 @@ namespace VELRODEX.BLL
                 }
                 else
                 {
-                    VELRODEX.Core.OleDbCommandList _cmdLstIROE = new OleDbCommandList();
-                    _cmdLstIROE.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, "FNo='" + EscapeSqlValue(fNo) + "'"));
-                    _cmdLstIROE.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, "FNo='" + EscapeSqlValue(fNo) + "'"));
-                    DBManager.ExecuteNonQueryCmd(_cmdLstIROE);
+                    VELRODEX.Core.OleDbCommandList _deleteCmdList = new OleDbCommandList();
+                    _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, "FNo='" + EscapeSqlValue(fNo) + "'"));
+                    _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, "FNo='" + EscapeSqlValue(fNo) + "'"));
+                    DBManager.ExecuteNonQueryCmd(_deleteCmdList);
                 }
             }
             return _execInfo;
@@ -404,25 +404,25 @@ namespace VELRODEX.BLL
         public ExecuteInfo Delete(
             string fNo, int delUserID, string delUserName)
         {
-            VELRODEX.Core.OleDbCommandList _cmdLstIROE = new OleDbCommandList();
+            VELRODEX.Core.OleDbCommandList _deleteCmdList = new OleDbCommandList();
             string sqlKey = "FNo='" + EscapeSqlValue(fNo) + "'";
-            _cmdLstIROE.Add(PublicMethods.SetDataIsDelCommand(DBTables.PurchaseOrder, sqlKey, delUserID, delUserName));
-            _cmdLstIROE.Add(PublicMethods.SetDataIsDelCommand(DBTables.PurchaseOrderDetail, sqlKey));
-            _cmdLstIROE.Add(PublicMethods.SetDataIsDelCommand(DBTables.InOutStock, sqlKey, delUserID, delUserName));
-            _cmdLstIROE.Add(PublicMethods.SetDataIsDelCommand(DBTables.InOutStockDetail, sqlKey));
-            ExecuteInfo _ExecuteInfo = DBManager.ExecuteNonQueryCmd(_cmdLstIROE);
+            _deleteCmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.PurchaseOrder, sqlKey, delUserID, delUserName));
+            _deleteCmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.PurchaseOrderDetail, sqlKey));
+            _deleteCmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.InOutStock, sqlKey, delUserID, delUserName));
+            _deleteCmdList.Add(PublicMethods.SetDataIsDelCommand(DBTables.InOutStockDetail, sqlKey));
+            ExecuteInfo _ExecuteInfo = DBManager.ExecuteNonQueryCmd(_deleteCmdList);
             if (_ExecuteInfo.IsSuccessed)
             {
                 InOutStockDetailBLL _ust = new InOutStockDetailBLL();
                 _ust.UpdateQuantityAndPriceAmount(fNo);
             }
             //物理删除
-            _cmdLstIROE.RemoveAll();
-            _cmdLstIROE.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, sqlKey));
-            _cmdLstIROE.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, sqlKey));
-            _cmdLstIROE.Add(PublicMethods.DeleteDataCommand(DBTables.InOutStock, sqlKey));
-            _cmdLstIROE.Add(PublicMethods.DeleteDataCommand(DBTables.InOutStockDetail, sqlKey));
-            _ExecuteInfo = DBManager.ExecuteNonQueryCmd(_cmdLstIROE);
+            _deleteCmdList.RemoveAll();
+            _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, sqlKey));
+            _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, sqlKey));
+            _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.InOutStock, sqlKey));
+            _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.InOutStockDetail, sqlKey));
+            _ExecuteInfo = DBManager.ExecuteNonQueryCmd(_deleteCmdList);
             return _ExecuteInfo;
         }
 
