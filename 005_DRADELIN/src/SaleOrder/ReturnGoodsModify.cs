@@ -551,7 +551,7 @@ namespace DRADELIN.SaleOrder
                     this.dgvList.Rows[i].Cells[this.cReturnQuantity.Name].Value = details[i].ReturnQuantity;
                     this.dgvList.Rows[i].Cells[this.cSaleGoodsType.Name].Value = details[i].SaleGoodsTypeText;
                     this.dgvList.Rows[i].Cells[this.cSaleGoodsType.Name].Tag = details[i].SaleGoodsTypeID.ToString();
-                    this.dgvList.Rows[i].Cells[this.cHaveReturnQuantity.Name].Value = Convert.ToDouble(returnBll.GetSaleOutStockHaveReturnQuantity(details[i].SaleOutStockDetailID)) - Convert.ToDouble(details[i].ReturnQuantity);
+                    this.dgvList.Rows[i].Cells[this.cHaveReturnQuantity.Name].Value = returnBll.GetSaleOutStockHaveReturnQuantity(details[i].SaleOutStockDetailID) - details[i].ReturnQuantity;
                     this.dgvList.Rows[i].Cells[this.cQuality.Name].Value = details[i].OutStockQualityName;
                     this.dgvList.Rows[i].Cells[this.cQuality.Name].Tag = details[i].OutStockQualityID;
                     this.dgvList.Rows[i].Cells[this.cReturnQuality.Name].Value = details[i].ReturnGoodsQualityName;
