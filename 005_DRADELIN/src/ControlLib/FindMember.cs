@@ -29,7 +29,7 @@ namespace DRADELIN.ControlLib
         {
             InitializeComponent();
             this.Text = "";
-            this.Value = -100;
+            this.Value = SystemConfig.DefaultIDValue;
 
             this.SetToolTip("定位到文本框快捷键【Ctrl+H】\r\n输入编号或名称后按回车搜索");
             this.OpenFind += new EventHandler(FindMember_OpenFind);
@@ -67,7 +67,7 @@ namespace DRADELIN.ControlLib
             //取消选择时回到未选状态
             if (DialogResult.OK != GlobalData.MainForm.OpenDailog(memberList))
             {
-                this.Value = -100;
+                this.Value = SystemConfig.DefaultIDValue;
             }
             memberList.Dispose();
         }

@@ -19,7 +19,7 @@ namespace DRADELIN.InOutStock
         /// <summary>
         /// 入库的进货单，-100表示未知；修改时由ShowInfo从入库单读取
         /// </summary>
-        private int _purchaseOrderID = -100;
+        private int _purchaseOrderID = SystemConfig.DefaultIDValue;
 
         private struct StringTable
         {

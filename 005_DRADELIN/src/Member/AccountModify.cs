@@ -16,7 +16,7 @@ namespace DRADELIN.Member
     /// </summary>
     public partial class AccountModify : ModifyForm
     {
-        private int _memberID = -100;
+        private int _memberID = SystemConfig.DefaultIDValue;
 
         /// <summary>
         /// 修改帐户记录

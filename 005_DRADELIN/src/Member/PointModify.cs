@@ -16,7 +16,7 @@ namespace DRADELIN.Member
     /// </summary>
     public partial class PointModify : ModifyForm
     {
-        private int _memberID = -100;
+        private int _memberID = SystemConfig.DefaultIDValue;
 
         /// <summary>
         /// 修改积分记录

@@ -16,7 +16,7 @@ namespace DRADELIN.SaleOrder
     /// </summary>
     public partial class PayCostModify : ModifyForm
     {
-        int _saleCostID = -100;
+        int _saleCostID = SystemConfig.DefaultIDValue;
         bool _lockCellValueChangedEvt = false;
 
         public PayCostModify()
@@ -64,10 +64,10 @@ namespace DRADELIN.SaleOrder
             cCostMoney.InitValue = "0";
             cHavePayAmount.InitValue = "0";
             cColPayTypeName.InitValue = "";
-            cColPayTypeName.InitTag = (-100).ToString();
+            cColPayTypeName.InitTag = SystemConfig.DefaultNullSelectValue;
             cActPrice.InitValue = "0";
-            cCostID.InitValue = (-100).ToString();
-            cId.InitValue = (-100).ToString();
+            cCostID.InitValue = SystemConfig.DefaultNullSelectValue;
+            cId.InitValue = SystemConfig.DefaultNullSelectValue;
             cCostID.IsSystemColumn = true;
             cCostNo.IsSystemColumn = true;
             cActPrice.IsSystemColumn = true;

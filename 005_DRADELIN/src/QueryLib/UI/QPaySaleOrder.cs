@@ -17,7 +17,7 @@ namespace DRADELIN.QueryLib.UI
         public void DataBind()
         {
             tMember.Text = "";
-            tMember.Value = -100;
+            tMember.Value = VELRODEX.Core.SystemConfig.DefaultIDValue;
             this.cbActPsn.DataBindWithIDFNoAndFNameNoDefault((new PsnBLL()).GetData(""));
         }
 

@@ -18,7 +18,7 @@ namespace DRADELIN.QueryLib.UI
         public void DataBind()
         {
             tMember.Text = "";
-            tMember.Value = -100;
+            tMember.Value = VELRODEX.Core.SystemConfig.DefaultIDValue;
             this.cbStock.DataBindWithIDAndFNameNoDefault(new StockBLL().GetData(""));
             DataTable dt = (new PsnBLL()).GetData("");
             this.cbActPsn.DataBindWithIDFNoAndFNameNoDefault(dt);
