@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-"""Stand-in for the maker's update server, which the program's updater (004 VELRODEX.UpdateManager.AppUpdater)
+"""Stand-in for the maker's update server, which the program's updater (VELRODEX.UpdateManager.AppUpdater)
 asks for its update list. It serves one folder of update files over HTTP on this machine:
 
   /app/?d=SoftUpdate&c=Update&a=GetUpdatePath&v=<version>   the address of the update list

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The BLL (part 001) on a database from xl.sql.</summary>
+    /// <summary>The BLL (VELRODEX.BLL) on a database from xl.sql.</summary>
     [Collection(TestDb.Collection)]
     public class BllTests : IClassFixture<TestDb>
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The database of 005_DRADELIN/DB/xl.sql: its tables and views, and the rows it starts with.</summary>
+    /// <summary>The database of DRADELIN/DB/xl.sql: its tables and views, and the rows it starts with.</summary>
     [Collection(TestDb.Collection)]
     public class SchemaTests : IClassFixture<TestDb>
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace DRADELIN.Tests
 {
     /// <summary>
-    /// A fresh database for a test class: a file made from 005_DRADELIN/DB/xl.sql with sqlite3, and
+    /// A fresh database for a test class: a file made from DRADELIN/DB/xl.sql with sqlite3, and
     /// SystemConfig.DBConnetString pointed at it (no password). Use it as IClassFixture&lt;TestDb&gt; and put
     /// the class in [Collection(TestDb.Collection)]: SystemConfig is shared, so such classes run one at a time.
     /// </summary>
@@ -21,12 +21,12 @@ namespace DRADELIN.Tests
         public TestDb()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "005_DRADELIN/DB/xl.sql")))
+            while (!File.Exists(Path.Combine(dir, "DRADELIN/DB/xl.sql")))
             {
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             }
             FilePath = Path.Combine(Path.GetTempPath(), "xl-" + Guid.NewGuid().ToString("N") + ".mdb");
-            ProcessStartInfo psi = new ProcessStartInfo("sqlite3", string.Format("-bail \"{0}\" \".read '{1}'\"", FilePath, Path.Combine(dir, "005_DRADELIN/DB/xl.sql")));
+            ProcessStartInfo psi = new ProcessStartInfo("sqlite3", string.Format("-bail \"{0}\" \".read '{1}'\"", FilePath, Path.Combine(dir, "DRADELIN/DB/xl.sql")));
             psi.UseShellExecute = false;
             psi.RedirectStandardError = true;
             using (Process p = Process.Start(psi))

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The program update (004 AppUpdater) against the stand-in update server of stubs/UpdateServer.</summary>
+    /// <summary>The program update (VELRODEX.UpdateManager.AppUpdater) against the stand-in update server of stubs/UpdateServer.</summary>
     public class UpdateJobTests
     {
         private static string ServerScript([CallerFilePath] string here = "")

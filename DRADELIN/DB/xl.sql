@@ -1,7 +1,7 @@
 -- xl.sql: the program's database (DB\xl.mdb), in SQLite's dialect.
 -- The build makes DB/xl.mdb beside the exe from this file (sqlite3 xl.mdb < xl.sql).
 --
--- Tables: one per Model class of 003_VELRODEXModel, columns from the Model. ID is the AutoNumber key
+-- Tables: one per Model class of VELRODEX.Model, columns from the Model. ID is the AutoNumber key
 -- (the three *DataType/*Type account tables are keyed on FValue). int -> INT, decimal/double -> DOUBLE
 -- (callers cast sums to double), string -> TEXT, BossDateTime -> DATETIME (stored as text 'yyyy-MM-dd HH:mm:ss', read back as DateTime). Numbers
 -- default to 0: the INSERT builders leave unset numbers out and the readers convert them without DBNull
