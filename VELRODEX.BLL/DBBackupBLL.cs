@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using VELRODEX.Model;
 
@@ -46,6 +47,7 @@ namespace VELRODEX.BLL
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(recvBuf, 0, recvBuf.Length);
                 BinaryFormatter binFormatter;
                 binFormatter = new BinaryFormatter();
+                binFormatter.Binder = new BackupBinder();
                 m_DBBackupModel = binFormatter.Deserialize(ms) as DBBackupModel;
                 ms.Close();
                 ms.Dispose();
@@ -55,6 +57,21 @@ namespace VELRODEX.BLL
             }
             return m_DBBackupModel;
 
+        }
+
+        /// <summary>
+        /// 备份文件头只能是Write写入的DBBackupModel，其他类型不创建
+        /// </summary>
+        private class BackupBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(DBBackupModel).FullName && new System.Reflection.AssemblyName(assemblyName).Name == typeof(DBBackupModel).Assembly.GetName().Name)
+                {
+                    return typeof(DBBackupModel);
+                }
+                throw new SerializationException(typeName);
+            }
         }
     }
 }
