@@ -180,6 +180,31 @@ namespace DRADELIN.Tests
             Assert.Equal(200, Cell(purchase, "进货金额", "Week"));
             Assert.Equal(120, Cell(purchase, "进货付款", "Month"));
         }
+
+        [Serializable]
+        private class NotABackupHeader
+        {
+            internal static bool Built;
+
+            [System.Runtime.Serialization.OnDeserialized]
+            private void Mark(System.Runtime.Serialization.StreamingContext context) { Built = true; }
+        }
+
+        [Fact]
+        public void ARestoreBuildsNothingButTheBackupHeaderFromTheFile()
+        {
+            // 备份信息的位置放的是另一个可序列化的类型：不创建，文件被拒
+            MemoryStream header = new MemoryStream();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(header, new NotABackupHeader());
+            MemoryStream file = new MemoryStream();
+            BinaryWriter writer = new BinaryWriter(file);
+            writer.Write((int)header.Length);
+            writer.Write(header.ToArray());
+            file.Position = 0;
+
+            Assert.Null(new DBBackupBLL().Read(new BinaryReader(file)));
+            Assert.False(NotABackupHeader.Built);
+        }
     }
 
     /// <summary>
