@@ -675,7 +675,7 @@ namespace VELRODEX.Core
                 #region ・---------1)判断括号是否匹配----------
 
                 //・计算出有效的条件数
-                int yx = 0;
+                int yx = Azd.Length * 2;
                 for (int j = 0; j < Azd.Length; j++)
                 {
                     if (Azd[j] == ineffectiveValue)
@@ -748,7 +748,7 @@ namespace VELRODEX.Core
                     #region ・-------------Where SQL的生成--------------
 
                     //・--------1)计算出有效的条件数
-                    int yx = 0;
+                    int yx = Azd.Length;
                     for (int j = 0; j < Azd.Length; j++)
                     {
                         if (Azd[j] == ineffectiveValue)
