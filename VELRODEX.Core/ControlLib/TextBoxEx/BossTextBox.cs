@@ -197,12 +197,17 @@ namespace VELRODEX.Core.ControlLib.TextBoxEx
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Only Enter is handled here. Other keys, including Enter when this check fails, go on
-            // to BossBaseTextBox.ProcessCmdKey.
+            // Only Enter is handled here. On a single-line box with ChageEnterToTab off, Enter is
+            // left to the normal TextBox handling, not to BossBaseTextBox's Enter-to-Tab. Other
+            // keys, and Enter in a multiline box, go on to BossBaseTextBox.ProcessCmdKey.
             if ((keyData == Keys.Return)&&ChageEnterToTab&&(!this.Multiline))
             {
                 SendKeys.Send("{Tab}");
                 return true;
+            }
+            if ((keyData == Keys.Return)&&(!this.Multiline))
+            {
+                return false;
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
