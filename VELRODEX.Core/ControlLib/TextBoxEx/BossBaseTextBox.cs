@@ -340,9 +340,10 @@ namespace VELRODEX.Core.ControlLib.TextBoxEx
 
         public bool ResponseHotkey(Keys keys)
         {
-            // Keys.None never matches, so a box without a hotkey never takes focus here. Returning
-            // true tells the caller the key was handled.
-            if (HotKey != Keys.None && !this.ReadOnly && this.Enabled && this.HotKey == keys)
+            // Keys.None never matches, so a box without a hotkey never takes focus here. A
+            // BossTextBox is read-only through its own ReadOnly, which hides TextBox.ReadOnly.
+            // Returning true tells the caller the key was handled.
+            if (HotKey != Keys.None && !(this is BossTextBox ? ((BossTextBox)this).ReadOnly : this.ReadOnly) && this.Enabled && this.HotKey == keys)
             {
                 this.Focus();
                 this.SelectAll();
