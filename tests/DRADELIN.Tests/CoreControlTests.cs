@@ -1,11 +1,14 @@
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using VELRODEX.Core;
+using VELRODEX.Core.ControlLib.TextBoxEx;
 using VELRODEX.DAL;
 using Xunit;
 
 namespace DRADELIN.Tests
 {
-    /// <summary>The paging every grid query runs through (Core SplitPage).</summary>
+    /// <summary>The paging every grid query runs through (Core SplitPage), the query conditions and the text boxes' keys.</summary>
     [Collection(TestDb.Collection)]
     public class CoreControlTests : IClassFixture<TestDb>
     {
@@ -67,6 +70,49 @@ namespace DRADELIN.Tests
                 names[i] = dt.Rows[i]["FName"].ToString();
             }
             return names;
+        }
+
+        // 条件都已填写(没有一个是无效值)时，生成的条件照样用在查询上
+        [Fact]
+        public void ReConditionKeepsTheFiltersWhenEveryConditionIsFilled()
+        {
+            DBManager.ExecuteNonQuerySql("insert into CommonData (DataType,FName,FValue) values ('CondTest','a',1)");
+            DBManager.ExecuteNonQuerySql("insert into CommonData (DataType,FName,FValue) values ('CondTest','b',2)");
+            SelectDataSQL sql = new SelectDataSQL(DBTables.CommonData);
+            sql.GetWhere = () => DataManager.ReCondition(new[] { "DataType", "FValue" }, new[] { "=", ">" }, new[] { "'CondTest'", "1" }, new[] { "", "", "", "" }, new[] { "and", "" }, "");
+            int pageCount, recordCount;
+
+            DataTable page = new SplitPage().GetData(1, 10, sql, out pageCount, out recordCount);
+            Assert.Equal(new[] { "b" }, Names(page));
+        }
+
+        // 不把回车当 Tab 的单行框，回车留给文本框自己处理
+        [DisplayFact]
+        public void EnterIsLeftToTheSingleLineBoxThatDoesNotChangeEnterToTab()
+        {
+            using (BossTextBox box = new BossTextBox())
+            {
+                box.ChageEnterToTab = false;
+                object[] args = { new Message(), Keys.Return };
+                Assert.False((bool)typeof(BossTextBox).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, args));
+            }
+        }
+
+        // 销售单不结账时付款框只读，它们的快捷键(Ctrl+J 本次积分)不再把光标移进去
+        [DisplayFact]
+        public void TheHotkeyOfAReadOnlyPayBoxOfTheSaleOrderIsNotTaken()
+        {
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.Modify form = new DRADELIN.SaleOrder.Modify())
+            {
+                Control pay = FormAccess.Field<Control>(form, "ucPaySaleOrderMoney");
+                CheckBox payMoney = FormAccess.Field<CheckBox>(pay, "chkPayMoney");
+                payMoney.Checked = true;
+                payMoney.Checked = false;
+                BossTextBox points = FormAccess.Field<BossTextBox>(pay, "tActPoints");
+                Assert.True(points.ReadOnly);
+                Assert.False(points.ResponseHotkey(Keys.Control | Keys.J));
+            }
         }
     }
 }
