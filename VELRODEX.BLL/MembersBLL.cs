@@ -676,7 +676,7 @@ namespace VELRODEX.BLL
                     membersModels[i].BackInStockMoneyAmount = Convert.ToDecimal(dr["BackInStockMoneyAmount"]);
                     membersModels[i].BackPaySaleMoneyAmount = Convert.ToDecimal(dr["BackPaySaleMoneyAmount"]);
                     membersModels[i].BackStockMoneyAmount = Convert.ToDecimal(dr["BackStockMoneyAmount"]);
-                    membersModels[i].Birthday = dr["Birthday"] == DBNull.Value ? BossDateTime.Now : new BossDateTime(dr["Birthday"]);
+                    membersModels[i].Birthday = dr["Birthday"] == DBNull.Value ? null : new BossDateTime(dr["Birthday"]);
                     membersModels[i].CAccountMoney = Convert.ToDecimal(dr["CAccountMoney"]);
                     membersModels[i].CPoints = Convert.ToDecimal(dr["CPoints"]);
                     membersModels[i].DriverCard = dr["DriverCard"].ToString();
@@ -688,7 +688,7 @@ namespace VELRODEX.BLL
                     membersModels[i].IsDel = Convert.ToInt32(dr["IsDel"].ToString());
                     membersModels[i].IsLock = Convert.ToInt32(dr["IsLock"].ToString());
                     membersModels[i].IsLockText = dr["IsLockText"].ToString();
-                    membersModels[i].MaturityDate = dr["MaturityDate"] == DBNull.Value ? BossDateTime.Now : new BossDateTime(dr["MaturityDate"]);
+                    membersModels[i].MaturityDate = dr["MaturityDate"] == DBNull.Value ? null : new BossDateTime(dr["MaturityDate"]);
                     membersModels[i].MemberTypeID = Convert.ToInt32(dr["MemberTypeID"].ToString());
                     membersModels[i].MemberTypeName = dr["MemberTypeName"].ToString();
                     membersModels[i].NamePinYin = dr["NamePinYin"].ToString();
@@ -698,7 +698,7 @@ namespace VELRODEX.BLL
                     membersModels[i].Phone = dr["Phone"].ToString();
                     membersModels[i].PictureID = Convert.ToInt32(dr["PictureID"].ToString());
                     membersModels[i].PicturePath = dr["PicturePath"].ToString();
-                    membersModels[i].RegisteDate = dr["RegisteDate"] == DBNull.Value ? BossDateTime.Now : new BossDateTime(dr["RegisteDate"]);
+                    membersModels[i].RegisteDate = dr["RegisteDate"] == DBNull.Value ? null : new BossDateTime(dr["RegisteDate"]);
                     membersModels[i].Remark = dr["Remark"].ToString();
                     membersModels[i].ReturnInAccountMoneyAmount = Convert.ToDecimal(dr["ReturnInAccountMoneyAmount"]);
                     membersModels[i].SaleMoneyAmount = Convert.ToDecimal(dr["SaleMoneyAmount"]);

@@ -327,8 +327,8 @@ namespace VELRODEX.Model
         /// </summary>
         public BossDateTime Birthday
         {
-            // Birthday, RegisteDate and MaturityDate default to StaticMethod.DefaultTime when
-            // unknown, not to null.
+            // Birthday, RegisteDate and MaturityDate start at StaticMethod.DefaultTime, not at null;
+            // MembersBLL.GetModel gives null for one the row lacks, so Update leaves it as stored.
             get { return _birthday; }
             set { _birthday = value; }
         }
