@@ -171,8 +171,7 @@ namespace VELRODEX.BLL
 		/// <returns></returns>
 		public Sys_DefaultPsnModel GetModel(PsnWorkTypes psnWorkType)
 		{
-			// This key is "PsnWorkType_..." while Update clears "GetDefaultPsnID_...", so entries
-			// stored here are not removed by Update.
+			// Update removes this entry as well as the "GetDefaultPsnID_..." one.
 			string key = string.Format("PsnWorkType_{0}", psnWorkType);
 			if (!DataCashe.IsContainsKey(key))
 			{
@@ -198,10 +197,11 @@ namespace VELRODEX.BLL
 			ExecuteInfo exeRlt=DBManager.ExecuteNonQueryCmd(GetUpdateCommand(sys_DefaultPsnModel));
 			if (exeRlt.IsSuccessed)
 			{
-				// Removes only the ID cache entry used by GetDefaultPsnID, and only after a
-				// successful write.
+				// Removes the ID cache entry used by GetDefaultPsnID and the model one GetModel reads
+				// it from, and only after a successful write.
 				string defaultPsnKey = string.Format("GetDefaultPsnID_{0}", sys_DefaultPsnModel.PsnWorkType);
 				DataCashe.Remove(defaultPsnKey);
+				DataCashe.Remove(string.Format("PsnWorkType_{0}", sys_DefaultPsnModel.PsnWorkType));
 			}
 			return exeRlt;
 		}
