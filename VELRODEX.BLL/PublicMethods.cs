@@ -457,7 +457,8 @@ namespace VELRODEX.BLL
         public static int GetMaxID(DBTables tableName)
         {
             string strSQL = "select max(id) as id from " + tableName.ToString() + " where IsDel=0 ";
-            return Convert.ToInt32(DBManager.GetDataTable(strSQL).Rows[0]["id"].ToString());
+            object id = DBManager.GetDataTable(strSQL).Rows[0]["id"];
+            return id == DBNull.Value ? 0 : Convert.ToInt32(id.ToString());
         }
         #endregion
 
