@@ -410,6 +410,20 @@ namespace DRADELIN.Tests
                 Assert.Equal(1, clicked);
             }
         }
+
+        // 没有生日、有效日期的会员读出后再保存：这些日期仍为空，不写成当天
+        [Fact]
+        public void AMemberWithoutBirthdayReadAndSavedAgainKeepsItsDatesEmpty()
+        {
+            VELRODEX.DAL.DBManager.ExecuteNonQuerySql("insert into Members (FNo,FName,MemberTypeID,MemberTypeName,IsDel) values ('HY-ND','无日期会员',1,'普通会员',0)");
+            int id = PublicMethods.GetMaxID(DBTables.Members);
+            MembersModel member = new MembersBLL().GetModelByID(id);
+            member.Remark = "读出再保存";
+            Assert.True(new MembersBLL().Update(member).IsSuccessed);
+            System.Data.DataTable saved = VELRODEX.DAL.DBManager.GetDataTable("select Birthday,MaturityDate from Members where ID=" + id);
+            Assert.Equal(DBNull.Value, saved.Rows[0]["Birthday"]);
+            Assert.Equal(DBNull.Value, saved.Rows[0]["MaturityDate"]);
+        }
     }
 
     /// <summary>A test that shows a window: it runs where there is an X display (the README's command runs under xvfb-run).</summary>
