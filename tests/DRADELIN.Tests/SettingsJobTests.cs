@@ -253,5 +253,21 @@ namespace DRADELIN.Tests
                 Assert.Equal(1, opened);
             }
         }
+
+        // 用 Sys_DefaultPsnBLL.Update 改了默认人员，再取默认人员ID得到改后的人，不是先前读过的
+        [Fact]
+        public void TheDefaultPersonIDAfterAnUpdateIsTheChangedPerson()
+        {
+            int first = NewPsn("YG-U1");
+            int second = NewPsn("YG-U2");
+            Sys_DefaultPsnBLL bll = new Sys_DefaultPsnBLL();
+            Sys_DefaultPsnModel model = new Sys_DefaultPsnModel();
+            model.PsnID = first; model.PsnWorkType = PsnWorkTypes.InventoryStockMan.ToString();
+            Assert.True(bll.Insert(model).IsSuccessed);
+            Assert.Equal(first, bll.GetDefaultPsnID(PsnWorkTypes.InventoryStockMan));
+            model.PsnID = second; model.WhereForUpdate = "PsnWorkType='InventoryStockMan'";
+            Assert.True(bll.Update(model).IsSuccessed);
+            Assert.Equal(second, bll.GetDefaultPsnID(PsnWorkTypes.InventoryStockMan));
+        }
     }
 }
