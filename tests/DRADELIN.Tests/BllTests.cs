@@ -131,5 +131,12 @@ namespace DRADELIN.Tests
             Assert.Equal(3, colors.GetNewValue());
             Assert.Equal(3, colors.GetNewIndex());
         }
+
+        // 没有未删除记录的表：最大ID为0，不抛出格式错误
+        [Fact]
+        public void TheMaxIDOfATableWithoutUndeletedRowsIsZero()
+        {
+            Assert.Equal(0, PublicMethods.GetMaxID(DBTables.PurchaseCost));
+        }
     }
 }
