@@ -684,14 +684,15 @@ namespace VELRODEX.BLL
                 {
                     reModel[i] = new PsnModel();
                     reModel[i].Address = dtr["Address"].ToString();
-                    // A null date in the database comes back as the current time, not as null.
+                    // A null AddTime comes back as the current time; a null birthday, registration or maturity
+                    // date comes back as null, so Update leaves it as stored.
                     reModel[i].AddTime = dtr["AddTime"] == DBNull.Value ? BossDateTime.Now : new BossDateTime(dtr["AddTime"]);
                     // Integer columns go through ToString and Convert.ToInt32, so a DBNull value
                     // gives an empty string and throws a FormatException. These columns must hold
                     // values.
                     reModel[i].AddUserID = Convert.ToInt32(dtr["AddUserID"].ToString());
                     reModel[i].AddUserName = dtr["AddUserName"].ToString();
-                    reModel[i].Birthday = dtr["Birthday"] == DBNull.Value ? BossDateTime.Now : new BossDateTime(dtr["Birthday"]);
+                    reModel[i].Birthday = dtr["Birthday"] == DBNull.Value ? null : new BossDateTime(dtr["Birthday"]);
                     reModel[i].DriverCard = dtr["DriverCard"].ToString();
                     reModel[i].FName = dtr["FName"].ToString();
                     reModel[i].FNo = dtr["FNo"].ToString();
@@ -701,11 +702,11 @@ namespace VELRODEX.BLL
                     reModel[i].IsLock = Convert.ToInt32(dtr["IsLock"].ToString());
                     reModel[i].IsLockText = dtr["IsLockText"].ToString();
                     reModel[i].IsSystem = Convert.ToInt32(dtr["IsSystem"].ToString());
-                    reModel[i].MaturityDate = dtr["MaturityDate"] == DBNull.Value ? BossDateTime.Now : new BossDateTime(dtr["MaturityDate"]);
+                    reModel[i].MaturityDate = dtr["MaturityDate"] == DBNull.Value ? null : new BossDateTime(dtr["MaturityDate"]);
                     reModel[i].NamePinYin = dtr["NamePinYin"].ToString();
                     reModel[i].Phone = dtr["Phone"].ToString();
                     reModel[i].PictureID = Convert.ToInt32(dtr["PictureID"].ToString());
-                    reModel[i].RegisteDate = dtr["RegisteDate"] == DBNull.Value ? BossDateTime.Now : new BossDateTime(dtr["RegisteDate"]);
+                    reModel[i].RegisteDate = dtr["RegisteDate"] == DBNull.Value ? null : new BossDateTime(dtr["RegisteDate"]);
                     reModel[i].Remark = dtr["Remark"].ToString();
                     reModel[i].Sex = Convert.ToInt32(dtr["Sex"].ToString());
                     reModel[i].SexText = dtr["SexText"].ToString();
