@@ -411,9 +411,9 @@ namespace DRADELIN.Tests
             }
         }
 
-        // 没有生日、有效日期的会员读出后再保存：这些日期仍为空，不写成当天
+        // 没有生日、有效日期的会员、员工读出后再保存：这些日期仍为空，不写成当天
         [Fact]
-        public void AMemberWithoutBirthdayReadAndSavedAgainKeepsItsDatesEmpty()
+        public void AMemberOrEmployeeWithoutBirthdayReadAndSavedAgainKeepsItsDatesEmpty()
         {
             VELRODEX.DAL.DBManager.ExecuteNonQuerySql("insert into Members (FNo,FName,MemberTypeID,MemberTypeName,IsDel) values ('HY-ND','无日期会员',1,'普通会员',0)");
             int id = PublicMethods.GetMaxID(DBTables.Members);
@@ -421,6 +421,20 @@ namespace DRADELIN.Tests
             member.Remark = "读出再保存";
             Assert.True(new MembersBLL().Update(member).IsSuccessed);
             System.Data.DataTable saved = VELRODEX.DAL.DBManager.GetDataTable("select Birthday,MaturityDate from Members where ID=" + id);
+            Assert.Equal(DBNull.Value, saved.Rows[0]["Birthday"]);
+            Assert.Equal(DBNull.Value, saved.Rows[0]["MaturityDate"]);
+
+            // 员工同样
+            PsnModel psn = new PsnModel();
+            psn.FNo = "YG-ND"; psn.FName = "无日期员工"; psn.Sex = 1; psn.SexText = "男"; psn.IsLock = 0; psn.IsLockText = "否";
+            psn.IsDel = 0; psn.IsSystem = 0; psn.AddTime = BossDateTime.Now; psn.AddUserID = 1; psn.AddUserName = "管理员";
+            psn.UpdateTime = BossDateTime.Now; psn.UpdateUserID = 1; psn.UpdateUserName = "管理员";
+            Assert.True(new PsnBLL().Insert(psn).IsSuccessed);
+            id = PublicMethods.GetMaxID(DBTables.Psn);
+            psn = new PsnBLL().GetModelByID(id);
+            psn.Remark = "读出再保存";
+            Assert.True(new PsnBLL().Update(psn).IsSuccessed);
+            saved = VELRODEX.DAL.DBManager.GetDataTable("select Birthday,MaturityDate from Psn where ID=" + id);
             Assert.Equal(DBNull.Value, saved.Rows[0]["Birthday"]);
             Assert.Equal(DBNull.Value, saved.Rows[0]["MaturityDate"]);
         }
