@@ -644,7 +644,7 @@ namespace DRADELIN.SaleOrder {
             // 
             // cNo
             // 
-            this.cNo.DataPropertyName = "FNo";
+            this.cNo.DataPropertyName = "SaleCostFNo";
             this.cNo.HeaderText = "销售费用单号";
             this.cNo.InitTag = "-100";
             this.cNo.InitValue = "";
