@@ -749,5 +749,18 @@ namespace DRADELIN.Tests
             Assert.Equal(2, Convert.ToDouble(row.Cells["cQuantity"].Value));
             edit.Close();
         }
+
+        // 销售费用付款信息的“销售费用单号”列是所付的费用单的单号（不是付款单号）
+        [DisplayFact]
+        public void ASaleCostPaymentListsTheNumberOfEachCostItPaid()
+        {
+            PurchaseCostModel cost = SaleCost(NewSaleOrder(NewMember("S-PAYN"), 1, 1, 5), NewProvider("P-S21D"), 8);
+            PayCost(cost, 3);
+            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
+            using (DRADELIN.SaleOrder.PayCostInfo form = new DRADELIN.SaleOrder.PayCostInfo(PublicMethods.GetMaxID(DBTables.PayablePurchase)))
+            {
+                Assert.Equal(cost.FNo, FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cNo"].Value);
+            }
+        }
     }
 }
