@@ -107,7 +107,7 @@ namespace VELRODEX.BLL
                     purchaseOrderDetailModel.BuyInReferPrice = Convert.ToDecimal(goodsModel.BuyInReferPrice);
                     purchaseOrderDetailModel.ColorID = goodsModel.ColorID;
                     purchaseOrderDetailModel.ColorName = goodsModel.ColorName;
-                    purchaseOrderDetailModel.SinglePrice = DataManager.Round(Convert.ToDecimal(aPriceCount[i] / aQuantity[i]));
+                    purchaseOrderDetailModel.SinglePrice = DataManager.Round(Convert.ToDecimal(aQuantity[i] == 0 ? 0 : aPriceCount[i] / aQuantity[i]));
                     purchaseOrderDetailModel.Quantity = Convert.ToDecimal(aQuantity[i]);
                     purchaseOrderDetailModel.Remark = aRemark[i];
                     purchaseOrderDetailModel.NewPrice = Convert.ToDecimal(aStockQuantity[i]);
@@ -254,8 +254,8 @@ namespace VELRODEX.BLL
                 {
 
                     OleDbCommandList oleCmdList = new OleDbCommandList();
-                    oleCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, "FNo='" + SqlText(fNo) + "'"));
-                    oleCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, "FNo='" + SqlText(fNo) + "'"));
+                    oleCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, "FNo='" + SqlText(fNo) + "' and IsDel=0"));
+                    oleCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, "FNo='" + SqlText(fNo) + "' and IsDel=0"));
                     DBManager.ExecuteNonQueryCmd(oleCmdList);
                 }
             }
@@ -270,15 +270,30 @@ namespace VELRODEX.BLL
           , double[] aPriceCount
           , int[] aQualityID, string[] aRemark)
         {
-
-            ExecuteInfo ex = Delete(fNo, updateUserID, updateUserName);
+            // The old rows are only marked deleted while the bill is saved again under its number:
+            // removed once the new rows are in, marked back if the save fails.
+            ExecuteInfo ex = ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
             if (ex.IsSuccessed)
             {
                 ex = InsertData(fNo, outStockID, inStockID, actPsnID, actPsnName, actDate, updateUserID,
            updateUserName, remark, aGoodsID, aStockQuantity, aQuantity, aPriceCount, aQualityID, aRemark);
+                ChangeOldRows(fNo, ex.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
             }
 
             return ex;
+        }
+
+        /// <summary>Runs sql ({0} the table, @FNo the bill number) on the bill's order, stock bill and their details in one transaction.</summary>
+        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
+        {
+            OleDbCommandList oleCmdList = new OleDbCommandList();
+            foreach (DBTables table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InStockBill, DBTables.InOutStockDetail })
+            {
+                OleDbCommand cmd = new OleDbCommand(string.Format(sql, table));
+                cmd.Parameters.AddWithValue("@FNo", fNo);
+                oleCmdList.Add(cmd);
+            }
+            return DBManager.ExecuteNonQueryCmd(oleCmdList);
         }
         public ExecuteInfo Delete(string fNo, int delUserID, string delUserName)
         {
