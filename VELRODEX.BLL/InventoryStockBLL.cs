@@ -243,6 +243,22 @@ namespace VELRODEX.BLL
             return PublicMethods.ExecuteNonQueryCmd(cmb);
         }
 
+        /// <summary>
+        /// Runs sql ({0} the table, @FNo the bill number) on the order, the stock bill and their
+        /// details in one transaction.
+        /// </summary>
+        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
+        {
+            OleDbCommandList cmb = new OleDbCommandList();
+            foreach (DBTables table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InOutStockBill, DBTables.InOutStockDetail })
+            {
+                OleDbCommand cmd = new OleDbCommand(string.Format(sql, table));
+                cmd.Parameters.AddWithValue("@FNo", fNo);
+                cmb.Add(cmd);
+            }
+            return DBManager.ExecuteNonQueryCmd(cmb);
+        }
+
         #endregion
 
         #region 公共方法
@@ -293,12 +309,13 @@ namespace VELRODEX.BLL
                 else
                 {
                     // The order and the stock bill run as separate command lists. If the stock
-                    // bill fails, the order already saved under fNo is removed here so no order is
-                    // left without stock lines. The result of this cleanup is not checked, and the
-                    // stock bill's failure is what gets returned.
+                    // bill fails, the order just saved under fNo is removed here so no order is
+                    // left without stock lines (the old order of an update, marked deleted, stays).
+                    // The result of this cleanup is not checked, and the stock bill's failure is
+                    // what gets returned.
                     OleDbCommandList cmb = new OleDbCommandList();
-                    cmb.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, string.Format("FNo='{0}'", EscapeSql(fNo))));
-                    cmb.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, string.Format("FNo='{0}'", EscapeSql(fNo))));
+                    cmb.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, string.Format("FNo='{0}' and IsDel=0", EscapeSql(fNo))));
+                    cmb.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, string.Format("FNo='{0}' and IsDel=0", EscapeSql(fNo))));
                     DBManager.ExecuteNonQueryCmd(cmb);
                 }
             }
@@ -312,13 +329,15 @@ namespace VELRODEX.BLL
              int updateUserID, string updateUserName, string remark,
              int[] aGoodsID, double[] aOldQuantity, double[] aQuantity, int[] aQualityID, string[] aRemark)
         {
-            // Update removes everything under fNo and then re-creates it with the same number. If
-            // the insert then fails, the old records are already gone.
-            ExecuteInfo excInfo = Delete(fNo, updateUserID, updateUserName);
+            // Update re-creates everything under fNo with the same number. The old records are only
+            // marked deleted meanwhile: removed once the new ones are in, marked back if the insert
+            // fails, so a failed update leaves them as they were.
+            ExecuteInfo excInfo = ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
             if (excInfo.IsSuccessed == true)
             {
                 excInfo = InsertData(fNo, stockID, actPsnID, actPsnName, actDate,
                     updateUserID, updateUserName, remark, aGoodsID, aOldQuantity, aQuantity, aQualityID, aRemark);
+                ChangeOldRows(fNo, excInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
             }
             return excInfo;
         }
