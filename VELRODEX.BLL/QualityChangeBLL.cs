@@ -205,8 +205,9 @@ namespace VELRODEX.BLL
         }
 
         /// <summary>
-        /// Update keeps the same bill number: it removes every row under fNo, then inserts again.
-        /// If the delete fails, nothing is re-inserted.
+        /// Update keeps the same bill number: it marks every row under fNo deleted, then inserts
+        /// again. If the marking fails, nothing is re-inserted. The marked rows are removed once the
+        /// insert succeeds and marked back if it fails, so a failed update keeps the old bill.
         /// </summary>
         public ExecuteInfo Update(
             string fNo,
@@ -226,12 +227,29 @@ namespace VELRODEX.BLL
             int[] aNewQualityID,
             string[] aRemark)
         {
-            ExecuteInfo _execInfo = this.Delete(fNo, updateUserID, updateUserName);
+            ExecuteInfo _execInfo = ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
             if (_execInfo.IsSuccessed)
             {
                 _execInfo = this.InsertData(fNo, stockID, actPsnID, actPsnName, actDate, updateUserID, updateUserName, remark, aGoodsID, aStockQuantity, aChangeQuantity, aOldSinglePrice, aNewSinglePrice, aOldQualityID, aNewQualityID, aRemark);
+                ChangeOldRows(fNo, _execInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
             }
             return _execInfo;
+        }
+
+        /// <summary>
+        /// Runs sql ({0} the table, @FNo the bill number) on the order, the stock bill and both
+        /// detail tables as one command list.
+        /// </summary>
+        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
+        {
+            VELRODEX.Core.OleDbCommandList _cmdList = new OleDbCommandList();
+            foreach (DBTables _table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InOutStock, DBTables.InOutStockDetail })
+            {
+                System.Data.OleDb.OleDbCommand _cmd = new System.Data.OleDb.OleDbCommand(string.Format(sql, _table));
+                _cmd.Parameters.AddWithValue("@FNo", fNo);
+                _cmdList.Add(_cmd);
+            }
+            return DBManager.ExecuteNonQueryCmd(_cmdList);
         }
 
 
@@ -350,8 +368,8 @@ namespace VELRODEX.BLL
 
         /// <summary>
         /// Writes the order first, then the stock movements from it. If the stock step fails, the
-        /// order and its details under fNo are physically deleted so no order is left without
-        /// movements.
+        /// order and its details under fNo that are not marked deleted are physically deleted so no
+        /// order is left without movements.
         /// </summary>
         private ExecuteInfo InsertData(
             string fNo,
@@ -388,8 +406,8 @@ namespace VELRODEX.BLL
                 else
                 {
                     VELRODEX.Core.OleDbCommandList _deleteCmdList = new OleDbCommandList();
-                    _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, "FNo='" + EscapeSqlValue(fNo) + "'"));
-                    _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, "FNo='" + EscapeSqlValue(fNo) + "'"));
+                    _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrder, "FNo='" + EscapeSqlValue(fNo) + "' and IsDel=0"));
+                    _deleteCmdList.Add(PublicMethods.DeleteDataCommand(DBTables.PurchaseOrderDetail, "FNo='" + EscapeSqlValue(fNo) + "' and IsDel=0"));
                     DBManager.ExecuteNonQueryCmd(_deleteCmdList);
                 }
             }
