@@ -446,5 +446,18 @@ namespace DRADELIN.Tests
                 Assert.Equal(1, grid.CurrentCell.ColumnIndex);
             }
         }
+
+        // 转仓单：转仓数为 0 的一行(金额 0)照样保存，库存不变
+        [Fact]
+        public void ATransferWithALineOfQuantityZeroIsSaved()
+        {
+            int goods = NewGoods("S-14");
+            Assert.True(InitStock(goods, 1, 10, 5, "2026-07-01").IsSuccessed);
+
+            Assert.True(new ChangeStock().Insert(1, 2, 1, "admin 管理员", new BossDateTime("2026-07-02"), 1, "管理员", "",
+                new int[] { goods }, new double[] { 10 }, new double[] { 0 }, new double[] { 0 }, new int[] { 1 }, new string[] { "" }).IsSuccessed);
+
+            Assert.Equal(10, Stock(goods, 1));
+        }
     }
 }
