@@ -272,28 +272,15 @@ namespace VELRODEX.BLL
         {
             // The old rows are only marked deleted while the bill is saved again under its number:
             // removed once the new rows are in, marked back if the save fails.
-            ExecuteInfo ex = ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo ex = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
             if (ex.IsSuccessed)
             {
                 ex = InsertData(fNo, outStockID, inStockID, actPsnID, actPsnName, actDate, updateUserID,
            updateUserName, remark, aGoodsID, aStockQuantity, aQuantity, aPriceCount, aQualityID, aRemark);
-                ChangeOldRows(fNo, ex.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.ChangeOldRows(fNo, ex.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
             }
 
             return ex;
-        }
-
-        /// <summary>Runs sql ({0} the table, @FNo the bill number) on the bill's order, stock bill and their details in one transaction.</summary>
-        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
-        {
-            OleDbCommandList oleCmdList = new OleDbCommandList();
-            foreach (DBTables table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InStockBill, DBTables.InOutStockDetail })
-            {
-                OleDbCommand cmd = new OleDbCommand(string.Format(sql, table));
-                cmd.Parameters.AddWithValue("@FNo", fNo);
-                oleCmdList.Add(cmd);
-            }
-            return DBManager.ExecuteNonQueryCmd(oleCmdList);
         }
         public ExecuteInfo Delete(string fNo, int delUserID, string delUserName)
         {

@@ -308,29 +308,14 @@ namespace VELRODEX.BLL
         public ExecuteInfo Update(string fNo, int stockID, int actPsnID, string actPsnName, BossDateTime actDate, int addUserID, string addUserName, string remark, int[] aGoodsID, double[] aSinglePrice, double[] aQuantity, int[] aQualityID, string[] aRemark)
         {
             //逻辑删除(插入成功后物理删除, 失败则恢复, 原单不丢)
-            ExecuteInfo info = ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo info = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
             if (info.IsSuccessed)
             {
                 //插入
                 info = InsertData(fNo, stockID, actPsnID, actPsnName, actDate, addUserID, addUserName, remark, aGoodsID, aSinglePrice, aQuantity, aQualityID, aRemark);
-                ChangeOldRows(fNo, info.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.ChangeOldRows(fNo, info.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
             }
             return info;
-        }
-
-        /// <summary>
-        /// 对本单的订货单、入库单及其明细执行sql({0}为表名, @FNo为单号), 同一事务
-        /// </summary>
-        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
-        {
-            OleDbCommandList list = new OleDbCommandList();
-            foreach (DBTables table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InOutStock, DBTables.InOutStockDetail })
-            {
-                System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand(string.Format(sql, table));
-                cmd.Parameters.AddWithValue("@FNo", fNo);
-                list.Add(cmd);
-            }
-            return DBManager.ExecuteNonQueryCmd(list);
         }
 
         /// <summary>

@@ -243,22 +243,6 @@ namespace VELRODEX.BLL
             return PublicMethods.ExecuteNonQueryCmd(cmb);
         }
 
-        /// <summary>
-        /// Runs sql ({0} the table, @FNo the bill number) on the order, the stock bill and their
-        /// details in one transaction.
-        /// </summary>
-        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
-        {
-            OleDbCommandList cmb = new OleDbCommandList();
-            foreach (DBTables table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InOutStockBill, DBTables.InOutStockDetail })
-            {
-                OleDbCommand cmd = new OleDbCommand(string.Format(sql, table));
-                cmd.Parameters.AddWithValue("@FNo", fNo);
-                cmb.Add(cmd);
-            }
-            return DBManager.ExecuteNonQueryCmd(cmb);
-        }
-
         #endregion
 
         #region 公共方法
@@ -332,12 +316,12 @@ namespace VELRODEX.BLL
             // Update re-creates everything under fNo with the same number. The old records are only
             // marked deleted meanwhile: removed once the new ones are in, marked back if the insert
             // fails, so a failed update leaves them as they were.
-            ExecuteInfo excInfo = ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo excInfo = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
             if (excInfo.IsSuccessed == true)
             {
                 excInfo = InsertData(fNo, stockID, actPsnID, actPsnName, actDate,
                     updateUserID, updateUserName, remark, aGoodsID, aOldQuantity, aQuantity, aQualityID, aRemark);
-                ChangeOldRows(fNo, excInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.ChangeOldRows(fNo, excInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
             }
             return excInfo;
         }

@@ -31,6 +31,22 @@ namespace VELRODEX.BLL
         {
             return DBManager.ExecuteNonQueryCmd(cmdList);
         }
+
+        /// <summary>
+        /// 对单据(订货单、出入库单及其明细)执行sql({0}为表名, @FNo为单号), 同一事务。
+        /// 修改单据时先以此逻辑删除原单, 插入成功后物理删除, 失败则恢复, 原单不丢
+        /// </summary>
+        public static ExecuteInfo ChangeOldRows(string fNo, string sql)
+        {
+            OleDbCommandList cmdList = new OleDbCommandList();
+            foreach (DBTables table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InOutStock, DBTables.InOutStockDetail })
+            {
+                OleDbCommand cmd = new OleDbCommand(string.Format(sql, table));
+                cmd.Parameters.AddWithValue("@FNo", fNo);
+                cmdList.Add(cmd);
+            }
+            return DBManager.ExecuteNonQueryCmd(cmdList);
+        }
         #endregion
 
         #region CheckPermission 检查权限

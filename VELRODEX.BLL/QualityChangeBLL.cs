@@ -227,29 +227,13 @@ namespace VELRODEX.BLL
             int[] aNewQualityID,
             string[] aRemark)
         {
-            ExecuteInfo _execInfo = ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo _execInfo = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
             if (_execInfo.IsSuccessed)
             {
                 _execInfo = this.InsertData(fNo, stockID, actPsnID, actPsnName, actDate, updateUserID, updateUserName, remark, aGoodsID, aStockQuantity, aChangeQuantity, aOldSinglePrice, aNewSinglePrice, aOldQualityID, aNewQualityID, aRemark);
-                ChangeOldRows(fNo, _execInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.ChangeOldRows(fNo, _execInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
             }
             return _execInfo;
-        }
-
-        /// <summary>
-        /// Runs sql ({0} the table, @FNo the bill number) on the order, the stock bill and both
-        /// detail tables as one command list.
-        /// </summary>
-        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
-        {
-            VELRODEX.Core.OleDbCommandList _cmdList = new OleDbCommandList();
-            foreach (DBTables _table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InOutStock, DBTables.InOutStockDetail })
-            {
-                System.Data.OleDb.OleDbCommand _cmd = new System.Data.OleDb.OleDbCommand(string.Format(sql, _table));
-                _cmd.Parameters.AddWithValue("@FNo", fNo);
-                _cmdList.Add(_cmd);
-            }
-            return DBManager.ExecuteNonQueryCmd(_cmdList);
         }
 
 
