@@ -467,9 +467,9 @@ namespace DRADELIN.Tests
             Assert.Equal(0, Scalar("select HavePayMoney from PurchaseCost where ID=" + PublicMethods.GetMaxID(DBTables.PurchaseCost)));
         }
 
-        // 销售费用付款信息的“付款总额”是这张付款单付的钱
+        // 销售费用付款信息的“付款总额”是这张付款单付的钱，“销售费用单号”列是所付的费用单的单号（不是付款单号）
         [DisplayFact]
-        public void ASaleCostPaymentShowsWhatItPaidAsItsTotal()
+        public void ASaleCostPaymentShowsWhatItPaidAsItsTotalAndTheNumberOfEachCostItPaid()
         {
             PurchaseCostModel cost = SaleCost(NewSaleOrder(NewMember("S-PAYC"), 1, 1, 5), NewProvider("P-S21C"), 8);
             PayCost(cost, 3);
@@ -478,6 +478,7 @@ namespace DRADELIN.Tests
             {
                 Control total = (Control)form.GetType().GetField("labPriceAmount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Assert.Equal("3", total.Text);
+                Assert.Equal(cost.FNo, FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cNo"].Value);
             }
         }
 
@@ -748,19 +749,6 @@ namespace DRADELIN.Tests
             Assert.NotEqual(0, Convert.ToInt32(row.Cells["cId"].Value));
             Assert.Equal(2, Convert.ToDouble(row.Cells["cQuantity"].Value));
             edit.Close();
-        }
-
-        // 销售费用付款信息的“销售费用单号”列是所付的费用单的单号（不是付款单号）
-        [DisplayFact]
-        public void ASaleCostPaymentListsTheNumberOfEachCostItPaid()
-        {
-            PurchaseCostModel cost = SaleCost(NewSaleOrder(NewMember("S-PAYN"), 1, 1, 5), NewProvider("P-S21D"), 8);
-            PayCost(cost, 3);
-            DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
-            using (DRADELIN.SaleOrder.PayCostInfo form = new DRADELIN.SaleOrder.PayCostInfo(PublicMethods.GetMaxID(DBTables.PayablePurchase)))
-            {
-                Assert.Equal(cost.FNo, FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cNo"].Value);
-            }
         }
     }
 }
