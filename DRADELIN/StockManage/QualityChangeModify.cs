@@ -436,7 +436,7 @@ namespace DRADELIN.StockManage
                 if (msg.IsSuccessed)
                 {
                     GlobalData.MainForm.SendMsg(EventMsgs.QualityPriceChange);
-                    _ID = PublicMethods.GetMaxID(DBTables.InOutStock);
+                    _ID = PublicMethods.GetMaxID(DBTables.V_QualityChange);
                     //显示数据
                     CloseAndOpenInfoWindow();
                 }
@@ -453,7 +453,7 @@ namespace DRADELIN.StockManage
                 if (msg.IsSuccessed)
                 {
                     GlobalData.MainForm.SendMsg(EventMsgs.QualityPriceChange);
-                    _ID = PublicMethods.GetMaxID(DBTables.InOutStock);
+                    _ID = PublicMethods.GetMaxID(DBTables.V_QualityChange);
                     //显示数据
                     CloseAndOpenInfoWindow();
                 }
