@@ -103,25 +103,34 @@ namespace DRADELIN.Tests
             Assert.Equal(0, Scalar("select count(*) from V_PurchaseInStock"));
         }
 
-        // 修改两行的质量变更单(各把库存 10 件全部变更)：每行的库存不算这张单自己的变更，照样可以保存
+        // 修改两行的质量变更单(各把库存 10 件全部变更)：每行的库存不算这张单自己的变更，照样可以保存，保存后显示这张单
         [DisplayFact]
-        public void AnEditedQualityChangeOfTwoLinesCountsEachLinesStockWithoutItsOwnChange()
+        public void AnEditedQualityChangeOfTwoLinesCountsEachLinesStockWithoutItsOwnChangeAndShowsItselfWhenSaved()
         {
             int second = NewGoods("S-12B");
             int first = NewGoods("S-12A");
             Assert.True(InitStock(second, 1, 10, 5, "2026-04-01").IsSuccessed);
             Assert.True(InitStock(first, 1, 10, 5, "2026-04-01").IsSuccessed);
+            PurchaseOrderModel back = new PurchaseOrderModel();   // 一张归还申请：有单据，无出入库单
+            back.FNo = "GS-S12"; back.BillType = BillTypes.领用归还申请.ToString(); back.ActDate = new BossDateTime("2026-04-02"); back.IsDel = 0;
+            Assert.True(DBManager.ExecuteNonQueryCmd(new PurchaseOrderBLL().GetInsertCommand(back)).IsSuccessed);
             Assert.True(new QualityChangeBLL().Insert(1, 1, "admin 管理员", new BossDateTime("2026-04-10"), 1, "管理员", "",
                 new int[] { second, first }, new double[] { 10, 10 }, new double[] { 10, 10 }, new double[] { 5, 5 }, new double[] { 5, 5 },
                 new int[] { 1, 1 }, new int[] { 2, 2 }, new string[] { "", "" }).IsSuccessed);
             Login();
 
-            using (DRADELIN.StockManage.QualityChangeModify form = new DRADELIN.StockManage.QualityChangeModify(PublicMethods.GetMaxID(DBTables.PurchaseOrder)))
-            {
-                form.Show();
-                Assert.Equal("", (string)typeof(DRADELIN.StockManage.QualityChangeModify).GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
-                Assert.All(Field<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>(), r => Assert.Equal(10, Convert.ToDouble(r.Cells["cStockQuantity"].Value)));
-            }
+            DRADELIN.StockManage.QualityChangeModify form = new DRADELIN.StockManage.QualityChangeModify(PublicMethods.GetMaxID(DBTables.PurchaseOrder));
+            ShowMainForm();
+            DRADELIN.Global.GlobalData.MainForm.OpenWindow(form);
+            Assert.Equal("", (string)typeof(DRADELIN.StockManage.QualityChangeModify).GetMethod("CheckInputData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+            Assert.All(Field<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>(), r => Assert.Equal(10, Convert.ToDouble(r.Cells["cStockQuantity"].Value)));
+            string fNo = Field<Control>(form, "labNo").Text;
+
+            // 保存后打开的信息窗口是这张单
+            Answer(DialogResult.OK, () => form.SubmitData(null, EventArgs.Empty));
+            Form info = DRADELIN.Global.GlobalData.MainForm.MdiChildren.Single(f => f is DRADELIN.StockManage.QualityChangeInfo);
+            Assert.Equal(fNo, Field<Control>(info, "labNo").Text);
+            info.Close();
         }
 
         private static void Login()
