@@ -272,12 +272,12 @@ namespace VELRODEX.BLL
         {
             // The old rows are only marked deleted while the bill is saved again under its number:
             // removed once the new rows are in, marked back if the save fails.
-            ExecuteInfo ex = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo ex = PublicMethods.MarkOldRows(fNo);
             if (ex.IsSuccessed)
             {
                 ex = InsertData(fNo, outStockID, inStockID, actPsnID, actPsnName, actDate, updateUserID,
            updateUserName, remark, aGoodsID, aStockQuantity, aQuantity, aPriceCount, aQualityID, aRemark);
-                PublicMethods.ChangeOldRows(fNo, ex.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.DropOrRestoreOldRows(fNo, ex.IsSuccessed);
             }
 
             return ex;

@@ -308,12 +308,12 @@ namespace VELRODEX.BLL
         public ExecuteInfo Update(string fNo, int stockID, int actPsnID, string actPsnName, BossDateTime actDate, int addUserID, string addUserName, string remark, int[] aGoodsID, double[] aSinglePrice, double[] aQuantity, int[] aQualityID, string[] aRemark)
         {
             //逻辑删除(插入成功后物理删除, 失败则恢复, 原单不丢)
-            ExecuteInfo info = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo info = PublicMethods.MarkOldRows(fNo);
             if (info.IsSuccessed)
             {
                 //插入
                 info = InsertData(fNo, stockID, actPsnID, actPsnName, actDate, addUserID, addUserName, remark, aGoodsID, aSinglePrice, aQuantity, aQualityID, aRemark);
-                PublicMethods.ChangeOldRows(fNo, info.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.DropOrRestoreOldRows(fNo, info.IsSuccessed);
             }
             return info;
         }

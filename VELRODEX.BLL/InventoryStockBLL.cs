@@ -316,12 +316,12 @@ namespace VELRODEX.BLL
             // Update re-creates everything under fNo with the same number. The old records are only
             // marked deleted meanwhile: removed once the new ones are in, marked back if the insert
             // fails, so a failed update leaves them as they were.
-            ExecuteInfo excInfo = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo excInfo = PublicMethods.MarkOldRows(fNo);
             if (excInfo.IsSuccessed == true)
             {
                 excInfo = InsertData(fNo, stockID, actPsnID, actPsnName, actDate,
                     updateUserID, updateUserName, remark, aGoodsID, aOldQuantity, aQuantity, aQualityID, aRemark);
-                PublicMethods.ChangeOldRows(fNo, excInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.DropOrRestoreOldRows(fNo, excInfo.IsSuccessed);
             }
             return excInfo;
         }

@@ -33,10 +33,25 @@ namespace VELRODEX.BLL
         }
 
         /// <summary>
-        /// 对单据(订货单、出入库单及其明细)执行sql({0}为表名, @FNo为单号), 同一事务。
-        /// 修改单据时先以此逻辑删除原单, 插入成功后物理删除, 失败则恢复, 原单不丢
+        /// 修改单据时先逻辑删除原单(订货单、出入库单及其明细), 同一事务
         /// </summary>
-        public static ExecuteInfo ChangeOldRows(string fNo, string sql)
+        public static ExecuteInfo MarkOldRows(string fNo)
+        {
+            return ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+        }
+
+        /// <summary>
+        /// 修改单据的插入成功后物理删除MarkOldRows逻辑删除的原单, 失败则恢复, 原单不丢
+        /// </summary>
+        public static ExecuteInfo DropOrRestoreOldRows(string fNo, bool saved)
+        {
+            return ChangeOldRows(fNo, saved ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+        }
+
+        /// <summary>
+        /// 对单据(订货单、出入库单及其明细)执行sql({0}为表名, @FNo为单号), 同一事务
+        /// </summary>
+        private static ExecuteInfo ChangeOldRows(string fNo, string sql)
         {
             OleDbCommandList cmdList = new OleDbCommandList();
             foreach (DBTables table in new DBTables[] { DBTables.PurchaseOrder, DBTables.PurchaseOrderDetail, DBTables.InOutStock, DBTables.InOutStockDetail })

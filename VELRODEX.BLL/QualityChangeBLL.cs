@@ -227,11 +227,11 @@ namespace VELRODEX.BLL
             int[] aNewQualityID,
             string[] aRemark)
         {
-            ExecuteInfo _execInfo = PublicMethods.ChangeOldRows(fNo, "update {0} set IsDel=1 where FNo=@FNo");
+            ExecuteInfo _execInfo = PublicMethods.MarkOldRows(fNo);
             if (_execInfo.IsSuccessed)
             {
                 _execInfo = this.InsertData(fNo, stockID, actPsnID, actPsnName, actDate, updateUserID, updateUserName, remark, aGoodsID, aStockQuantity, aChangeQuantity, aOldSinglePrice, aNewSinglePrice, aOldQualityID, aNewQualityID, aRemark);
-                PublicMethods.ChangeOldRows(fNo, _execInfo.IsSuccessed ? "delete from {0} where FNo=@FNo and IsDel=1" : "update {0} set IsDel=0 where FNo=@FNo and IsDel=1");
+                PublicMethods.DropOrRestoreOldRows(fNo, _execInfo.IsSuccessed);
             }
             return _execInfo;
         }
