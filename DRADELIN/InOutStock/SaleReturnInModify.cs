@@ -218,6 +218,7 @@ namespace DRADELIN.InOutStock
                 dgvList.Rows[i].Cells[cSinglePrice.Name].Value = details[i].SinglePrice; 
                 dgvList.Rows[i].Cells[cReturnQuality.Name].Tag = details[i].ReturnGoodsQualityID;
                 dgvList.Rows[i].Cells[cReturnQuality.Name].Value = details[i].ReturnGoodsQualityName;
+                dgvList.Rows[i].Cells[cRemark.Name].Value = details[i].Remark;
             }
             CanDel();
         }

@@ -731,16 +731,18 @@ namespace DRADELIN.Tests
             inStock.Close();
         }
 
-        // 修改中的销售退货入库单收到刷新消息时仍是它自己的明细(不换成退货单的待入库明细)
+        // 修改中的销售退货入库单收到刷新消息时仍是它自己的明细(不换成退货单的待入库明细)，明细带着自己的备注
         [DisplayFact]
-        public void AnEditedSaleReturnInStockKeepsItsLinesOnAReloadMessage()
+        public void AnEditedSaleReturnInStockKeepsItsLinesAndTheirRemarksOnAReloadMessage()
         {
             SaleOrderModel order = NewSaleOrder(NewMember("S-RIN19"), 1, 3, 5);
             DRADELIN.Global.GlobalData.LoginUser = new VELRODEX.Core.ObjectLib.LoginUser(1, 1, "001", "", "管理员", "admin");
             DRADELIN.SaleOrder.ReturnGoodsModify form = new DRADELIN.SaleOrder.ReturnGoodsModify((double)SaleOut("CK-S19", order, 1, 3, 3));
             FormAccess.Field<DataGridView>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 2;
             FormAccess.Submit(form);
-            FormAccess.Submit(new DRADELIN.InOutStock.SaleReturnInModify((double)PublicMethods.GetMaxID(DBTables.SaleOrderReturn)));
+            DRADELIN.InOutStock.SaleReturnInModify inStock = new DRADELIN.InOutStock.SaleReturnInModify((double)PublicMethods.GetMaxID(DBTables.SaleOrderReturn));
+            FormAccess.Field<DataGridView>(inStock, "dgvList").Rows[0].Cells["cRemark"].Value = "外盒压坏";
+            FormAccess.Submit(inStock);
 
             DRADELIN.InOutStock.SaleReturnInModify edit = new DRADELIN.InOutStock.SaleReturnInModify(PublicMethods.GetMaxID(DBTables.InOutStock));
             DRADELIN.Global.GlobalData.MainForm.OpenWindow(edit);
@@ -748,6 +750,7 @@ namespace DRADELIN.Tests
             DataGridViewRow row = FormAccess.Field<DataGridView>(edit, "dgvList").Rows[0];
             Assert.NotEqual(0, Convert.ToInt32(row.Cells["cId"].Value));
             Assert.Equal(2, Convert.ToDouble(row.Cells["cQuantity"].Value));
+            Assert.Equal("外盒压坏", row.Cells["cRemark"].Value);
             edit.Close();
         }
     }
