@@ -525,6 +525,11 @@ namespace DRADELIN.PurchaseOrder
                 // A positive id makes SubmitData update this detail instead of inserting a new
                 // one.
                 dgvList.Rows[i].Cells[cId.Name].Value = id;
+                // A saved line shows its own remark again, so saving keeps it.
+                if (id > 0)
+                {
+                    dgvList.Rows[i].Cells[cRemark.Name].Value = v_PurchaseReturnDetailBLL.GetModelByID(id).Remark;
+                }
             }
         }
 

@@ -304,18 +304,24 @@ namespace DRADELIN.Tests
             Assert.Equal(0, new V_ProvidersBLL().GetModelByID(provider).ReturnPayMoneyAmount);
             Assert.Equal(0, Scalar("select count(*) from ReturnPayMoney where ProviderID=" + provider));
         }
+        // 未出库的进货退货单修改时明细带回自己的备注，再保存不丢；
         // 进货退货出库单(PurchaseReturnOutModify)修改后再保存：出库明细仍指向它的退货明细，数量与库存不变
         [DisplayFact]
-        public void AnEditedReturnOutStockKeepsItsReturnLineAndQuantity()
+        public void AnEditedReturnKeepsItsLineRemarkAndAnEditedReturnOutStockItsReturnLineAndQuantity()
         {
             int provider = NewProvider("P-RO");
             int goods = NewGoods("G-RO");
             InStock(NewOrder(provider, goods, 4, 2), provider, 4);
             DRADELIN.PurchaseOrder.PurchaseReturnModify form = new DRADELIN.PurchaseOrder.PurchaseReturnModify((double)PublicMethods.GetMaxID(DBTables.InOutStock));
             Field<BossDataGridViewForModify>(form, "dgvList").Rows[0].Cells["cReturnQuantity"].Value = 4;
+            Field<BossDataGridViewForModify>(form, "dgvList").Rows[0].Cells["cRemark"].Value = "包装破损";
             Field<CheckBox>(form, "chkOutStock").Checked = false;
             form.GetType().GetMethod("UpdateReturnMoney", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
             Submit(form);
+            using (DRADELIN.PurchaseOrder.PurchaseReturnModify returnEdit = new DRADELIN.PurchaseOrder.PurchaseReturnModify(PublicMethods.GetMaxID(DBTables.SaleOrder)))
+            {
+                Assert.Equal("包装破损", Field<BossDataGridViewForModify>(returnEdit, "dgvList").Rows[0].Cells["cRemark"].Value);
+            }
             Answer(DialogResult.OK, () => Submit(new DRADELIN.InOutStock.PurchaseReturnOutModify((double)PublicMethods.GetMaxID(DBTables.SaleOrder))));
             int outStock = PublicMethods.GetMaxID(DBTables.InOutStock);
             string line = "from InOutStockDetail where IsDel=0 and FNo=(select FNo from InOutStock where ID=" + outStock + ")";
